@@ -11,7 +11,6 @@ using System.Windows.Forms.Design;
 // GSNet namespace references.
 using SolvoTro;
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.Types;
 
 namespace SolvoTro.IxsaVex.Designer
 {

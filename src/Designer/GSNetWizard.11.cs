@@ -13,7 +13,6 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 
-	using SolvoTro.IxsaVex.Shared;
 
 	/// <summary>
 	/// Designer form for GSNet .NET web component.

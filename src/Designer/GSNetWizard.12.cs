@@ -6,7 +6,7 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Windows.Forms;
 	using System.Data;
 	using SolvoTro;
-	using GSNetWin;
+	using SolvoTro.IxsaVex.Designer.Wizard;
 
 	public partial class GSNetWizard : WizardBaseChartDesigner
 	{

@@ -3,7 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SolvoTro;
-using SolvoTro.IxsaVex.GSExceptions;
+using SolvoTro.IxsaVex.Designer.Wizard;
 namespace SolvoTro.IxsaVex.Designer
 {
 	public partial class GSNetWizard : WizardBaseChartDesigner

@@ -348,6 +348,92 @@ namespace SolvoTro.IxsaVex.Designer
 				this.panelBackgroundGridBorder.Controls.Add(this.borderGridCtrl);
 				this.panelBackgroundGridBorder.BackColor = System.Drawing.Color.Transparent;
 			}
+
+			if(!this.panelLegendBackground.Contains(this.backgroundLegendCtrl))
+			{
+				this.backgroundLegendCtrl.SetControlProperties("LegendBackground",this.gsWizardChart.Chart);
+
+				this.panelLegendBackground.Controls.Add(this.backgroundLegendCtrl);
+			}
+
+			if(!this.panelLegendBorder.Contains(this.borderLegendCtrl))
+			{
+				this.borderLegendCtrl.SetControlProperties("LegendBorder",this.gsWizardChart.Chart);
+
+				this.panelLegendBorder.Controls.Add(this.borderLegendCtrl);
+			}
+
+			if(!this.panelLegendTextFormat.Contains(this.textFormatLegendCtrl))
+			{
+				this.textFormatLegendCtrl.SetControlProperties("LegendTextFormat",this.gsWizardChart.Chart);
+
+				this.panelLegendTextFormat.Controls.Add(this.textFormatLegendCtrl);
+				textFormatLegendCtrl.Top = 20;
+			}
+
+			if(!this.panelTitlesChartTitleBackground.Contains(this.backgroundTitleCtrl))
+			{
+				this.backgroundTitleCtrl.SetControlProperties("TitleBackground",this.gsWizardChart.Chart);
+
+				this.panelTitlesChartTitleBackground.Controls.Add(this.backgroundTitleCtrl);
+				this.panelTitlesChartTitleBackground.BackColor = Color.Transparent;
+			}
+
+			if(!this.panelTitlesChartTitleBorder.Contains(this.borderChartTitleCtrl))
+			{
+				// WizardBorderStyle edits the chart title's border under the key "TitleBackground".
+				this.borderChartTitleCtrl.SetControlProperties("TitleBackground",this.gsWizardChart.Chart);
+
+				this.panelTitlesChartTitleBorder.Controls.Add(this.borderChartTitleCtrl);
+				this.panelTitlesChartTitleBorder.BackColor = Color.Transparent;
+			}
+
+			// Each title's text format sits on that title's page, below its text box.
+			if(!this.panelTitlesChartTitle.Contains(this.textFormatStyleChartTitle))
+			{
+				this.textFormatStyleChartTitle.SetControlProperties("ChartTitle",this.gsWizardChart.Chart);
+
+				this.panelTitlesChartTitle.Controls.Add(this.textFormatStyleChartTitle);
+				textFormatStyleChartTitle.Top = panelChartTitleBack.Bottom;
+			}
+
+			if(!this.panelTitlesBottomTitle.Contains(this.textFormatStyleBottomTitle))
+			{
+				this.textFormatStyleBottomTitle.SetControlProperties("BottomTitle",this.gsWizardChart.Chart);
+
+				this.panelTitlesBottomTitle.Controls.Add(this.textFormatStyleBottomTitle);
+				textFormatStyleBottomTitle.Top = panelBottomTitleBack.Bottom;
+			}
+
+			if(!this.panelTitlesLeftTitle.Contains(this.textFormatStyleLeftTitle))
+			{
+				this.textFormatStyleLeftTitle.SetControlProperties("LeftTitle",this.gsWizardChart.Chart);
+
+				this.panelTitlesLeftTitle.Controls.Add(this.textFormatStyleLeftTitle);
+				textFormatStyleLeftTitle.Top = panelLeftTitleBack.Bottom;
+			}
+
+			if(!this.panelAnnotationsBackground.Contains(this.backgroundAnnotationsCtrl))
+			{
+				this.backgroundAnnotationsCtrl.SetControlProperties("AnnotationsBackground",this.gsWizardChart.Chart);
+
+				this.panelAnnotationsBackground.Controls.Add(this.backgroundAnnotationsCtrl);
+			}
+
+			if(!this.panelAnnotationsBorder.Contains(this.borderAnnotationsCtrl))
+			{
+				this.borderAnnotationsCtrl.SetControlProperties("AnnotationsBorder",this.gsWizardChart.Chart);
+
+				this.panelAnnotationsBorder.Controls.Add(this.borderAnnotationsCtrl);
+			}
+
+			if(!this.panelAnnotationsTextFormat.Contains(this.textFormatAnnotationsCtrl))
+			{
+				this.textFormatAnnotationsCtrl.SetControlProperties("AnnotationsTextFormat",this.gsWizardChart.Chart);
+
+				this.panelAnnotationsTextFormat.Controls.Add(this.textFormatAnnotationsCtrl);
+				textFormatAnnotationsCtrl.Top = 20;
+			}
 		}
 
 		#endregion
@@ -432,8 +518,8 @@ namespace SolvoTro.IxsaVex.Designer
 
 		}
 		/// <summary>
-		/// The string has to match a ChartType name exactly. An unmatched string leaves the type
-		/// unchanged, but the layout is still recalculated and the designer is still marked dirty.
+		/// The string has to match a ChartType name exactly; a string that names no ChartType
+		/// throws.
 		/// </summary>
 		private void SetChartType(string chartType)
 		{
@@ -564,6 +650,9 @@ namespace SolvoTro.IxsaVex.Designer
 					break;
 				case "Volume2D" :
 					this.gsWizardChart.Chart.ChartType = ChartType.Volume2D;
+					break;
+				default :
+					this.gsWizardChart.Chart.ChartType = (ChartType)Enum.Parse(typeof(ChartType), chartType);
 					break;
 			}
 

@@ -11,7 +11,6 @@ using System.Drawing.Printing;
 
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer.Wizard;
-using SolvoTro.IxsaVex.Designer.Wizard.CustomControl;
 
 namespace SolvoTro.IxsaVex.Designer
 {
@@ -721,7 +720,7 @@ namespace SolvoTro.IxsaVex.Designer
             borderPageCtrl.SetControlProperties("PageBorder", gsWizardChart.Chart);
             borderGridCtrl.SetControlProperties("GridBorder", gsWizardChart.Chart);
             borderLegendCtrl.SetControlProperties("LegendBorder", gsWizardChart.Chart);
-            borderChartTitleCtrl.SetControlProperties("TitleBorder", gsWizardChart.Chart);
+            borderChartTitleCtrl.SetControlProperties("TitleBackground", gsWizardChart.Chart);
             borderAnnotationsCtrl.SetControlProperties("AnnotationsBorder", gsWizardChart.Chart);
 
 

@@ -173,6 +173,9 @@ namespace SolvoTro.IxsaVex.Designer
 			// the wizard is marked as a standalone application with a default load.
 			IsWizardAsApplication = true;
 			DefaultLoad = true;
+			// Set before the window exists: changing it once the window is shown recreates the window,
+			// and Mono then raises Load a second time.
+			ShowInTaskbar = true;
 		}
 
 		/// <summary>

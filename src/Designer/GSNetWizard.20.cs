@@ -8,7 +8,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Designer.Resources;
 
 namespace SolvoTro.IxsaVex.Designer
 {

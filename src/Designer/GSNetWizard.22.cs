@@ -12,7 +12,6 @@ using System.Drawing.Imaging;
 using System.Windows;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.ServerControl;
 
 
 #endregion

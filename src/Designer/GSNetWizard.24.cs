@@ -4,22 +4,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 
-using SolvoTro.IxsaVex.Resource;
-using SolvoTro.IxsaVex.Data;
-using SolvoTro.IxsaVex.Chart;
-using SolvoTro.IxsaVex.Logic;
 using System.Windows.Forms.PropertyGridInternal;
-using SolvoTro.IxsaVex.DataProvider;
-using SolvoTro.IxsaVex.DataProvider.DataFile;
-using SolvoTro.IxsaVex.DataProvider.Database;
-using SolvoTro.IxsaVex.DataProvider.Memory;
-using SolvoTro.IxsaVex.DataProvider.Logic;
-using helpDesigner;
-using SolvoTro.IxsaVex.Wrapper;
 
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.SeriesData;
-using SolvoTro.IxsaVex.Utility;
 
 using DashStyle = System.Drawing.Drawing2D.DashStyle;
 
@@ -42,6 +30,9 @@ namespace SolvoTro.IxsaVex.Designer
 		{			
 			switch (cboProjectionType.SelectedItem.ToString())
 			{
+				case "Orthogonal":
+					gsWizardChart.Chart.Grid.Cage.Rotation.ProjectionType = Projection.Orthogonal;
+					break;
 				case "Perspective":
 					gsWizardChart.Chart.Grid.Cage.Rotation.ProjectionType = Projection.Perspective;
 					break;

@@ -4,7 +4,6 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.WinChart;
 using System.Resources;
 using System.Data;
 using System.ComponentModel;

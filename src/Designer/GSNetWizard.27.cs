@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Mapping;
 
 namespace SolvoTro.IxsaVex.Designer
 {

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 
-using SolvoTro.Serialization;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Charting.Designer;
 

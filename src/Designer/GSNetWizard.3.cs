@@ -5,6 +5,7 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
+	using SolvoTro.IxsaVex.Designer.Wizard;
 	#endregion
 
 	#region class GSNetWizard

@@ -3,8 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
-using SolvoTro.IxsaVex.DesignerLib;
-using SolvoTro.GSNetDesigner;
 
 namespace SolvoTro.IxsaVex.Designer 
 {

@@ -9,7 +9,7 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Windows.Forms;
 	using SolvoTro.IxsaVex;
 	using SolvoTro.IxsaVex.Designer;
-	using ColorPicker;
+	using SolvoTro.IxsaVex.Designer.Wizard;
 
 	/// <summary>
 	/// This class can be used to allow users to create tickers and charts at design or run-time within WinForm applications. 

@@ -2,12 +2,9 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using SolvoTro.IxsaVex.Designer.v4;
 using System.Text;
-using ColorPicker;
-using SolvoTro.v4;
-using SolvoTro.Internal;
 using SolvoTro.IxsaVex;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

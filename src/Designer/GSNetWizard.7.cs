@@ -7,8 +7,7 @@ using System.Drawing.Design;
 
 using System.ComponentModel;
 using System.Drawing.Imaging;
-using SolvoTro.IxsaVex.Designer.SR;
-using SolvoTro.IxsaVex.GSNetWin;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 
 namespace SolvoTro.IxsaVex.Designer {
@@ -17,7 +16,7 @@ namespace SolvoTro.IxsaVex.Designer {
 		/// Resource keys follow control names, so renaming a control breaks its lookups.
 		/// </summary>
 		private void InitializeComponentPart7() {
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNet.Designer.GSNetWizard));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
 			this.labelTrendMeanLineDashStyle.Font = ((System.Drawing.Font)(resources.GetObject("labelTrendMeanLineDashStyle.Font")));
 			this.labelTrendMeanLineDashStyle.ForeColor = System.Drawing.Color.Navy;
 			this.labelTrendMeanLineDashStyle.Image = ((System.Drawing.Image)(resources.GetObject("labelTrendMeanLineDashStyle.Image")));

@@ -6,7 +6,6 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Drawing;
 	using System.Resources;
 	using System.Windows.Forms;
-	using Solvotro.GSNetWin2005;
 
 	public partial class GSNetWizard : WizardBaseChartDesigner
 	{

@@ -5,10 +5,9 @@ using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Text;
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.Graph;
-using SolvoTro.IxsaVex.Chart;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Charting.Designer;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 namespace SolvoTro.IxsaVex.Designer
 {

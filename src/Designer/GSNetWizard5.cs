@@ -1,7 +1,5 @@
 #region Using directives
 
-using GSNet20;
-using GSNetDesignerControls;
 
 using System;
 using System.Data;
@@ -13,6 +11,7 @@ using System.ComponentModel.Design;
 using System.ComponentModel.Design.Serialization;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
+using SolvoTro.IxsaVex.Designer.Wizard;
 
 #endregion
 

@@ -5,21 +5,20 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
-using SolvoTro.IxsaVex.Designer.Querys;
 
 namespace SolvoTro.IxsaVex.Designer
 {
 	/// <summary>
 	/// Chart Designer Wizard.
 	/// </summary>
-	public partial class IxsaVexWizard : WizardBaseChartDesigner
+	public partial class GSNetWizard : WizardBaseChartDesigner
 	{
 		/// <summary>
 		/// Each key must exist in the form's resources, or unboxing its null value type throws.
 		/// </summary>
 		private void InitializeComponentPart12() 
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(IxsaVexWizard));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
 			this.lblSymbolSize.Size = ((System.Drawing.Size)(resources.GetObject("lblSymbolSize.Size")));
 			this.lblSymbolSize.TabIndex = ((int)(resources.GetObject("lblSymbolSize.TabIndex")));
 			this.lblSymbolSize.Text = resources.GetString("lblSymbolSize.Text");

@@ -1,9 +1,11 @@
+using SolvoTro.IxsaVex.Designer.Wizard;
+
 namespace SolvoTro.IxsaVex.Designer
 {
     /// <summary>
     /// Wizard designer form.
     /// </summary>
-    public partial class IxsaVexWizard : WizardBaseChartDesigner
+    public partial class GSNetWizard : WizardBaseChartDesigner
     {
         /// <summary>
         /// Resource keys are "controlName.Property"; renaming a control needs matching resource
@@ -11,7 +13,7 @@ namespace SolvoTro.IxsaVex.Designer
         /// </summary>
         private void InitializeComponentPart15()
         {
-		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(IxsaVexWizard));
+		System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
 		// labelAxisRightMargin
 		this.labelAxisRightMargin.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(158)), ((System.Byte)(210)), ((System.Byte)(255)));
 		this.labelAxisRightMargin.Dock = ((System.Windows.Forms.DockStyle)(resources.GetObject("labelAxisRightMargin.Dock")));

@@ -8,7 +8,7 @@ using SolvoTro.IxsaVex.Charting.Designer;
 
 namespace SolvoTro.IxsaVex.Designer
 {
-	public partial class IxsaVexWizard : WizardBaseChartDesigner
+	public partial class GSNetWizard : WizardBaseChartDesigner
 	{
 		#region form Load - Sets up the GUI controls with the current Graph properties
 

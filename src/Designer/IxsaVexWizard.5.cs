@@ -7,15 +7,13 @@ using System.Windows.Forms;
 using System.IO;
 using SolvoTro.IxsaVex.Charting.Designer;
 using SolvoTro.IxsaVex.Charting;
-using SolvoTro.IxsaVex.Util;
 using SolvoTro.IxsaVex.SeriesData;
 
 using Microsoft.Win32;
-using SolvoTro.IxsaVex.Charting.Designer.Interfaces;
 
 namespace SolvoTro.IxsaVex.Designer
 {
-    public partial class IxsaVexWizard : WizardBaseChartDesigner
+    public partial class GSNetWizard : WizardBaseChartDesigner
     {
         #region Init
 
@@ -130,9 +128,7 @@ namespace SolvoTro.IxsaVex.Designer
                 txtZMinorTick.Text = ((AxisLinear)gsWizardChart.Chart.Grid.Axis3DZ).MinorTicks.ToString();
                 chkZAxisGridLine.Checked = gsWizardChart.Chart.Grid.Axis3DZ.GridLinesOn;
                 colorPickerZAxisColor.Color = gsWizardChart.Chart.Grid.Axis3DZ.Color;
-                // This takes the Z colour from LabelProperties, while X and Y take it from
-                // GridLineProperties.
-                colorPickerZAxisGridLineColor.Color = gsWizardChart.Chart.Grid.Axis3DZ.LabelProperties.Color;
+                colorPickerZAxisGridLineColor.Color = gsWizardChart.Chart.Grid.Axis3DZ.GridLineProperties.Color;
                 if(((AxisLinear)gsWizardChart.Chart.Grid.Axis3DZ).MajorTickCount != 0)
                     radioZMajorTickCount.Checked = true;
                 else

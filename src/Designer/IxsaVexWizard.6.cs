@@ -16,7 +16,7 @@ using SolvoTro.IxsaVex.SeriesData;
 
 namespace SolvoTro.IxsaVex.Designer
 {
-	public partial class IxsaVexWizard: WizardBaseChartDesigner
+	public partial class GSNetWizard: WizardBaseChartDesigner
 	{
         #region MAT
 

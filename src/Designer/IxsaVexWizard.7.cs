@@ -8,17 +8,14 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Design;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer.Wizard;
-using SolvoTro.IxsaVex.Designer.Wizard.DatabaseConnection;
-using SolvoTro.IxsaVex.Designer.Wizard.Gallery;
-using SolvoTro.IxsaVex.Designer.Wizard.CustomUI;
 using SolvoTro.IxsaVex.SeriesData;
 
 namespace SolvoTro.IxsaVex.Designer
 {
 	/// <summary>
-	/// Summary description for IxsaVexWizard.
+	/// Summary description for GSNetWizard.
 	/// </summary>
-	public partial class IxsaVexWizard:WizardBaseChartDesigner
+	public partial class GSNetWizard:WizardBaseChartDesigner
 	{
 		#region "Axis: Grid: ErrorBarY: Methods/Events"
 		private void cboErrorBarYLineDashStyle_SelectedIndexChanged(object sender, System.EventArgs e)

@@ -11,12 +11,12 @@ using SolvoTro.IxsaVex.Charting;
 
 namespace SolvoTro.IxsaVex.Designer
 {
-	public partial class IxsaVexWizard : WizardBaseChartDesigner
+	public partial class GSNetWizard : WizardBaseChartDesigner
 	{
     #region Designer generated code
 
         void InitializeComponentPart22() {
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(IxsaVexWizard));
+            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
             SolvoTro.IxsaVex.Charting.AxisX axisXLocal = new SolvoTro.IxsaVex.Charting.AxisX();
             SolvoTro.IxsaVex.Charting.AxisXPrime axisXPrimeLocal = new SolvoTro.IxsaVex.Charting.AxisXPrime();
             SolvoTro.IxsaVex.Charting.AxisY axisYLocal = new SolvoTro.IxsaVex.Charting.AxisY();
@@ -490,7 +490,7 @@ namespace SolvoTro.IxsaVex.Designer
             this.TransparencyKey = System.Drawing.Color.RosyBrown;
             this.Visible = ((bool)(resources.GetObject("$this.Visible")));
             this.Load += new System.EventHandler(this.Wizard_Load);
-            this.Paint += new System.Windows.Forms.PaintEventHandler(this.IxsaVexWizard_Paint);
+            this.Paint += new System.Windows.Forms.PaintEventHandler(this.GSNetWizard_Paint);
             this.panelBody.ResumeLayout(false);
             this.panel3D.ResumeLayout(false);
             this.panel3DTab.ResumeLayout(false);

@@ -4,19 +4,17 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Design;
 using SolvoTro.IxsaVex;
-using SolvoTro.IxsaVex.Server;
-using SolvoTro.IxsaVex.Exceptions;
 
 namespace SolvoTro.IxsaVex.Designer
 {
-	public partial class IxsaVexWizard: WizardBaseChartDesigner
+	public partial class GSNetWizard: WizardBaseChartDesigner
 	{
 		/// <summary>
 		/// Every value-typed resource key here must exist, or the unboxing cast throws.
 		/// </summary>
 		private void InitializeComponentPart19()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(IxsaVexWizard));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
 			this.panelAxisPolar.AccessibleName = ((string)(resources.GetObject("panelAxisPolar.AccessibleName")));
 			this.panelAxisPolar.Anchor = ((System.Windows.Forms.AnchorStyles)(resources.GetObject("panelAxisPolar.Anchor")));
 			this.panelAxisPolar.AutoScroll = ((bool)(resources.GetObject("panelAxisPolar.AutoScroll")));

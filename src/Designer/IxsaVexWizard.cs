@@ -7,14 +7,10 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Text;
 	using System.Data;
 	using Microsoft.Win32;
-	using Steema.TeeChart.Editors;
-	using Steema.TeeChart.Styles;
-	using Steema.TeeChart;
-	using Steema.TeeChart.Themes;
-	using Steema.TeeChart.Tools;
+	using SolvoTro.IxsaVex.Designer.Wizard;
 
 
-	public partial class IxsaVexWizard: WizardBaseChartDesigner
+	public partial class GSNetWizard: WizardBaseChartDesigner
 	{
 		/// <summary>
 		/// Most property values come from this form's resources, so layout and text can vary by
@@ -22,7 +18,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		private void InitializeComponentPart8()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(IxsaVexWizard));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
 			this.cboErrorBarXType.Items.AddRange(new object[] {
                                                                   resources.GetString("cboErrorBarXType.Items.Items"),
                                                                   resources.GetString("cboErrorBarXType.Items.Items1"),

@@ -6,7 +6,7 @@ namespace SolvoTro.IxsaVex.Designer
 	using System.Windows.Forms;
 	using System.Data;
 
-	public partial class IxsaVexWizard : WizardBaseChartDesigner
+	public partial class GSNetWizard : WizardBaseChartDesigner
 	{
 		#region Designer Code
 		/// <summary>
@@ -15,7 +15,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		private void InitializeComponentPart14()
 		{
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(IxsaVexWizard));
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(GSNetWizard));
 			this.chkTitleChartTitleAutoSizeText.ImageAlign = ((System.Drawing.ContentAlignment)(resources.GetObject("chkTitleChartTitleAutoSizeText.ImageAlign")));
 			this.chkTitleChartTitleAutoSizeText.ImageIndex = ((int)(resources.GetObject("chkTitleChartTitleAutoSizeText.ImageIndex")));
 			this.chkTitleChartTitleAutoSizeText.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("chkTitleChartTitleAutoSizeText.ImeMode")));

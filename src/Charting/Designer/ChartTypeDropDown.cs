@@ -551,7 +551,6 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 			this.Size = new System.Drawing.Size(120, 21);
 			this.Load += new System.EventHandler(this.ChartTypeDropDown_Load);
 			this.Enter += new System.EventHandler(this.ChartTypeDropDown_Enter);
-			this.KeyUp += new KeyEventHandler(this.ChartTypeDropDown_KeyDown);
 			this.KeyDown += new KeyEventHandler(this.ChartTypeDropDown_KeyDown);
 			this.Leave += new System.EventHandler(this.ChartTypeDropDown_Leave);
 			this.pnlBorder.ResumeLayout(false);

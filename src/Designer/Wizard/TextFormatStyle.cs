@@ -659,8 +659,9 @@ namespace SolvoTro.IxsaVex.Designer.Wizard {
 		protected void InitControls() {
 			this.disableUpdates = true;
 			// The item order in both lists must match the indices in SetDefaultValues, and the
-			// handlers cast Items back to these enum types. Calling this twice appends a second
-			// copy of each list.
+			// handlers cast Items back to these enum types.
+			this.renderHintcombo.Items.Clear();
+			this.trimmingCombo.Items.Clear();
 			this.renderHintcombo.Items.AddRange(new object[] {System.Drawing.Text.TextRenderingHint.AntiAlias, System.Drawing.Text.TextRenderingHint.AntiAliasGridFit, System.Drawing.Text.TextRenderingHint.ClearTypeGridFit, System.Drawing.Text.TextRenderingHint.SingleBitPerPixel, System.Drawing.Text.TextRenderingHint.SingleBitPerPixelGridFit, System.Drawing.Text.TextRenderingHint.SystemDefault});
 			this.trimmingCombo.Items.AddRange(new object[] {System.Drawing.StringTrimming.Character, System.Drawing.StringTrimming.EllipsisCharacter, System.Drawing.StringTrimming.EllipsisPath, System.Drawing.StringTrimming.EllipsisWord, System.Drawing.StringTrimming.None, System.Drawing.StringTrimming.Word});
 			SetDefaultValues();

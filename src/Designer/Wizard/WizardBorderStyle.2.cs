@@ -6,9 +6,6 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 	using System.ComponentModel;
 	using System.Windows.Forms;
 	using System.Data;
-	using SolvoTro.IxsaVex.Charting.Collections;
-	using ChartColor = SolvoTro.IxsaVex.Charting.Color;
-	using GSNetWin2005;
 	#endregion
 
 	/// <summary>

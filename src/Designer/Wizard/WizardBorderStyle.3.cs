@@ -289,6 +289,22 @@ namespace SolvoTro.IxsaVex.Designer.Wizard {
 
         }
 
+        /// <summary>
+        /// The body panel is a GSPanelLarge, whose OnPaint draws its own background and does not
+        /// raise Paint, so there is nothing to draw here.
+        /// </summary>
+        private void panelBorderTypeBody_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
+        }
+
+        /// <summary>
+        /// Draws the rounded box behind the editors, as BackgroundStyle does.
+        /// </summary>
+        private void WizardBorderStyle_Paint(object sender, System.Windows.Forms.PaintEventArgs e) {
+            Charting.Designer.RoundedBox r = new Charting.Designer.RoundedBox();
+            r.Rectangle = this.ClientRectangle;
+            r.PaintBox(e);
+        }
+
         #endregion Control methods
         #region ToolTips
         /// <summary>
@@ -714,6 +730,89 @@ namespace SolvoTro.IxsaVex.Designer.Wizard {
 
                 if (!valid) {
                     txtRaisedLoweredEdge.Text = sliderRaisedLoweredEdge.Value.ToString();
+                }
+            }
+        }
+        private void sliderRaisedLoweredTransparency_Scroll(object sender, System.EventArgs e) {
+            SelectBorderStyle().RaisedLoweredTransparency = sliderRaisedLoweredTransparency.Value;
+            txtRaisedLoweredTransparency.Text = sliderRaisedLoweredTransparency.Value.ToString();
+            gsChartWin.RecalcLayout();
+        }
+
+        /// <summary>
+        /// The raised or lowered transparency must be from 0 to 100. Refused input puts back the
+        /// slider value.
+        /// </summary>
+        private void txtRaisedLoweredTransparency_TextChanged(object sender, System.EventArgs e) {
+            int newValue = 0;
+            bool valid = true;
+            if (txtRaisedLoweredTransparency.Text.Trim() != String.Empty) {
+                try {
+                    newValue = int.Parse(txtRaisedLoweredTransparency.Text);
+                }
+                catch {
+                    valid = false;
+                    MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
+                }
+
+                if (valid) {
+                    if (newValue >= 0 && newValue < 101) {
+                        sliderRaisedLoweredTransparency.Value = newValue;
+                        SelectBorderStyle().RaisedLoweredTransparency = sliderRaisedLoweredTransparency.Value;
+                        gsChartWin.RecalcLayout();
+                    }
+                    else {
+                        MessageBox.Show(resourceManager.GetString("HelpMsg_Range0-100_Text"));
+                        valid = false;
+                    }
+                }
+
+                if (!valid) {
+                    txtRaisedLoweredTransparency.Text = sliderRaisedLoweredTransparency.Value.ToString();
+                }
+            }
+        }
+
+        private void colorPickerFadedEdgeColor_ColorChanged(object sender, System.EventArgs e) {
+            SelectBorderStyle().FadedEdgeColor = colorPickerFadedEdgeColor.Color;
+            gsChartWin.RecalcLayout();
+        }
+
+        private void sliderFadedEdgeDistance_Scroll(object sender, System.EventArgs e) {
+            SelectBorderStyle().FadedEdgeDistance = sliderFadedEdgeDistance.Value;
+            txtFadedEdgeDistance.Text = sliderFadedEdgeDistance.Value.ToString();
+            gsChartWin.RecalcLayout();
+        }
+
+        /// <summary>
+        /// The faded edge distance must be from 1 to 30. Refused input puts back the slider value.
+        /// </summary>
+        private void txtFadedEdgeDistance_TextChanged(object sender, System.EventArgs e) {
+            int newValue = 0;
+            bool valid = true;
+            if (txtFadedEdgeDistance.Text.Trim() != String.Empty) {
+                try {
+                    newValue = int.Parse(txtFadedEdgeDistance.Text);
+                }
+                catch {
+                    valid = false;
+                    MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
+                }
+
+                if (valid) {
+                    if (newValue >= 1 && newValue < 31) {
+                        sliderFadedEdgeDistance.Value = newValue;
+                        SelectBorderStyle().FadedEdgeDistance = sliderFadedEdgeDistance.Value;
+                        gsChartWin.RecalcLayout();
+                    }
+                    else {
+                        MessageBox.Show(resourceManager.GetString("HelpMsg_Range1-30_Text"));
+                        valid = false;
+                    }
+                }
+
+                if (!valid) {
+                    txtFadedEdgeDistance.Text = sliderFadedEdgeDistance.Value.ToString();
                 }
             }
         }

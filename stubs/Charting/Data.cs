@@ -1,0 +1,126 @@
+// Stand-in for the charting engine's object model: holds what the wizard sets; no charting logic.
+// The chart's data sources: typed-in custom data and the OLE DB query.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.OleDb;
+
+namespace SolvoTro.IxsaVex.Charting
+{
+	/// <summary>
+	/// The typed-in values of one series.
+	/// </summary>
+	[Serializable]
+	public class CustomData
+	{
+		private List<CustomDataValue> items = new List<CustomDataValue>();
+
+		/// <summary>
+		/// Creates an empty value list for a series of the chart.
+		/// </summary>
+		public CustomData(Chart chart)
+		{
+		}
+
+		public void Add(CustomDataValue value)
+		{
+			items.Add(value);
+		}
+	}
+
+	/// <summary>
+	/// One typed-in value.
+	/// </summary>
+	[Serializable]
+	public class CustomDataValue
+	{
+		private double value;
+
+		public double Value { get { return value; } set { this.value = value; } }
+	}
+
+	/// <summary>
+	/// One typed-in X axis label.
+	/// </summary>
+	[Serializable]
+	public class CustomXLabelData
+	{
+		private object text;
+
+		public object Text { get { return text; } set { text = value; } }
+	}
+
+	/// <summary>
+	/// The typed-in X axis labels.
+	/// </summary>
+	[Serializable]
+	public class CustomXLabelList
+	{
+		private List<CustomXLabelData> items = new List<CustomXLabelData>();
+
+		public int Count { get { return items.Count; } }
+
+		public void Add(CustomXLabelData label)
+		{
+			items.Add(label);
+		}
+
+		public void Clear()
+		{
+			items.Clear();
+		}
+
+		/// <summary>
+		/// The text of the label at the index.
+		/// </summary>
+		public object GetCustomData(int index)
+		{
+			return items[index].Text;
+		}
+	}
+
+	/// <summary>
+	/// The chart's database connection: an OLE DB connection string and a SELECT statement.
+	/// </summary>
+	[Serializable]
+	public class OleDBConnect
+	{
+		private OleDBDataProvider dataProvider = new OleDBDataProvider();
+
+		public string ConnectString { get { return dataProvider.ConnectString; } set { dataProvider.ConnectString = value; } }
+		public string SelectString { get { return dataProvider.SelectString; } set { dataProvider.SelectString = value; } }
+
+		/// <summary>
+		/// The provider that series components are bound to (Series.BindComponent).
+		/// </summary>
+		public OleDBDataProvider OleDBDataProvider { get { return dataProvider; } }
+	}
+
+	/// <summary>
+	/// Runs the connection's SELECT statement and hands its rows to bound series components.
+	/// </summary>
+	[Serializable]
+	public class OleDBDataProvider
+	{
+		private string connectString = "";
+		private string selectString = "";
+
+		internal string ConnectString { get { return connectString; } set { connectString = value; } }
+		internal string SelectString { get { return selectString; } set { selectString = value; } }
+
+		/// <summary>
+		/// The rows the SELECT statement returns.
+		/// </summary>
+		internal DataTable GetData()
+		{
+			DataTable table = new DataTable();
+			using (OleDbConnection connection = new OleDbConnection(connectString))
+			{
+				OleDbDataAdapter adapter = new OleDbDataAdapter();
+				adapter.SelectCommand = new OleDbCommand(selectString, connection);
+				adapter.Fill(table);
+			}
+			return table;
+		}
+	}
+}
