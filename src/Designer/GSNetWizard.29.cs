@@ -32,7 +32,7 @@ namespace SolvoTro.IxsaVex.Designer
 		/// <summary>
 		/// Shows the named main tab with its first sub-page, loaded from the preview chart, and
 		/// hides every other tab. intSelectedTab takes the tab's index, which is also its index in
-		/// helpKeywords. An unknown name only hides the tabs.
+		/// helpKeywords. An unknown name hides every tab and leaves intSelectedTab as it was.
 		/// </summary>
 		private void SelectTab(string tabName)
 		{

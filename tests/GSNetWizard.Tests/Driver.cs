@@ -3,8 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using SolvoTro.IxsaVex.Charting;
+using SolvoTro.IxsaVex.Designer;
 
-namespace GSNetWizard.Tests
+namespace SolvoTro.IxsaVex.Tests
 {
 	/// <summary>
 	/// Reaches the forms' private controls and handlers the way their own events do.
@@ -12,6 +14,31 @@ namespace GSNetWizard.Tests
 	internal static class Driver
 	{
 		const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+		/// <summary>Opens the standalone wizard as Main does and runs its Load.</summary>
+		public static GSNetWizard Open()
+		{
+			return Show(new GSNetWizard());
+		}
+
+		/// <summary>Opens the wizard on a host's chart (editing mode) and runs its Load.</summary>
+		public static GSNetWizard Open(Chart chart)
+		{
+			return Show(new GSNetWizard(chart));
+		}
+
+		static GSNetWizard Show(GSNetWizard wizard)
+		{
+			wizard.Show();
+			Application.DoEvents();
+			return wizard;
+		}
+
+		/// <summary>The chart the wizard's preview shows and edits.</summary>
+		public static Chart Preview(GSNetWizard wizard)
+		{
+			return Get<GSNet2005WinChart>(wizard, "gsWizardChart").Chart;
+		}
 
 		/// <summary>Reads a field (a control, most often) declared on the object's class or a base.</summary>
 		public static T Get<T>(object o, string name)

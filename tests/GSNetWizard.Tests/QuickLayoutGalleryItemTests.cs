@@ -2,7 +2,7 @@ using System;
 using SolvoTro.IxsaVex.Charting;
 using Xunit;
 
-namespace GSNetWizard.Tests
+namespace SolvoTro.IxsaVex.Tests
 {
 	public class QuickLayoutGalleryItemTests
 	{
