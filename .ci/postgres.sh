@@ -8,7 +8,8 @@ set -euo pipefail
 export DEBIAN_FRONTEND=noninteractive
 
 if ! ls /usr/lib/postgresql/*/bin/postgres >/dev/null 2>&1; then
-	apt-get install -y postgresql
+	apt-get update -q
+	apt-get install -y -q postgresql
 fi
 
 # The newest installed version; its cluster "main" is made by the package, or here if missing.

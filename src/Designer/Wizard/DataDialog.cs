@@ -597,7 +597,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.dgCustomColumnLabel.ImeMode = ((System.Windows.Forms.ImeMode)(resources.GetObject("dgCustomColumnLabel.ImeMode")));
 			this.dgCustomColumnLabel.Location = ((System.Drawing.Point)(resources.GetObject("dgCustomColumnLabel.Location")));
 			this.dgCustomColumnLabel.Name = "dgCustomColumnLabel";
-			this.dgCustomColumnLabel.ReadOnly = true;
+			this.dgCustomColumnLabel.ReadOnly = false;
 			this.dgCustomColumnLabel.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dgCustomColumnLabel.RightToLeft")));
 			this.dgCustomColumnLabel.RowHeadersVisible = false;
 			this.dgCustomColumnLabel.Size = ((System.Drawing.Size)(resources.GetObject("dgCustomColumnLabel.Size")));
