@@ -83,6 +83,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal(table.Query, s.Get<TextBox>("txtQueryStatement").Text);
 				Assert.Equal("a", s.Get<ComboBox>("cboYValue").SelectedItem);
 				Assert.Equal("lbl", s.Get<ComboBox>("cboXAxisLabels").SelectedItem);
+				Assert.Single(s.Modals.Messages);
 			}
 		}
 
