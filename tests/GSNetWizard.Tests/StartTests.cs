@@ -176,7 +176,7 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void ASavedTemplateIsListedByTheNextWizardAndSelectingItAppliesIt()
+		public void ASavedTemplateIsListedAndAppliedWhenSelectedAndDefaultIsAppliedAtTheStandaloneStart()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "wizard-templates-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(folder);
@@ -188,10 +188,11 @@ namespace SolvoTro.IxsaVex.Tests
 				try
 				{
 					Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Quarterly";
+					Driver.Raise(Driver.Get<CheckBox>(wizard, "chkLegendOn"), "OnClick");
 					Driver.Raise(Driver.Get<Control>(wizard, "pictureBoxTemplate"), "OnClick");
 					using(Form dialog = Driver.Get<Form>(wizard, "dlgTemplate"))
 					{
-						Driver.Get<TextBox>(dialog, "txtName").Text = "Blue";
+						Driver.Get<TextBox>(dialog, "txtName").Text = "Default";
 						Driver.Raise(Driver.Get<Control>(dialog, "btnSave"), "OnClick");
 					}
 				}
@@ -200,15 +201,28 @@ namespace SolvoTro.IxsaVex.Tests
 					wizard.Close();
 				}
 
-				Chart chart = HostChart();
-				wizard = Driver.Open(chart);
+				// The standalone start applies "Default" (its own title then replaces the template's).
+				wizard = Driver.Open();
+				try
+				{
+					Assert.False(Driver.Preview(wizard).Legend.IsVisible);
+				}
+				finally
+				{
+					wizard.Close();
+				}
+
+				// Editing mode lists it under "None", which it starts with.
+				wizard = Driver.Open(HostChart());
 				try
 				{
 					ComboBox templates = Driver.Get<ComboBox>(wizard, "cboTemplates");
-					Assert.Equal(new object[] {"None", "Blue"}, templates.Items.Cast<object>().ToArray());
+					Assert.Equal(new object[] {"None", "Default"}, templates.Items.Cast<object>().ToArray());
+					Assert.True(Driver.Preview(wizard).Legend.IsVisible);
 					templates.SelectedIndex = 1;
 					Assert.Equal("Quarterly", Driver.Preview(wizard).ChartTitle.Text);
 					Assert.Equal("Quarterly", Driver.Get<TextBox>(wizard, "txtChartTitle").Text);
+					Assert.False(Driver.Preview(wizard).Legend.IsVisible);
 					Assert.Equal(2, Driver.Preview(wizard).SeriesDrawingList.Count);
 				}
 				finally
