@@ -98,10 +98,10 @@ namespace SolvoTro.IxsaVex.Tests
 		public void DraggingTheTopPanelMovesTheWindowByTheMouseDelta()
 		{
 			GSNetWizard wizard = Driver.Open();
+			Point start = wizard.Location;
 			try
 			{
 				Control top = Driver.Get<Control>(wizard, "panelTop");
-				Point start = wizard.Location;
 				Cursor.Position = new Point(300, 20);
 				Driver.Call(top, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 300, 20, 0));
 				Cursor.Position = new Point(340, 50);
@@ -116,6 +116,8 @@ namespace SolvoTro.IxsaVex.Tests
 			}
 			finally
 			{
+				// Closing stores the window's place in the registry; it is put back first.
+				wizard.Location = start;
 				wizard.Close();
 			}
 		}
