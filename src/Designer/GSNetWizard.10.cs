@@ -135,7 +135,7 @@ namespace SolvoTro.IxsaVex.Designer
 			this.dataGridMarkerColorList.Location = ((System.Drawing.Point)(resources.GetObject("dataGridMarkerColorList.Location")));
 			this.dataGridMarkerColorList.Name = "dataGridMarkerColorList";
 			this.dataGridMarkerColorList.ParentRowsVisible = false;
-			this.dataGridMarkerColorList.ReadOnly = true;
+			this.dataGridMarkerColorList.ReadOnly = false;
 			this.dataGridMarkerColorList.RightToLeft = ((System.Windows.Forms.RightToLeft)(resources.GetObject("dataGridMarkerColorList.RightToLeft")));
 			this.dataGridMarkerColorList.RowHeadersVisible = false;
 			this.dataGridMarkerColorList.RowHeaderWidth = 0;

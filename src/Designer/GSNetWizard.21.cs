@@ -128,8 +128,7 @@ namespace SolvoTro.IxsaVex.Designer
 				}
 				else
 				{
-					// The accepted range is 1-10, whatever range the message key names.
-					MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_Range1-40_Text")) ;
+					MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_Range1-10_Text")) ;
 					boolIsNumberEntered = false ;
 				}
 			}
