@@ -151,7 +151,7 @@ namespace SolvoTro.IxsaVex.Designer
 			// back and forth in a loop.
 			if (boolMarkerCheckedInternally == false)
 			{
-				chkMarkerLabelsOn.Checked = chkPieMarkerLabel.Checked;
+				chkMarkerLabelsOn.CheckState = chkPieMarkerLabel.CheckState;
 				comboBoxPieAxisLabelLocation.Enabled = chkMarkerLabelsOn.Checked;
 			}
 		}

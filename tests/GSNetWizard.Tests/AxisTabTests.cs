@@ -295,6 +295,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 			Click("chkPieMarkerLabel");
 			Assert.True(Driver.Get<CheckBox>(wizard, "chkMarkerLabelsOn").Checked);
+			Assert.True(preview.SeriesDefaults.MarkerLabelsOn);
 			Assert.True(Driver.Get<ComboBox>(wizard, "comboBoxPieAxisLabelLocation").Enabled);
 			Select("comboBoxPieAxisLabelLocation", PieLabelLocation.Inside);
 			Assert.Equal(PieLabelLocation.Inside, preview.SeriesDrawingList.GetSeriesDrawing(0).PieLabelLocation);
