@@ -1,0 +1,162 @@
+using System.Windows.Forms;
+using SolvoTro.IxsaVex.Charting;
+using SolvoTro.IxsaVex.Designer;
+using Xunit;
+
+namespace SolvoTro.IxsaVex.Tests
+{
+	/// <summary>
+	/// The Titles tab (jobs 42-45): the title boxes and check boxes, and the style editors placed
+	/// on its sub-pages, read back from the preview chart.
+	/// </summary>
+	public class TitlesTabTests
+	{
+		/// <summary>Opens the standalone wizard, clicks the Titles tab and then the sub-tab.</summary>
+		static GSNetWizard OpenTitles(string subTabHandler)
+		{
+			GSNetWizard w = Driver.Open();
+			Driver.Call(w, "picBoxTitlesWhite_Click", null, System.EventArgs.Empty);
+			Driver.Call(w, subTabHandler, null, System.EventArgs.Empty);
+			return w;
+		}
+
+		static void Click(object owner, string checkBox)
+		{
+			Driver.Raise(Driver.Get<CheckBox>(owner, checkBox), "OnClick");
+		}
+
+		/// <summary>Clicks the check box twice; each time the setting must follow it.</summary>
+		static void ClickTwice(GSNetWizard w, string checkBox, System.Func<bool> setting)
+		{
+			CheckBox box = Driver.Get<CheckBox>(w, checkBox);
+			for(int i = 0; i < 2; i++)
+			{
+				Driver.Raise(box, "OnClick");
+				Assert.Equal(box.Checked, setting());
+			}
+		}
+
+		[Fact]
+		public void ChartTitleTextAutoSizeAndVerticalSetTheChartTitle()
+		{
+			GSNetWizard w = OpenTitles("pictureBoxChartTitle_Click");
+			try
+			{
+				ChartTitle title = Driver.Preview(w).ChartTitle;
+
+				Driver.Get<TextBox>(w, "txtTitleChartTitle").Text = "Sales";
+				Assert.Equal("Sales", title.Text);
+
+				ClickTwice(w, "chkTitleChartTitleAutoSizeText", () => title.AutoSizeText);
+				ClickTwice(w, "chkChartTitleVertical", () => title.Vertical);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+
+		[Fact]
+		public void BottomTitleTextAutoSizeAndVerticalSetTheGridBottomTitle()
+		{
+			GSNetWizard w = OpenTitles("pictureBoxBottomTitle_Click");
+			try
+			{
+				Driver.Get<TextBox>(w, "txtTitleBottom").Text = "Months";
+
+				Annotation title = Driver.Preview(w).GetGridBottomTitle();
+				Assert.Equal("Months", title.Text);
+				Assert.Equal("Months", Driver.Get<TextBox>(w, "txtBottomTitle").Text);
+				ClickTwice(w, "chkTitleBottomTitleAutoSizeText", () => title.AutoSizeText);
+				ClickTwice(w, "chkBottomTitlevertical", () => title.Vertical);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+
+		[Fact]
+		public void LeftTitleTextAutoSizeAndVerticalSetTheGridLeftTitle()
+		{
+			GSNetWizard w = OpenTitles("pictureBoxLeftTitle_Click");
+			try
+			{
+				Driver.Get<TextBox>(w, "txtTitleLeft").Text = "Units";
+
+				Annotation title = Driver.Preview(w).GetGridLeftTitle();
+				Assert.Equal("Units", title.Text);
+				Assert.Equal("Units", Driver.Get<TextBox>(w, "txtLeftTitle").Text);
+				ClickTwice(w, "chkTitleLeftTitleAutoSizeText", () => title.AutoSizeText);
+				ClickTwice(w, "chkLeftTitleVertical", () => title.Vertical);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+
+		[Fact]
+		public void BackgroundAndBorderSubTabsEditTheChartTitle()
+		{
+			GSNetWizard w = OpenTitles("pictureBoxChartTitleBackground_Click");
+			try
+			{
+				ChartTitle title = Driver.Preview(w).ChartTitle;
+
+				UserControl background = Driver.Get<UserControl>(w, "backgroundTitleCtrl");
+				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitleBackground").Contains(background));
+				Assert.True(background.Visible);
+				Driver.Get<ComboBox>(background, "cboBackgroundType").SelectedItem = BackgroundType.Pattern;
+				Assert.Equal(BackgroundType.Pattern, title.Background.BackgroundType);
+
+				Driver.Call(w, "pictureBoxChartTitleBorder_Click", null, System.EventArgs.Empty);
+				UserControl border = Driver.Get<UserControl>(w, "borderChartTitleCtrl");
+				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitleBorder").Contains(border));
+				Assert.True(border.Visible);
+				Driver.Get<ComboBox>(border, "cboBorderType").SelectedItem = BorderType.BorderSimple;
+				Assert.Equal(BorderType.BorderSimple, title.Border.BorderType);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+
+		[Fact]
+		public void TextFormatEditorsOnTheTitlePagesEditTheirTitles()
+		{
+			GSNetWizard w = OpenTitles("pictureBoxChartTitle_Click");
+			try
+			{
+				Chart preview = Driver.Preview(w);
+
+				UserControl chartTitle = Driver.Get<UserControl>(w, "textFormatStyleChartTitle");
+				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitle").Contains(chartTitle));
+				Assert.True(chartTitle.Visible);
+				Click(chartTitle, "shadowedCheck");
+				Assert.True(preview.ChartTitle.TextFormat.DrawShadow);
+
+				Driver.Call(w, "pictureBoxBottomTitle_Click", null, System.EventArgs.Empty);
+				Driver.Get<TextBox>(w, "txtTitleBottom").Text = "Months";
+				UserControl bottom = Driver.Get<UserControl>(w, "textFormatStyleBottomTitle");
+				Assert.True(Driver.Get<Panel>(w, "panelTitlesBottomTitle").Contains(bottom));
+				Assert.True(bottom.Visible);
+				Click(bottom, "shadowedCheck");
+				Assert.True(preview.GetGridBottomTitle().TextFormat.DrawShadow);
+
+				Driver.Call(w, "pictureBoxLeftTitle_Click", null, System.EventArgs.Empty);
+				Driver.Get<TextBox>(w, "txtTitleLeft").Text = "Units";
+				UserControl left = Driver.Get<UserControl>(w, "textFormatStyleLeftTitle");
+				Assert.True(Driver.Get<Panel>(w, "panelTitlesLeftTitle").Contains(left));
+				Assert.True(left.Visible);
+				Click(left, "shadowedCheck");
+				Assert.True(preview.GetGridLeftTitle().TextFormat.DrawShadow);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+	}
+}
