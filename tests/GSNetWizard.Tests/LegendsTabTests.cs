@@ -188,9 +188,9 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal(30, heightSlider.Value);
 
 				widthSlider.Value = 45;
-				Driver.Call(w, "sliderIconWidth_Scroll", widthSlider, System.EventArgs.Empty);
+				Driver.Raise(widthSlider, "OnScroll");
 				heightSlider.Value = 1;
-				Driver.Call(w, "sliderIconHeight_Scroll", heightSlider, System.EventArgs.Empty);
+				Driver.Raise(heightSlider, "OnScroll");
 				Assert.Equal(new Size(45, 1), Driver.Preview(w).Legend.BoxSize);
 				Assert.Equal("45", Driver.Get<TextBox>(w, "txtLagendIconWidth").Text);
 				Assert.Equal("1", Driver.Get<TextBox>(w, "txtLegendIconHeight").Text);

@@ -171,8 +171,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard {
                         break;
                     case EdgeEffectType.EdgeEffectRaised:
                     case EdgeEffectType.EdgeEffectLowered:
-                        // This case sets the picker's Text, not its Color as the other cases do.
-                        colorPickerRaisedLoweredColor.Text = SelectBorderStyle().RaisedLoweredColor.ToString();
+                        colorPickerRaisedLoweredColor.Color = SelectBorderStyle().RaisedLoweredColor;
                         sliderRaisedLoweredEdge.Value = SelectBorderStyle().RaisedLoweredEdgeAmount;
                         txtRaisedLoweredEdge.Text = SelectBorderStyle().RaisedLoweredEdgeAmount.ToString();
                         sliderRaisedLoweredTransparency.Value = SelectBorderStyle().RaisedLoweredTransparency;
