@@ -77,22 +77,25 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void SeriesNamesCannotBeEditedForPieTypes()
+		public void SeriesNamesCannotBeEditedForPieTypesOrWithoutSeries()
 		{
 			Chart pie = new Chart();
 			pie.ChartType = ChartType.Pie2D;
 			pie.AddSeriesRandom();
-			GSNetWizard w = Driver.Open(pie);
-			try
+			foreach(Chart host in new[] { pie, new Chart() })
 			{
-				Driver.Call(w, "picBoxLegendsWhite_Click", null, System.EventArgs.Empty);
+				GSNetWizard w = Driver.Open(host);
+				try
+				{
+					Driver.Call(w, "picBoxLegendsWhite_Click", null, System.EventArgs.Empty);
 
-				Assert.False(Driver.Get<ListBox>(w, "lbDataSeriesText").Enabled);
-				Assert.False(Driver.Get<TextBox>(w, "txtDataSeriesText").Enabled);
-			}
-			finally
-			{
-				w.Close();
+					Assert.False(Driver.Get<ListBox>(w, "lbDataSeriesText").Enabled);
+					Assert.False(Driver.Get<TextBox>(w, "txtDataSeriesText").Enabled);
+				}
+				finally
+				{
+					w.Close();
+				}
 			}
 		}
 
@@ -162,8 +165,9 @@ namespace SolvoTro.IxsaVex.Tests
 
 					Driver.Type(columns, "4");
 					Driver.Type(columns, "x");
+					Driver.Type(columns, "");
 					Assert.Equal(4, legend.NumberOfColumns);
-					Assert.Equal(new[] { IntegerMessage }, modals.Messages);
+					Assert.Equal(new[] { IntegerMessage, IntegerMessage }, modals.Messages);
 				}
 				finally
 				{
