@@ -195,8 +195,8 @@ namespace SolvoTro.IxsaVex.Designer
                 txtBottomTitle.Text = "";
             }
 
-            this.chkLegendOn.Checked = gsWizardChart.Chart.Legend.IsVisible;
-            this.chkLegendHorizontal.Checked = gsWizardChart.Chart.Legend.DisplayHorizontal;
+            this.chkLegendOn.CheckState = gsWizardChart.Chart.Legend.IsVisible ? CheckState.Checked : CheckState.Unchecked;
+            this.chkLegendHorizontal.CheckState = gsWizardChart.Chart.Legend.DisplayHorizontal ? CheckState.Checked : CheckState.Unchecked;
             this.cboChartType.SelectedChartType = gsWizardChart.Chart.ChartType;
 
             // Index 6 is the entry used when the colour list no longer matches one of the six

@@ -42,8 +42,8 @@ namespace SolvoTro.IxsaVex.Designer
         private void FillGeneralTab() {
             cboChartType.SelectedChartType = gsWizardChart.Chart.ChartType;
             txtChartTitle.Text = gsWizardChart.Chart.ChartTitle.Text;
-            chkLegendOn.Checked = gsWizardChart.Chart.Legend.IsVisible;
-            chkLegendHorizontal.Checked = gsWizardChart.Chart.Legend.DisplayHorizontal;
+            chkLegendOn.CheckState = gsWizardChart.Chart.Legend.IsVisible ? CheckState.Checked : CheckState.Unchecked;
+            chkLegendHorizontal.CheckState = gsWizardChart.Chart.Legend.DisplayHorizontal ? CheckState.Checked : CheckState.Unchecked;
             try {
                 txtLeftTitle.Text = gsWizardChart.Chart.GetGridLeftTitle().Text;
             }

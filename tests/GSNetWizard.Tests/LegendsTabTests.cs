@@ -31,6 +31,7 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				Legend legend = Driver.Preview(w).Legend;
 				CheckBox on = Driver.Get<CheckBox>(w, "chkLegendOnCheck");
+				Assert.Equal(legend.IsVisible, on.Checked);
 
 				for(int i = 0; i < 2; i++)
 				{
