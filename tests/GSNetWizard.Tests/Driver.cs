@@ -120,7 +120,7 @@ namespace SolvoTro.IxsaVex.Tests
 				}
 				else if(f.GetType().FullName.Contains("CommonDialog"))
 				{
-					ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.Items.Count == 0);
+					ComboBox name = f.Controls.OfType<ComboBox>().FirstOrDefault(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown);
 					Button ok = f.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save" || b.Text == "Open" || b.Text == "OK");
 					if(FileName != null && name != null && ok != null)
 					{
