@@ -25,6 +25,7 @@ namespace SolvoTro.IxsaVex.Charting
 		}
 
 		public TrendType Trendtype { get { return trendType; } }
+		public SeriesComponent Component { get { return component; } }
 		public LineProperties LineProperties { get { return lineProperties; } }
 	}
 
