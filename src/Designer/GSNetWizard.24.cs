@@ -85,8 +85,7 @@ namespace SolvoTro.IxsaVex.Designer
 			{
 				MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
 				flagRead = false;
-				// After a parse error, focus moves to txtXTickInterval, not to the rotation box.
-				txtXTickInterval.Focus();	
+				txtXAxisRotation.Focus();	
 			}
 
 			if (flagRead)
