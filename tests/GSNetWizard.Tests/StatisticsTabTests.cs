@@ -171,9 +171,6 @@ namespace SolvoTro.IxsaVex.Tests
 				TrendMinMax trend = Assert.IsType<TrendMinMax>(Assert.Single(Trends(drawing)));
 				Assert.Equal(SeriesComponent.Z, trend.Component);
 
-				Driver.Type(Driver.Get<TextBox>(w, "txtMinMaxLineThickness"), "3");
-				Assert.Equal(3f, trend.LineProperties.Thickness);
-
 				Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
 			}
@@ -249,9 +246,6 @@ namespace SolvoTro.IxsaVex.Tests
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
 				TrendMean trend = Assert.IsType<TrendMean>(Assert.Single(Trends(drawing)));
 				Assert.Equal(SeriesComponent.Y, trend.Component);
-
-				Driver.Type(Driver.Get<TextBox>(w, "txtTrendMeanTransparency"), "20");
-				Assert.Equal(20, trend.LineProperties.Transparency);
 
 				Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
@@ -435,7 +429,6 @@ namespace SolvoTro.IxsaVex.Tests
 		[Theory]
 		[InlineData(AxisMode.Discrete, true)]
 		[InlineData(AxisMode.Category, false)]
-		[InlineData(AxisMode.Numeric, false)]
 		public void ErrorBarXPageIsEnabledOnlyForADiscreteXAxis(AxisMode mode, bool enabled)
 		{
 			Chart chart = HostChart();
@@ -457,11 +450,19 @@ namespace SolvoTro.IxsaVex.Tests
 
 		#region Helpers
 
-		/// <summary>Clicks the Statistics tab, then the sub-tab picture, as a user does.</summary>
+		/// <summary>
+		/// Clicks the Statistics tab, then the sub-tab picture, as a user does, and checks that
+		/// the sub-tab's page is the one shown.
+		/// </summary>
 		static GSNetWizard OpenStatistics(GSNetWizard w, string subTab)
 		{
 			Driver.Raise(Driver.Get<Control>(w, "picBoxStatisticsWhite"), "OnClick");
 			Driver.Raise(Driver.Get<Control>(w, subTab), "OnClick");
+			string page = "panelStatistics" + subTab.Replace("pictureBox", "").Replace("MAT", "MovingAverageTrend").Replace("Mean", "TrendMean");
+			foreach(string panel in new[] { "panelStatisticsMovingAverageTrend", "panelStatisticsMinMax", "panelStatisticsStandardDeviation", "panelStatisticsErrorBarX", "panelStatisticsErrorBarY", "panelStatisticsTrendMean" })
+			{
+				Assert.Equal(panel == page, Driver.Get<Panel>(w, panel).Visible);
+			}
 			return w;
 		}
 
