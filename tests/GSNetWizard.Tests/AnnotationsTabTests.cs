@@ -1,4 +1,3 @@
-using System;
 using System.Linq;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
@@ -16,11 +15,11 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void AddCreatesATransparentTextAnnotationAndSelectsIt()
 		{
-			GSNetWizard w = OpenAnnotations(Driver.Open());
+			GSNetWizard w = Driver.Open("picBoxAnnotationWhite");
 			try
 			{
-				Click(w, "btnAnnotationAdd");
-				Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
 
 				AnnotationList list = Driver.Preview(w).AnnotationList;
 				Assert.Equal(2, list.Count);
@@ -47,19 +46,19 @@ namespace SolvoTro.IxsaVex.Tests
 			second.Vertical = true;
 			second.AutoSizeText = true;
 			chart.AnnotationList.Add(second);
-			GSNetWizard w = OpenAnnotations(Driver.Open(chart));
+			GSNetWizard w = Driver.Open(chart, "picBoxAnnotationWhite");
 			try
 			{
 				ListBox list = Driver.Get<ListBox>(w, "lbAnnotations");
 				Assert.Equal(new object[] { "First", "Second" }, list.Items.Cast<object>());
 
 				list.SelectedIndex = 1;
-				Assert.Equal("Second", Driver.Get<TextBox>(w, "txtAnnotationText").Text);
+				Assert.Equal("Second", Driver.Text(w, "txtAnnotationText"));
 				Assert.True(Driver.Get<CheckBox>(w, "chkAnnotationVertical").Checked);
 				Assert.True(Driver.Get<CheckBox>(w, "chkAnnotationAutoSizeText").Checked);
 
 				list.SelectedIndex = 0;
-				Assert.Equal("First", Driver.Get<TextBox>(w, "txtAnnotationText").Text);
+				Assert.Equal("First", Driver.Text(w, "txtAnnotationText"));
 				Assert.False(Driver.Get<CheckBox>(w, "chkAnnotationVertical").Checked);
 				Assert.False(Driver.Get<CheckBox>(w, "chkAnnotationAutoSizeText").Checked);
 			}
@@ -72,18 +71,18 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void TextVerticalAndAutoSizeReachTheSelectedAnnotation()
 		{
-			GSNetWizard w = OpenAnnotations(Driver.Open());
+			GSNetWizard w = Driver.Open("picBoxAnnotationWhite");
 			try
 			{
-				Click(w, "btnAnnotationAdd");
-				Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
 				ListBox list = Driver.Get<ListBox>(w, "lbAnnotations");
 				list.SelectedIndex = 0;
 
 				// The text box takes every keystroke.
 				Driver.Get<TextBox>(w, "txtAnnotationText").Text = "Peak";
-				Click(w, "chkAnnotationVertical");
-				Click(w, "chkAnnotationAutoSizeText");
+				Driver.Click(w, "chkAnnotationVertical");
+				Driver.Click(w, "chkAnnotationAutoSizeText");
 
 				Annotation first = Driver.Preview(w).AnnotationList[0];
 				Assert.Equal("Peak", first.Text);
@@ -106,29 +105,29 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void DeleteRemovesTheSelectedAnnotationAndSelectsTheOneInItsPlace()
 		{
-			GSNetWizard w = OpenAnnotations(Driver.Open());
+			GSNetWizard w = Driver.Open("picBoxAnnotationWhite");
 			try
 			{
 				ListBox list = Driver.Get<ListBox>(w, "lbAnnotations");
 				TextBox text = Driver.Get<TextBox>(w, "txtAnnotationText");
 				foreach(string name in new[] { "A", "B", "C" })
 				{
-					Click(w, "btnAnnotationAdd");
+					Driver.Click(w, "btnAnnotationAdd");
 					text.Text = name;
 				}
 				AnnotationList annotations = Driver.Preview(w).AnnotationList;
 
 				list.SelectedIndex = 1;
-				Click(w, "btnAnnotationDelete");
+				Driver.Click(w, "btnAnnotationDelete");
 				Assert.Equal(new[] { "A", "C" }, new[] { annotations[0].Text, annotations[1].Text });
 				Assert.Equal(1, list.SelectedIndex);
 
 				// Deleting the last one selects the new last one.
-				Click(w, "btnAnnotationDelete");
+				Driver.Click(w, "btnAnnotationDelete");
 				Assert.Equal("A", Assert.Single(Enumerable.Range(0, annotations.Count).Select(i => annotations[i].Text)));
 				Assert.Equal(0, list.SelectedIndex);
 
-				Click(w, "btnAnnotationDelete");
+				Driver.Click(w, "btnAnnotationDelete");
 				Assert.Equal(0, annotations.Count);
 				Assert.False(Driver.Get<Button>(w, "btnAnnotationDelete").Enabled);
 				Assert.False(text.Enabled);
@@ -142,26 +141,26 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void StyleEditorsOnTheirSubTabsEditTheSelectedAnnotation()
 		{
-			GSNetWizard w = OpenAnnotations(Driver.Open());
+			GSNetWizard w = Driver.Open("picBoxAnnotationWhite");
 			try
 			{
-				Click(w, "btnAnnotationAdd");
-				Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
 				Driver.Get<ListBox>(w, "lbAnnotations").SelectedIndex = 0;
 				Annotation first = Driver.Preview(w).AnnotationList[0];
 				Annotation second = Driver.Preview(w).AnnotationList[1];
 
 				Control background = Editor(w, "pictureBoxAnnotationsBackground", "panelAnnotationsBackground");
-				Assert.Equal("100", Driver.Get<TextBox>(background, "txtTransparency").Text);
-				Driver.Type(Driver.Get<TextBox>(background, "txtTransparency"), "40");
+				Assert.Equal("100", Driver.Text(background, "txtTransparency"));
+				Driver.Type(background, "txtTransparency", "40");
 				Assert.Equal(40, first.Background.Transparency);
 
 				Control border = Editor(w, "pictureBoxAnnotationsBorder", "panelAnnotationsBorder");
-				Driver.Get<ComboBox>(border, "cboBorderType").SelectedItem = BorderType.BorderSimple;
+				Driver.Select(border, "cboBorderType", BorderType.BorderSimple);
 				Assert.Equal(BorderType.BorderSimple, first.Border.BorderType);
 
 				Control textFormat = Editor(w, "pictureBoxAnnotationsTextFormat", "panelAnnotationsTextFormat");
-				Driver.Type(Driver.Get<TextBox>(textFormat, "txtTransparency"), "30");
+				Driver.Type(textFormat, "txtTransparency", "30");
 				Assert.Equal(30, first.TextFormat.TextTransparency);
 
 				Assert.Equal(100, second.Background.Transparency);
@@ -169,9 +168,9 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal(0, second.TextFormat.TextTransparency);
 
 				// Selecting the other annotation turns the editors to it.
-				Click(w, "pictureBoxAnnotations");
+				Driver.Click(w, "pictureBoxAnnotations");
 				Driver.Get<ListBox>(w, "lbAnnotations").SelectedIndex = 1;
-				Driver.Get<ComboBox>(Editor(w, "pictureBoxAnnotationsBorder", "panelAnnotationsBorder"), "cboBorderType").SelectedItem = BorderType.BorderTexture;
+				Driver.Select(Editor(w, "pictureBoxAnnotationsBorder", "panelAnnotationsBorder"), "cboBorderType", BorderType.BorderTexture);
 				Assert.Equal(BorderType.BorderTexture, second.Border.BorderType);
 				Assert.Equal(BorderType.BorderSimple, first.Border.BorderType);
 			}
@@ -181,22 +180,10 @@ namespace SolvoTro.IxsaVex.Tests
 			}
 		}
 
-		/// <summary>Clicks the Annotations tab, as a user does.</summary>
-		static GSNetWizard OpenAnnotations(GSNetWizard w)
-		{
-			Click(w, "picBoxAnnotationWhite");
-			return w;
-		}
-
-		static void Click(GSNetWizard w, string control)
-		{
-			Driver.Raise(Driver.Get<Control>(w, control), "OnClick");
-		}
-
 		/// <summary>Clicks a style sub-tab and returns the one editor its page shows.</summary>
 		static Control Editor(GSNetWizard w, string subTab, string page)
 		{
-			Click(w, subTab);
+			Driver.Click(w, subTab);
 			Control panel = Driver.Get<Control>(w, page);
 			Assert.True(panel.Visible);
 			return Assert.Single(panel.Controls.OfType<UserControl>());

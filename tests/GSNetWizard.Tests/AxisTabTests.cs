@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Linq;
-using System.Resources;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -34,11 +33,8 @@ namespace SolvoTro.IxsaVex.Tests
 		/// <summary>Opens the wizard on a host's chart of the given type, on its Axis tab.</summary>
 		void Open(ChartType type)
 		{
-			Chart chart = new Chart();
+			Chart chart = Driver.HostChart(type, 2);
 			chart.Size = new Size(600, 400);
-			chart.ChartType = type;
-			chart.AddSeriesRandom();
-			chart.AddSeriesRandom();
 			Show(Driver.Open(chart));
 		}
 
@@ -48,28 +44,7 @@ namespace SolvoTro.IxsaVex.Tests
 				wizard.Close();
 			wizard = w;
 			preview = Driver.Preview(wizard);
-			Click("picBoxAxisWhite");
-		}
-
-		/// <summary>Clicks a control (tab picture, check box, radio button) as the user does.</summary>
-		void Click(string name)
-		{
-			Driver.Raise(Driver.Get<Control>(wizard, name), "OnClick");
-		}
-
-		void Type(string box, string text)
-		{
-			Driver.Type(Driver.Get<TextBox>(wizard, box), text);
-		}
-
-		string Text(string box)
-		{
-			return Driver.Get<TextBox>(wizard, box).Text;
-		}
-
-		void Select(string combo, object item)
-		{
-			Driver.Get<ComboBox>(wizard, combo).SelectedItem = item;
+			Driver.Click(wizard, "picBoxAxisWhite");
 		}
 
 		/// <summary>Picks a named colour in a colour picker's list as the user does.</summary>
@@ -84,12 +59,7 @@ namespace SolvoTro.IxsaVex.Tests
 			ListBox list = Driver.Get<ListBox>(Driver.Get<Control>(wizard, "cboChartType"), "lstPopup");
 			list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => Driver.Get<ChartType>(i, "chartType") == type);
 			Assert.Equal(type, preview.ChartType);
-			Click("picBoxAxisWhite");
-		}
-
-		string Message(string key)
-		{
-			return Driver.Get<ResourceManager>(wizard, "resourceManager").GetString(key);
+			Driver.Click(wizard, "picBoxAxisWhite");
 		}
 
 		AxisLinear X
@@ -101,17 +71,17 @@ namespace SolvoTro.IxsaVex.Tests
 		public void XMajorTicksGoByCountOrByInterval()
 		{
 			Open();
-			Click("radioXMajorTickCount");
-			Type("txtXTickCount", "5");
+			Driver.Click(wizard, "radioXMajorTickCount");
+			Driver.Type(wizard, "txtXTickCount", "5");
 			Assert.Equal(5, X.MajorTickCount);
 			Assert.Equal(0, X.MajorTickInterval);
-			Assert.Equal("0", Text("txtXTickInterval"));
+			Assert.Equal("0", Driver.Text(wizard, "txtXTickInterval"));
 			Assert.False(Driver.Get<TextBox>(wizard, "txtXTickInterval").Enabled);
 
-			Click("radioXTickInterval");
-			Assert.Equal("0", Text("txtXTickCount"));
+			Driver.Click(wizard, "radioXTickInterval");
+			Assert.Equal("0", Driver.Text(wizard, "txtXTickCount"));
 			Assert.False(Driver.Get<TextBox>(wizard, "txtXTickCount").Enabled);
-			Type("txtXTickInterval", "2.5");
+			Driver.Type(wizard, "txtXTickInterval", "2.5");
 			Assert.Equal(2.5, X.MajorTickInterval);
 			Assert.Equal(0, X.MajorTickCount);
 		}
@@ -122,31 +92,31 @@ namespace SolvoTro.IxsaVex.Tests
 			Open();
 			using(Modals modals = new Modals())
 			{
-				Click("radioXMajorTickCount");
-				Type("txtXTickCount", "7");
-				Type("txtXTickCount", "");
-				Assert.Equal("0", Text("txtXTickCount"));
+				Driver.Click(wizard, "radioXMajorTickCount");
+				Driver.Type(wizard, "txtXTickCount", "7");
+				Driver.Type(wizard, "txtXTickCount", "");
+				Assert.Equal("0", Driver.Text(wizard, "txtXTickCount"));
 				Assert.Equal(0, X.MajorTickCount);
 				// both boxes read "0": no ticks, so no grid lines to switch
 				Assert.False(Driver.Get<CheckBox>(wizard, "chkXAxisGridLine").Enabled);
-				Type("txtXTickCount", "-5");
-				Assert.Equal("0", Text("txtXTickCount"));
-				Type("txtXTickCount", "7");
+				Driver.Type(wizard, "txtXTickCount", "-5");
+				Assert.Equal("0", Driver.Text(wizard, "txtXTickCount"));
+				Driver.Type(wizard, "txtXTickCount", "7");
 				Assert.True(Driver.Get<CheckBox>(wizard, "chkXAxisGridLine").Enabled);
 				Assert.Empty(modals.Messages);
 
-				Type("txtXTickCount", "abc");
-				Type("txtXTickCount", "2.5");
+				Driver.Type(wizard, "txtXTickCount", "abc");
+				Driver.Type(wizard, "txtXTickCount", "2.5");
 				Assert.Equal(7, X.MajorTickCount);
 				Assert.Same(Driver.Get<TextBox>(wizard, "txtXTickCount"), wizard.ActiveControl);
 
-				Click("radioXTickInterval");
-				Type("txtXTickInterval", "-1.5");
-				Assert.Equal("0", Text("txtXTickInterval"));
+				Driver.Click(wizard, "radioXTickInterval");
+				Driver.Type(wizard, "txtXTickInterval", "-1.5");
+				Assert.Equal("0", Driver.Text(wizard, "txtXTickInterval"));
 				Assert.Equal(0, X.MajorTickInterval);
 				Assert.False(Driver.Get<CheckBox>(wizard, "chkXAxisGridLine").Enabled);
-				Type("txtXTickInterval", "x");
-				Assert.Equal(Enumerable.Repeat(Message("Axis_HelpMsg_IntegerValue_Text"), 3), modals.Messages);
+				Driver.Type(wizard, "txtXTickInterval", "x");
+				Assert.Equal(Enumerable.Repeat(Driver.Message("Axis_HelpMsg_IntegerValue_Text"), 3), modals.Messages);
 			}
 		}
 
@@ -156,17 +126,17 @@ namespace SolvoTro.IxsaVex.Tests
 			Open();
 			using(Modals modals = new Modals())
 			{
-				Type("txtXMinorTick", "3");
+				Driver.Type(wizard, "txtXMinorTick", "3");
 				Assert.Equal(3, X.MinorTicks);
-				Type("txtXMinorTick", "-2");
-				Assert.Equal("0", Text("txtXMinorTick"));
+				Driver.Type(wizard, "txtXMinorTick", "-2");
+				Assert.Equal("0", Driver.Text(wizard, "txtXMinorTick"));
 				Assert.Equal(0, X.MinorTicks);
-				Type("txtXMinorTick", "3");
-				Type("txtXMinorTick", "");
-				Assert.Equal("0", Text("txtXMinorTick"));
+				Driver.Type(wizard, "txtXMinorTick", "3");
+				Driver.Type(wizard, "txtXMinorTick", "");
+				Assert.Equal("0", Driver.Text(wizard, "txtXMinorTick"));
 				Assert.Equal(0, X.MinorTicks);
-				Type("txtXMinorTick", "1.5");
-				Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+				Driver.Type(wizard, "txtXMinorTick", "1.5");
+				Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 			}
 		}
 
@@ -174,10 +144,10 @@ namespace SolvoTro.IxsaVex.Tests
 		public void GridLinesSwitchAndTakeTheirColour()
 		{
 			Open();
-			Click("chkXAxisGridLine");
+			Driver.Click(wizard, "chkXAxisGridLine");
 			Assert.False(X.GridLinesOn);
 			Assert.False(Driver.Get<ColorPicker>(wizard, "colorPickerXAxisGridLineColor").Enabled);
-			Click("chkXAxisGridLine");
+			Driver.Click(wizard, "chkXAxisGridLine");
 			Assert.True(X.GridLinesOn);
 			Assert.True(Driver.Get<ColorPicker>(wizard, "colorPickerXAxisGridLineColor").Enabled);
 
@@ -197,9 +167,9 @@ namespace SolvoTro.IxsaVex.Tests
 		public void XAxisModeIsCategoryOrNumeric()
 		{
 			Open();
-			Click("radioButtonXAxisModeCategory");
+			Driver.Click(wizard, "radioButtonXAxisModeCategory");
 			Assert.Equal(AxisMode.Category, X.AxisMode);
-			Click("radioButtonXAxisModeNumeric");
+			Driver.Click(wizard, "radioButtonXAxisModeNumeric");
 			Assert.Equal(AxisMode.Numeric, X.AxisMode);
 		}
 
@@ -207,8 +177,8 @@ namespace SolvoTro.IxsaVex.Tests
 		public void ClippingIsClearedFor3DAndRestoredFor2D()
 		{
 			Open();
-			Click("pictureBoxAxisClipping");
-			Click("chkLeftMarginClipping");
+			Driver.Click(wizard, "pictureBoxAxisClipping");
+			Driver.Click(wizard, "chkLeftMarginClipping");
 			Assert.False(preview.Grid.ClipToLeftMargin);
 			Assert.True(preview.Grid.ClipToTopMargin);
 
@@ -224,17 +194,17 @@ namespace SolvoTro.IxsaVex.Tests
 		public void MarginBoxSetsTheMarginAndTakesBlankAs40()
 		{
 			Open();
-			Click("pictureBoxAxisMargin");
+			Driver.Click(wizard, "pictureBoxAxisMargin");
 			using(Modals modals = new Modals())
 			{
-				Type("txtAxisLeftMargin", "25");
+				Driver.Type(wizard, "txtAxisLeftMargin", "25");
 				Assert.Equal(25, preview.Grid.MarginAxisLeft);
-				Type("txtAxisLeftMargin", "");
-				Assert.Equal("40", Text("txtAxisLeftMargin"));
+				Driver.Type(wizard, "txtAxisLeftMargin", "");
+				Assert.Equal("40", Driver.Text(wizard, "txtAxisLeftMargin"));
 				Assert.Equal(40, preview.Grid.MarginAxisLeft);
-				Type("txtAxisLeftMargin", "wide");
+				Driver.Type(wizard, "txtAxisLeftMargin", "wide");
 				Assert.Equal(40, preview.Grid.MarginAxisLeft);
-				Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+				Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 			}
 		}
 
@@ -244,16 +214,16 @@ namespace SolvoTro.IxsaVex.Tests
 			Open();
 			SelectChartType(ChartType.Line3D);
 			Assert.True(Driver.Get<Control>(wizard, "picBoxZAxisWhite").Visible);
-			Click("radioXMajorTickCount");
-			Type("txtXTickCount", "4");
-			Click("picBoxYAxisWhite");
-			Click("radioYMajorTickCount");
-			Type("txtYTickCount", "6");
-			Click("picBoxZAxisWhite");
-			Click("radioZMajorTickCount");
-			Type("txtZTickCount", "8");
-			Type("txtZMinorTick", "2");
-			Click("chkZAxisGridLine");
+			Driver.Click(wizard, "radioXMajorTickCount");
+			Driver.Type(wizard, "txtXTickCount", "4");
+			Driver.Click(wizard, "picBoxYAxisWhite");
+			Driver.Click(wizard, "radioYMajorTickCount");
+			Driver.Type(wizard, "txtYTickCount", "6");
+			Driver.Click(wizard, "picBoxZAxisWhite");
+			Driver.Click(wizard, "radioZMajorTickCount");
+			Driver.Type(wizard, "txtZTickCount", "8");
+			Driver.Type(wizard, "txtZMinorTick", "2");
+			Driver.Click(wizard, "chkZAxisGridLine");
 			Pick("colorPickerZAxisColor", Color.Green);
 
 			Assert.Equal(4, preview.Grid.Axis3DX.MajorTickCount);
@@ -271,12 +241,12 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			Open();
 			SelectChartType(ChartType.Line3D);
-			Click("picBoxZAxisWhite");
+			Driver.Click(wizard, "picBoxZAxisWhite");
 			Pick("colorPickerZAxisGridLineColor", Color.Orange);
 			Assert.Equal(Color.Orange, preview.Grid.Axis3DZ.GridLineProperties.Color);
 
-			Click("picBoxGeneralWhite");
-			Click("picBoxAxisWhite");
+			Driver.Click(wizard, "picBoxGeneralWhite");
+			Driver.Click(wizard, "picBoxAxisWhite");
 			Assert.Equal(Color.Orange, Driver.Get<ColorPicker>(wizard, "colorPickerZAxisGridLineColor").Color);
 		}
 
@@ -288,16 +258,16 @@ namespace SolvoTro.IxsaVex.Tests
 			Assert.False(Driver.Get<Control>(wizard, "panelPieAxis3DRotation").Visible);
 			Assert.False(Driver.Get<Control>(wizard, "panelPieAxis3DThickness").Visible);
 
-			Select("comboBoxPieAxisDirection", RotationDirection.Forward);
-			Select("comboBoxPieAxisStartPosition", PolarAxisPositionType.XMaxAxis);
+			Driver.Select(wizard, "comboBoxPieAxisDirection", RotationDirection.Forward);
+			Driver.Select(wizard, "comboBoxPieAxisStartPosition", PolarAxisPositionType.XMaxAxis);
 			Assert.Equal(RotationDirection.Forward, preview.Grid.AxisPie.Direction);
 			Assert.Equal(PolarAxisPositionType.XMaxAxis, preview.Grid.AxisPie.StartPosition);
 
-			Click("chkPieMarkerLabel");
+			Driver.Click(wizard, "chkPieMarkerLabel");
 			Assert.True(Driver.Get<CheckBox>(wizard, "chkMarkerLabelsOn").Checked);
 			Assert.True(preview.SeriesDefaults.MarkerLabelsOn);
 			Assert.True(Driver.Get<ComboBox>(wizard, "comboBoxPieAxisLabelLocation").Enabled);
-			Select("comboBoxPieAxisLabelLocation", PieLabelLocation.Inside);
+			Driver.Select(wizard, "comboBoxPieAxisLabelLocation", PieLabelLocation.Inside);
 			Assert.Equal(PieLabelLocation.Inside, preview.SeriesDrawingList.GetSeriesDrawing(0).PieLabelLocation);
 		}
 
@@ -310,22 +280,22 @@ namespace SolvoTro.IxsaVex.Tests
 			SeriesDrawing pie = preview.SeriesDrawingList.GetSeriesDrawing(0);
 			using(Modals modals = new Modals())
 			{
-				Type("txtPieAxis3DRotation", "60");
+				Driver.Type(wizard, "txtPieAxis3DRotation", "60");
 				Assert.Equal(60, pie.Pie3DRotation);
-				Type("txtPieAxis3DRotation", "90");
-				Assert.Equal("60", Text("txtPieAxis3DRotation"));
-				Type("txtPieAxis3DRotation", "");
+				Driver.Type(wizard, "txtPieAxis3DRotation", "90");
+				Assert.Equal("60", Driver.Text(wizard, "txtPieAxis3DRotation"));
+				Driver.Type(wizard, "txtPieAxis3DRotation", "");
 				Assert.Equal(0, pie.Pie3DRotation);
-				Type("txtPieAxis3DThickness", "5");
+				Driver.Type(wizard, "txtPieAxis3DThickness", "5");
 				Assert.Equal(5, pie.Pie3DThickness);
-				Type("txtPieAxis3DThickness", "11");
-				Assert.Equal("5", Text("txtPieAxis3DThickness"));
-				Type("txtPieAxis3DThickness", "thick");
+				Driver.Type(wizard, "txtPieAxis3DThickness", "11");
+				Assert.Equal("5", Driver.Text(wizard, "txtPieAxis3DThickness"));
+				Driver.Type(wizard, "txtPieAxis3DThickness", "thick");
 				Assert.Equal(5, pie.Pie3DThickness);
-				Type("txtPieAxis3DThickness", "");
+				Driver.Type(wizard, "txtPieAxis3DThickness", "");
 				Assert.Equal(1, pie.Pie3DThickness);
 
-				Assert.Equal(new[] { Message("HelpMsg_Range0-89_Text"), Message("Axis_HelpMsg_Range1-10_Text"), Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+				Assert.Equal(new[] { Driver.Message("HelpMsg_Range0-89_Text"), Driver.Message("Axis_HelpMsg_Range1-10_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 			}
 		}
 
@@ -334,22 +304,22 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			Open(ChartType.Radar2D);
 			Assert.True(Driver.Get<Control>(wizard, "panelAxisRadar").Visible);
-			Click("chkAxisRadarReverseValues");
-			Select("cboAxisRadarRotationDirection", RotationDirection.Forward);
+			Driver.Click(wizard, "chkAxisRadarReverseValues");
+			Driver.Select(wizard, "cboAxisRadarRotationDirection", RotationDirection.Forward);
 			Assert.True(preview.Grid.AxisRadar.ReverseValues);
 			Assert.Equal(RotationDirection.Forward, preview.Grid.AxisRadar.RotationDirection);
 
 			using(Modals modals = new Modals())
 			{
-				Type("txtAxisRadarMajorTickInterval", "6");
-				Type("txtAxisRadarMajorTickCount", "2");
+				Driver.Type(wizard, "txtAxisRadarMajorTickInterval", "6");
+				Driver.Type(wizard, "txtAxisRadarMajorTickCount", "2");
 				Assert.Equal(6, preview.Grid.AxisRadar.MajorTickCount);
 				Assert.Equal(2, preview.Grid.AxisRadar.MinorTicks);
-				Type("txtAxisRadarMajorTickCount", "");
+				Driver.Type(wizard, "txtAxisRadarMajorTickCount", "");
 				Assert.Equal(0, preview.Grid.AxisRadar.MinorTicks);
-				Type("txtAxisRadarMajorTickInterval", "six");
+				Driver.Type(wizard, "txtAxisRadarMajorTickInterval", "six");
 				Assert.Equal(6, preview.Grid.AxisRadar.MajorTickCount);
-				Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+				Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 			}
 		}
 
@@ -360,29 +330,29 @@ namespace SolvoTro.IxsaVex.Tests
 			Assert.True(Driver.Get<Control>(wizard, "panelAxisPolarAngular").Visible);
 			using(Modals modals = new Modals())
 			{
-				Type("txtAxisPolarAngularMajorTickCount", "45");
-				Type("txtAxisPolarAngularMinorTickCount", "3");
-				Select("cboAxisPolarAngularStartPosition", PolarAxisPositionType.XMaxAxis);
+				Driver.Type(wizard, "txtAxisPolarAngularMajorTickCount", "45");
+				Driver.Type(wizard, "txtAxisPolarAngularMinorTickCount", "3");
+				Driver.Select(wizard, "cboAxisPolarAngularStartPosition", PolarAxisPositionType.XMaxAxis);
 				Assert.Equal(45, preview.Grid.AxisAngular.MajorTickInterval);
 				Assert.Equal(3, preview.Grid.AxisAngular.MinorTicks);
 				Assert.Equal(PolarAxisPositionType.XMaxAxis, preview.Grid.AxisAngular.StartPosition);
-				Type("txtAxisPolarAngularMajorTickCount", "");
+				Driver.Type(wizard, "txtAxisPolarAngularMajorTickCount", "");
 				Assert.Equal(0, preview.Grid.AxisAngular.MajorTickInterval);
 
-				Click("pictureBoxAxisPolarRadial");
+				Driver.Click(wizard, "pictureBoxAxisPolarRadial");
 				Assert.True(Driver.Get<Control>(wizard, "panelAxisPolarRadial").Visible);
-				Type("txtAxisPolarRadialMajorTickInterval", "20");
-				Type("txtAxisPolarRadialMinorTickCount", "2");
-				Select("cboAxisPolarRadialAxisPosition", PolarAxisPositionType.XMinAxis);
+				Driver.Type(wizard, "txtAxisPolarRadialMajorTickInterval", "20");
+				Driver.Type(wizard, "txtAxisPolarRadialMinorTickCount", "2");
+				Driver.Select(wizard, "cboAxisPolarRadialAxisPosition", PolarAxisPositionType.XMinAxis);
 				Assert.Equal(20, preview.Grid.AxisRadial.MajorTickInterval);
 				Assert.Equal(2, preview.Grid.AxisRadial.MinorTicks);
 				Assert.Equal(PolarAxisPositionType.XMinAxis, preview.Grid.AxisRadial.AxisPosition);
-				Type("txtAxisPolarRadialMajorTickInterval", "-3");
-				Assert.Equal("0", Text("txtAxisPolarRadialMajorTickInterval"));
+				Driver.Type(wizard, "txtAxisPolarRadialMajorTickInterval", "-3");
+				Assert.Equal("0", Driver.Text(wizard, "txtAxisPolarRadialMajorTickInterval"));
 				Assert.Equal(0, preview.Grid.AxisRadial.MajorTickInterval);
-				Type("txtAxisPolarRadialMinorTickCount", "two");
+				Driver.Type(wizard, "txtAxisPolarRadialMinorTickCount", "two");
 				Assert.Equal(2, preview.Grid.AxisRadial.MinorTicks);
-				Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+				Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 			}
 		}
 
@@ -390,21 +360,21 @@ namespace SolvoTro.IxsaVex.Tests
 		public void RadarRadialAndAngularTextFormatPagesEditTheirAxisLabels()
 		{
 			Open(ChartType.Radar2D);
-			Click("pictureBoxAxisRadarTextFormat");
+			Driver.Click(wizard, "pictureBoxAxisRadarTextFormat");
 			Control radar = Driver.Get<Control>(wizard, "textFormatAxisRadarCtrl");
 			Assert.Same(Driver.Get<Control>(wizard, "panelAxisRadarTextFormat"), radar.Parent);
 			Assert.False(Driver.Get<Control>(radar, "panelRotation").Enabled);
-			Driver.Raise(Driver.Get<CheckBox>(radar, "shadowedCheck"), "OnClick");
+			Driver.Click(radar, "shadowedCheck");
 			Assert.True(preview.Grid.AxisRadar.LabelProperties.DrawShadow);
 
 			Open(ChartType.Polar2D);
 			foreach(string page in new[] { "Angular", "Radial" })
 			{
-				Click("pictureBox" + page + "TextFormat");
+				Driver.Click(wizard, "pictureBox" + page + "TextFormat");
 				Control format = Driver.Get<Control>(wizard, "textFormatAxis" + page + "Ctrl");
 				Assert.Same(Driver.Get<Control>(wizard, "panel" + page + "TextFormat"), format.Parent);
 				Assert.True(format.Visible);
-				Driver.Raise(Driver.Get<CheckBox>(format, "shadowedCheck"), "OnClick");
+				Driver.Click(format, "shadowedCheck");
 			}
 			Assert.True(preview.Grid.AxisAngular.LabelProperties.DrawShadow);
 			Assert.True(preview.Grid.AxisRadial.LabelProperties.DrawShadow);

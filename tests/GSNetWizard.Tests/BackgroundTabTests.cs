@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -13,50 +12,24 @@ namespace SolvoTro.IxsaVex.Tests
 	/// </summary>
 	public class BackgroundTabTests
 	{
-		/// <summary>Opens the wizard (on the host's chart, if one is given) and clicks the Background tab.</summary>
-		static GSNetWizard OpenBackground(Chart host = null)
-		{
-			GSNetWizard w = host == null ? Driver.Open() : Driver.Open(host);
-			Driver.Call(w, "picBoxBackgroundWhite_Click", null, EventArgs.Empty);
-			return w;
-		}
-
-		/// <summary>Clicks the sub-tab and returns the editor shown in its panel.</summary>
-		static UserControl ShowSubTab(GSNetWizard w, string subTabHandler, string panel, string editor)
-		{
-			Driver.Call(w, subTabHandler, null, EventArgs.Empty);
-			UserControl control = Driver.Get<UserControl>(w, editor);
-			Assert.True(Driver.Get<Panel>(w, panel).Contains(control));
-			Assert.True(control.Visible);
-			return control;
-		}
-
-		static Chart HostChart(ChartType type)
-		{
-			Chart chart = new Chart();
-			chart.ChartType = type;
-			chart.AddSeriesRandom();
-			return chart;
-		}
-
 		[Fact]
 		public void PageGridAndAxisBackgroundEditorsReachTheirBackgrounds()
 		{
-			GSNetWizard w = OpenBackground();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click");
 			try
 			{
 				Chart preview = Driver.Preview(w);
 
-				UserControl page = ShowSubTab(w, "pictureBoxPageBackground_Click", "panelBackgroundPageBackground", "backgroundPageCtrl");
-				Driver.Get<ComboBox>(page, "cboBackgroundType").SelectedItem = BackgroundType.Gradient;
+				UserControl page = Driver.ShowSubTab(w, "pictureBoxPageBackground_Click", "panelBackgroundPageBackground", "backgroundPageCtrl");
+				Driver.Select(page, "cboBackgroundType", BackgroundType.Gradient);
 				Assert.Equal(BackgroundType.Gradient, preview.Background.BackgroundType);
 
-				UserControl grid = ShowSubTab(w, "pictureBoxGridBackground_Click", "panelBackgroundGridBackground", "backgroundGridCtrl");
-				Driver.Get<ComboBox>(grid, "cboBackgroundType").SelectedItem = BackgroundType.Pattern;
+				UserControl grid = Driver.ShowSubTab(w, "pictureBoxGridBackground_Click", "panelBackgroundGridBackground", "backgroundGridCtrl");
+				Driver.Select(grid, "cboBackgroundType", BackgroundType.Pattern);
 				Assert.Equal(BackgroundType.Pattern, preview.Grid.Background.BackgroundType);
 
-				UserControl axis = ShowSubTab(w, "pictureBoxAxisBackground_Click", "panelBackgroundAxisBackground", "backgroundAxisCtrl");
-				Driver.Get<ComboBox>(axis, "cboBackgroundType").SelectedItem = BackgroundType.Texture;
+				UserControl axis = Driver.ShowSubTab(w, "pictureBoxAxisBackground_Click", "panelBackgroundAxisBackground", "backgroundAxisCtrl");
+				Driver.Select(axis, "cboBackgroundType", BackgroundType.Texture);
 				Assert.Equal(BackgroundType.Texture, preview.Grid.AxisBackground.BackgroundType);
 			}
 			finally
@@ -68,17 +41,17 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void PageAndGridBorderEditorsReachTheirBorders()
 		{
-			GSNetWizard w = OpenBackground();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click");
 			try
 			{
 				Chart preview = Driver.Preview(w);
 
-				UserControl page = ShowSubTab(w, "pictureBoxPageBorder_Click", "panelBackgroundPageBorder", "borderPageCtrl");
-				Driver.Get<ComboBox>(page, "cboBorderType").SelectedItem = BorderType.BorderSimple;
+				UserControl page = Driver.ShowSubTab(w, "pictureBoxPageBorder_Click", "panelBackgroundPageBorder", "borderPageCtrl");
+				Driver.Select(page, "cboBorderType", BorderType.BorderSimple);
 				Assert.Equal(BorderType.BorderSimple, preview.Border.BorderType);
 
-				UserControl grid = ShowSubTab(w, "pictureBoxGridBorder_Click", "panelBackgroundGridBorder", "borderGridCtrl");
-				Driver.Get<ComboBox>(grid, "cboBorderType").SelectedItem = BorderType.BorderTexture;
+				UserControl grid = Driver.ShowSubTab(w, "pictureBoxGridBorder_Click", "panelBackgroundGridBorder", "borderGridCtrl");
+				Driver.Select(grid, "cboBorderType", BorderType.BorderTexture);
 				Assert.Equal(BorderType.BorderTexture, preview.Grid.Border.BorderType);
 			}
 			finally
@@ -90,11 +63,11 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void AxisBackgroundCheckBoxTurnsItOnAndEnablesItsEditor()
 		{
-			GSNetWizard w = OpenBackground();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click");
 			try
 			{
 				CheckBox check = Driver.Get<CheckBox>(w, "checkBoxAxisBackground");
-				UserControl editor = ShowSubTab(w, "pictureBoxAxisBackground_Click", "panelBackgroundAxisBackground", "backgroundAxisCtrl");
+				UserControl editor = Driver.ShowSubTab(w, "pictureBoxAxisBackground_Click", "panelBackgroundAxisBackground", "backgroundAxisCtrl");
 
 				for(int i = 0; i < 2; i++)
 				{
@@ -114,7 +87,7 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			foreach(ChartType type in new[] { ChartType.Area3D, ChartType.Pie2D, ChartType.Pie3D })
 			{
-				GSNetWizard w = OpenBackground(HostChart(type));
+				GSNetWizard w = Driver.CallClick(Driver.Open(Driver.HostChart(type, 1)), "picBoxBackgroundWhite_Click");
 				try
 				{
 					Assert.False(Driver.Get<Control>(w, "pictureBoxAxisBackground").Visible);
@@ -125,7 +98,7 @@ namespace SolvoTro.IxsaVex.Tests
 				}
 			}
 
-			GSNetWizard flat = OpenBackground(HostChart(ChartType.Bar2D));
+			GSNetWizard flat = Driver.CallClick(Driver.Open(Driver.HostChart(ChartType.Bar2D, 1)), "picBoxBackgroundWhite_Click");
 			try
 			{
 				Assert.True(Driver.Get<Control>(flat, "pictureBoxAxisBackground").Visible);

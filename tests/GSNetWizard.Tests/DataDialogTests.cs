@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Resources;
 using System.Windows.Forms;
 using Npgsql;
 using SolvoTro.IxsaVex.Charting;
@@ -19,7 +18,6 @@ namespace SolvoTro.IxsaVex.Tests
 	{
 		static readonly string Pg = Environment.GetEnvironmentVariable("WIZARD_PG") ?? "Host=127.0.0.1;Port=5432;Database=wizard;Username=wizard;Password=wizard";
 		static readonly string Connection = "Provider=PostgreSQL;" + Pg;
-		static readonly ResourceManager Texts = new ResourceManager("GSWizardResource", typeof(GSNetWizard).Assembly);
 
 		[Fact]
 		public void TestConnectionFillsTheFieldListsAndReportsSuccess()
@@ -29,7 +27,7 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				s.Connect(Connection, table.Query);
 
-				Assert.Equal(new[] { Texts.GetString("HelpMsg_DataConnection_Success") }, s.Modals.Messages);
+				Assert.Equal(new[] { Driver.Message("HelpMsg_DataConnection_Success") }, s.Modals.Messages);
 				Assert.Equal(new[] { "", "lbl", "x", "a", "b" }, s.Get<ComboBox>("cboYValue").Items.Cast<string>());
 				Assert.Equal(new[] { "", "lbl", "x", "a", "b" }, s.Get<ComboBox>("cboXAxisLabels").Items.Cast<string>());
 			}
@@ -49,7 +47,7 @@ namespace SolvoTro.IxsaVex.Tests
 				s.Connect(Connection, "SET TIME ZONE 'UTC'");
 
 				Assert.Equal(4, s.Modals.Messages.Count);
-				Assert.DoesNotContain(Texts.GetString("HelpMsg_DataConnection_Success"), s.Modals.Messages.Skip(1));
+				Assert.DoesNotContain(Driver.Message("HelpMsg_DataConnection_Success"), s.Modals.Messages.Skip(1));
 				Assert.Equal(new[] { "", "lbl", "x", "a", "b" }, s.Get<ComboBox>("cboXValue").Items.Cast<string>());
 			}
 		}
@@ -102,7 +100,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 				Driver.Type(s.Get<TextBox>("txtQueryStatement"), "SELECT lbl FROM " + table.Name);
 				y.SelectedItem = "b";
-				Assert.Equal(new[] { Texts.GetString("HelpMsg_DataConnection_Success"), Texts.GetString("HelpMsg_FieldSource_ConnectionString") }, s.Modals.Messages);
+				Assert.Equal(new[] { Driver.Message("HelpMsg_DataConnection_Success"), Driver.Message("HelpMsg_FieldSource_ConnectionString") }, s.Modals.Messages);
 			}
 		}
 
@@ -118,13 +116,13 @@ namespace SolvoTro.IxsaVex.Tests
 				s.Get<ComboBox>("cboYValue").SelectedItem = "b";
 				s.Click("btnApply");
 
-				Assert.Equal(new[] { "Series 1", "Series 2", Texts.GetString("Chart_Series_3_Name_Text") }, Names(s.Chart));
+				Assert.Equal(new[] { "Series 1", "Series 2", Driver.Message("Chart_Series_3_Name_Text") }, Names(s.Chart));
 				Assert.Equal(new double[] { 20, 21, 22 }, Values(s.Chart, 2, SeriesComponent.Y));
 
 				list.SelectedIndex = 0;
 				s.Click("btnSeriesDelete");
 				s.Click("btnApply");
-				Assert.Equal(new[] { "Series 2", Texts.GetString("Chart_Series_3_Name_Text") }, Names(s.Chart));
+				Assert.Equal(new[] { "Series 2", Driver.Message("Chart_Series_3_Name_Text") }, Names(s.Chart));
 
 				s.Click("btnSeriesDelete");
 				s.Click("btnSeriesDelete");
@@ -155,7 +153,7 @@ namespace SolvoTro.IxsaVex.Tests
 				TypeCell(labels, 0, 2, "Mar");
 				s.Click("btnApply");
 
-				Assert.Equal(new[] { Texts.GetString("HelpMsg_CustomData_WarningMsg") }, s.Modals.Messages);
+				Assert.Equal(new[] { Driver.Message("HelpMsg_CustomData_WarningMsg") }, s.Modals.Messages);
 				Assert.Equal(2, s.Chart.SeriesDrawingList.Count);
 				Assert.Equal(new double[] { 1, 2.5, 3 }, Values(s.Chart, 0, SeriesComponent.Y));
 				Assert.Equal(new double[] { 4, 5, 6 }, Values(s.Chart, 1, SeriesComponent.Y));
@@ -244,7 +242,7 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				finish.Start();
-				Driver.Raise(Driver.Get<PictureBox>(wizard, "pictureBoxData"), "OnClick");
+				Driver.Click(wizard, "pictureBoxData");
 
 				Assert.False(connectionOffered);
 				Assert.True(wizard.IsCustomValue);

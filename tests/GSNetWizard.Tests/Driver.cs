@@ -1,10 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Resources;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
+using SolvoTro.IxsaVex.Designer.Wizard;
+using Xunit;
 
 namespace SolvoTro.IxsaVex.Tests
 {
@@ -15,23 +19,40 @@ namespace SolvoTro.IxsaVex.Tests
 	{
 		const BindingFlags All = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 
-		/// <summary>Opens the standalone wizard as Main does and runs its Load.</summary>
-		public static GSNetWizard Open()
+		static readonly ResourceManager Resources = new ResourceManager("GSWizardResource", typeof(GSNetWizard).Assembly);
+
+		/// <summary>Opens the standalone wizard as Main does, runs its Load and clicks the tab picture named, if any.</summary>
+		public static GSNetWizard Open(string tab = null)
 		{
-			return Show(new GSNetWizard());
+			return Show(new GSNetWizard(), tab);
 		}
 
-		/// <summary>Opens the wizard on a host's chart (editing mode) and runs its Load.</summary>
-		public static GSNetWizard Open(Chart chart)
+		/// <summary>Opens the wizard on a host's chart (editing mode), runs its Load and clicks the tab picture named, if any.</summary>
+		public static GSNetWizard Open(Chart chart, string tab = null)
 		{
-			return Show(new GSNetWizard(chart));
+			return Show(new GSNetWizard(chart), tab);
 		}
 
-		static GSNetWizard Show(GSNetWizard wizard)
+		/// <summary>Shows the wizard, lets its Load run and clicks the tab picture named, if any.</summary>
+		static GSNetWizard Show(GSNetWizard wizard, string tab)
 		{
 			wizard.Show();
 			Application.DoEvents();
+			if(tab != null)
+				Click(wizard, tab);
 			return wizard;
+		}
+
+		/// <summary>A host's chart of the given type with the given number of random series.</summary>
+		public static Chart HostChart(ChartType type, int series)
+		{
+			Chart chart = new Chart();
+			chart.ChartType = type;
+			for(int i = 0; i < series; i++)
+			{
+				chart.AddSeriesRandom();
+			}
+			return chart;
 		}
 
 		/// <summary>The chart the wizard's preview shows and edits.</summary>
@@ -87,6 +108,81 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			box.Text = text;
 			Raise(box, "OnLeave");
+		}
+
+		/// <summary>Types text into the named box and leaves it, as a user does.</summary>
+		public static void Type(object owner, string box, string text)
+		{
+			Type(Get<TextBox>(owner, box), text);
+		}
+
+		/// <summary>The text the named box shows.</summary>
+		public static string Text(object owner, string box)
+		{
+			return Get<TextBox>(owner, box).Text;
+		}
+
+		/// <summary>Clicks the named control (tab picture, check box, radio button, button) as a user does.</summary>
+		public static void Click(object owner, string name)
+		{
+			Raise(Get<Control>(owner, name), "OnClick");
+		}
+
+		/// <summary>Calls click handlers by name, in turn, with no sender, and hands the wizard back.</summary>
+		public static GSNetWizard CallClick(GSNetWizard wizard, params string[] handlers)
+		{
+			foreach(string handler in handlers)
+			{
+				Call(wizard, handler, null, EventArgs.Empty);
+			}
+			return wizard;
+		}
+
+		/// <summary>Calls a sub-tab's click handler and returns the editor shown in its panel.</summary>
+		public static UserControl ShowSubTab(GSNetWizard wizard, string subTabHandler, string panel, string editor)
+		{
+			CallClick(wizard, subTabHandler);
+			UserControl control = Get<UserControl>(wizard, editor);
+			Assert.True(Get<Panel>(wizard, panel).Contains(control));
+			Assert.True(control.Visible);
+			return control;
+		}
+
+		/// <summary>Chooses an item in the named combo box, as a user does.</summary>
+		public static void Select(object owner, string combo, object item)
+		{
+			Get<ComboBox>(owner, combo).SelectedItem = item;
+		}
+
+		/// <summary>Clicks a check box, as a user does, when it does not show the state wanted.</summary>
+		public static void Tick(CheckBox box, bool state)
+		{
+			if(box.Checked != state)
+			{
+				Raise(box, "OnClick");
+			}
+			Assert.Equal(state, box.Checked);
+		}
+
+		/// <summary>Moves a slider as a user does: its value, then Scroll.</summary>
+		public static void Slide(TrackBar slider, int value)
+		{
+			slider.Value = value;
+			Raise(slider, "OnScroll");
+		}
+
+		/// <summary>Picks a colour: sets it and raises ColorChanged as the picker does on a user's pick.</summary>
+		public static void Pick(ColorPicker picker, Color color)
+		{
+			picker.Color = color;
+			EventHandler changed = (EventHandler)typeof(ColorPicker).GetField("ColorChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker);
+			changed?.Invoke(picker, EventArgs.Empty);
+		}
+
+		/// <summary>The wizard's GSWizardResource message of the key.</summary>
+		public static string Message(string key)
+		{
+			return Resources.GetString(key);
 		}
 	}
 

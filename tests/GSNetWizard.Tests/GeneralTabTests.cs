@@ -19,8 +19,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 		public GeneralTabTests()
 		{
-			wizard = Driver.Open();
-			Click("picBoxGeneralWhite");
+			wizard = Driver.Open("picBoxGeneralWhite");
 			preview = Driver.Preview(wizard);
 		}
 
@@ -49,12 +48,6 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			ComboBox list = Driver.Get<ComboBox>(Driver.Get<Control>(wizard, "cboQuickLayout"), "cboLayout");
 			list.SelectedItem = list.Items.Cast<object>().First(i => i.ToString() == type.ToString());
-		}
-
-		/// <summary>Clicks a control (tab picture, check box) as the user does.</summary>
-		void Click(string name)
-		{
-			Driver.Raise(Driver.Get<Control>(wizard, name), "OnClick");
 		}
 
 		[Fact]
@@ -88,18 +81,18 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void LegendCheckboxesSetTheLegendAndMirrorIntoTheLegendsTab()
 		{
-			Click("chkLegendOn");
-			Click("chkLegendHorizontal");
+			Driver.Click(wizard, "chkLegendOn");
+			Driver.Click(wizard, "chkLegendHorizontal");
 
 			Assert.False(preview.Legend.IsVisible);
 			Assert.True(preview.Legend.DisplayHorizontal);
-			Click("picBoxLegendsWhite");
+			Driver.Click(wizard, "picBoxLegendsWhite");
 			Assert.False(Driver.Get<CheckBox>(wizard, "chkLegendOnCheck").Checked);
 			Assert.True(Driver.Get<CheckBox>(wizard, "chkLegendHorizontalcheck").Checked);
 
 			// and back: the Legends tab's copies set the legend and the General boxes
-			Click("chkLegendOnCheck");
-			Click("chkLegendHorizontalcheck");
+			Driver.Click(wizard, "chkLegendOnCheck");
+			Driver.Click(wizard, "chkLegendHorizontalcheck");
 			Assert.True(preview.Legend.IsVisible);
 			Assert.False(preview.Legend.DisplayHorizontal);
 			Assert.True(Driver.Get<CheckBox>(wizard, "chkLegendOn").Checked);

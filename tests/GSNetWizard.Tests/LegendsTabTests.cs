@@ -15,18 +15,10 @@ namespace SolvoTro.IxsaVex.Tests
 		const string IntegerMessage = "Please enter a valid number.";
 		const string Range1To45Message = "The value must be a number from 1 to 45.";
 
-		/// <summary>Opens the standalone wizard and clicks the Legends tab.</summary>
-		static GSNetWizard OpenLegends()
-		{
-			GSNetWizard w = Driver.Open();
-			Driver.Call(w, "picBoxLegendsWhite_Click", null, System.EventArgs.Empty);
-			return w;
-		}
-
 		[Fact]
 		public void LegendOnHorizontalAndAutoTextColourSetTheLegendAndMirrorToGeneral()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			try
 			{
 				Legend legend = Driver.Preview(w).Legend;
@@ -39,12 +31,12 @@ namespace SolvoTro.IxsaVex.Tests
 					Assert.Equal(on.Checked, legend.IsVisible);
 					Assert.Equal(on.Checked, Driver.Get<CheckBox>(w, "chkLegendOn").Checked);
 				}
-				Driver.Raise(Driver.Get<CheckBox>(w, "chkLegendHorizontalcheck"), "OnClick");
-				Driver.Raise(Driver.Get<CheckBox>(w, "chkLegendAutoTextColor"), "OnClick");
+				Driver.Click(w, "chkLegendHorizontalcheck");
+				Driver.Click(w, "chkLegendAutoTextColor");
 
 				Assert.True(legend.DisplayHorizontal);
 				Assert.True(Driver.Get<CheckBox>(w, "chkLegendHorizontal").Checked);
-				Assert.Equal("3", Driver.Get<TextBox>(w, "txtNoOfColumns").Text);
+				Assert.Equal("3", Driver.Text(w, "txtNoOfColumns"));
 				Assert.True(legend.AutoTextColor);
 			}
 			finally
@@ -56,7 +48,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void ChoosingASeriesAndTypingRenamesIt()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			try
 			{
 				ListBox list = Driver.Get<ListBox>(w, "lbDataSeriesText");
@@ -80,15 +72,13 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void SeriesNamesCannotBeEditedForPieTypesOrWithoutSeries()
 		{
-			Chart pie = new Chart();
-			pie.ChartType = ChartType.Pie2D;
-			pie.AddSeriesRandom();
+			Chart pie = Driver.HostChart(ChartType.Pie2D, 1);
 			foreach(Chart host in new[] { pie, new Chart() })
 			{
 				GSNetWizard w = Driver.Open(host);
 				try
 				{
-					Driver.Call(w, "picBoxLegendsWhite_Click", null, System.EventArgs.Empty);
+					Driver.CallClick(w, "picBoxLegendsWhite_Click");
 
 					Assert.False(Driver.Get<ListBox>(w, "lbDataSeriesText").Enabled);
 					Assert.False(Driver.Get<TextBox>(w, "txtDataSeriesText").Enabled);
@@ -103,7 +93,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void IconTypeSetsTheBoxModeAndOffDisablesTheSize()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			try
 			{
 				ComboBox type = Driver.Get<ComboBox>(w, "cboIconType");
@@ -128,7 +118,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void EachIconAlignmentSetsTheBoxAlignment()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			try
 			{
 				ComboBox alignment = Driver.Get<ComboBox>(w, "cboIconAlignment");
@@ -149,7 +139,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void ColumnsBoxTakesACountRaisesZeroOrLessToOneAndRefusesText()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			using(Modals modals = new Modals())
 			{
 				try
@@ -180,25 +170,23 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void IconSizeBoxesAndSlidersSetTheBoxSize()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			try
 			{
 				TrackBar widthSlider = Driver.Get<TrackBar>(w, "sliderIconWidth");
 				TrackBar heightSlider = Driver.Get<TrackBar>(w, "sliderIconHeight");
 
-				Driver.Type(Driver.Get<TextBox>(w, "txtLagendIconWidth"), "20");
-				Driver.Type(Driver.Get<TextBox>(w, "txtLegendIconHeight"), "30");
+				Driver.Type(w, "txtLagendIconWidth", "20");
+				Driver.Type(w, "txtLegendIconHeight", "30");
 				Assert.Equal(new Size(20, 30), Driver.Preview(w).Legend.BoxSize);
 				Assert.Equal(20, widthSlider.Value);
 				Assert.Equal(30, heightSlider.Value);
 
-				widthSlider.Value = 45;
-				Driver.Raise(widthSlider, "OnScroll");
-				heightSlider.Value = 1;
-				Driver.Raise(heightSlider, "OnScroll");
+				Driver.Slide(widthSlider, 45);
+				Driver.Slide(heightSlider, 1);
 				Assert.Equal(new Size(45, 1), Driver.Preview(w).Legend.BoxSize);
-				Assert.Equal("45", Driver.Get<TextBox>(w, "txtLagendIconWidth").Text);
-				Assert.Equal("1", Driver.Get<TextBox>(w, "txtLegendIconHeight").Text);
+				Assert.Equal("45", Driver.Text(w, "txtLagendIconWidth"));
+				Assert.Equal("1", Driver.Text(w, "txtLegendIconHeight"));
 			}
 			finally
 			{
@@ -209,7 +197,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void IconSizeBoxesRefuseValuesOutside1To45AndText()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			using(Modals modals = new Modals())
 			{
 				try
@@ -239,30 +227,21 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BackgroundBorderAndTextFormatSubTabsEditTheLegend()
 		{
-			GSNetWizard w = OpenLegends();
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxLegendsWhite_Click");
 			try
 			{
 				Legend legend = Driver.Preview(w).Legend;
 
-				Driver.Call(w, "pictureBoxLegendsBackground_Click", null, System.EventArgs.Empty);
-				UserControl background = Driver.Get<UserControl>(w, "backgroundLegendCtrl");
-				Assert.True(Driver.Get<Panel>(w, "panelLegendBackground").Contains(background));
-				Assert.True(background.Visible);
-				Driver.Get<ComboBox>(background, "cboBackgroundType").SelectedItem = BackgroundType.Gradient;
+				UserControl background = Driver.ShowSubTab(w, "pictureBoxLegendsBackground_Click", "panelLegendBackground", "backgroundLegendCtrl");
+				Driver.Select(background, "cboBackgroundType", BackgroundType.Gradient);
 				Assert.Equal(BackgroundType.Gradient, legend.Background.BackgroundType);
 
-				Driver.Call(w, "pictureBoxLegendsBorder_Click", null, System.EventArgs.Empty);
-				UserControl border = Driver.Get<UserControl>(w, "borderLegendCtrl");
-				Assert.True(Driver.Get<Panel>(w, "panelLegendBorder").Contains(border));
-				Assert.True(border.Visible);
-				Driver.Get<ComboBox>(border, "cboBorderType").SelectedItem = BorderType.BorderSimple;
+				UserControl border = Driver.ShowSubTab(w, "pictureBoxLegendsBorder_Click", "panelLegendBorder", "borderLegendCtrl");
+				Driver.Select(border, "cboBorderType", BorderType.BorderSimple);
 				Assert.Equal(BorderType.BorderSimple, legend.Border.BorderType);
 
-				Driver.Call(w, "pictureBoxLegendTextFormat_Click", null, System.EventArgs.Empty);
-				UserControl text = Driver.Get<UserControl>(w, "textFormatLegendCtrl");
-				Assert.True(Driver.Get<Panel>(w, "panelLegendTextFormat").Contains(text));
-				Assert.True(text.Visible);
-				Driver.Raise(Driver.Get<CheckBox>(text, "shadowedCheck"), "OnClick");
+				UserControl text = Driver.ShowSubTab(w, "pictureBoxLegendTextFormat_Click", "panelLegendTextFormat", "textFormatLegendCtrl");
+				Driver.Click(text, "shadowedCheck");
 				Assert.True(legend.TextFormat.DrawShadow);
 			}
 			finally

@@ -1,6 +1,5 @@
 using System;
 using System.Drawing;
-using System.Resources;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -20,35 +19,13 @@ namespace SolvoTro.IxsaVex.Tests
 
 		public MarkersTabTests()
 		{
-			wizard = Driver.Open();
-			Click("picBoxMarkersWhite");
+			wizard = Driver.Open("picBoxMarkersWhite");
 			defaults = Driver.Preview(wizard).SeriesDefaults;
 		}
 
 		public void Dispose()
 		{
 			wizard.Close();
-		}
-
-		/// <summary>Clicks a control (tab picture, check box, radio button) as the user does.</summary>
-		void Click(string name)
-		{
-			Driver.Raise(Driver.Get<Control>(wizard, name), "OnClick");
-		}
-
-		void Type(string box, string text)
-		{
-			Driver.Type(Driver.Get<TextBox>(wizard, box), text);
-		}
-
-		string Text(string box)
-		{
-			return Driver.Get<TextBox>(wizard, box).Text;
-		}
-
-		string Message(string key)
-		{
-			return Driver.Get<ResourceManager>(wizard, "resourceManager").GetString(key);
 		}
 
 		/// <summary>
@@ -61,16 +38,16 @@ namespace SolvoTro.IxsaVex.Tests
 			grid.CurrentCell = new DataGridCell(row, 0);
 			ColorPicker picker = Driver.Get<ColorPicker>(grid.TableStyles[0].GridColumnStyles[0], "customColorPicker1");
 			Assert.True(picker.Visible, "no colour picker on row " + row);
-			Driver.Get<ComboBox>(picker, "cboColor").SelectedItem = color.Name;
+			Driver.Select(picker, "cboColor", color.Name);
 		}
 
 		[Fact]
 		public void MarkerLabelsSetTheDefaultsAndMirrorIntoThePiePage()
 		{
-			Click("chkMarkerLabelsOn");
+			Driver.Click(wizard, "chkMarkerLabelsOn");
 			Assert.True(defaults.MarkerLabelsOn);
 			Assert.True(Driver.Get<CheckBox>(wizard, "chkPieMarkerLabel").Checked);
-			Click("chkMarkerLabelsOn");
+			Driver.Click(wizard, "chkMarkerLabelsOn");
 			Assert.False(defaults.MarkerLabelsOn);
 			Assert.False(Driver.Get<CheckBox>(wizard, "chkPieMarkerLabel").Checked);
 		}
@@ -80,68 +57,68 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			using(Modals modals = new Modals())
 			{
-				Type("txtMarkerLineThickness", "4");
+				Driver.Type(wizard, "txtMarkerLineThickness", "4");
 				Assert.Equal(4, defaults.MarkerLineThickness);
 				Assert.Equal(4, Driver.Get<TrackBar>(wizard, "sliderMarkerLineThickness").Value);
-				Type("txtMarkerLineThickness", "11");
-				Assert.Equal("4", Text("txtMarkerLineThickness"));
-				Type("txtMarkerLineThickness", "0");
-				Type("txtMarkerLineThickness", "thin");
+				Driver.Type(wizard, "txtMarkerLineThickness", "11");
+				Assert.Equal("4", Driver.Text(wizard, "txtMarkerLineThickness"));
+				Driver.Type(wizard, "txtMarkerLineThickness", "0");
+				Driver.Type(wizard, "txtMarkerLineThickness", "thin");
 				Assert.Equal(4, defaults.MarkerLineThickness);
-				Type("txtMarkerLineThickness", "");
-				Assert.Equal("1", Text("txtMarkerLineThickness"));
+				Driver.Type(wizard, "txtMarkerLineThickness", "");
+				Assert.Equal("1", Driver.Text(wizard, "txtMarkerLineThickness"));
 				Assert.Equal(1, defaults.MarkerLineThickness);
 
-				string range = Message("Axis_HelpMsg_Range1-10_Text");
-				Assert.Equal(new[] { range, range, Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+				string range = Driver.Message("Axis_HelpMsg_Range1-10_Text");
+				Assert.Equal(new[] { range, range, Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 			}
 		}
 
 		[Fact]
 		public void OutlineSwitchesAndTakesAThickness1To10()
 		{
-			Click("chkMarkersOutlineOn");
+			Driver.Click(wizard, "chkMarkersOutlineOn");
 			Assert.False(defaults.MarkerOutlineEnabled);
 			Assert.False(Driver.Get<Control>(wizard, "panelMarkerOutlineThickness").Enabled);
-			Click("chkMarkersOutlineOn");
+			Driver.Click(wizard, "chkMarkersOutlineOn");
 			Assert.True(defaults.MarkerOutlineEnabled);
 			Assert.True(Driver.Get<Control>(wizard, "panelMarkerOutlineThickness").Enabled);
 
 			using(Modals modals = new Modals())
 			{
-				Type("txtMarkerOutlineThickness", "3");
+				Driver.Type(wizard, "txtMarkerOutlineThickness", "3");
 				Assert.Equal(3, defaults.MarkerOutlineThickness);
-				Type("txtMarkerOutlineThickness", "12");
-				Assert.Equal("3", Text("txtMarkerOutlineThickness"));
+				Driver.Type(wizard, "txtMarkerOutlineThickness", "12");
+				Assert.Equal("3", Driver.Text(wizard, "txtMarkerOutlineThickness"));
 				Assert.Equal(3, defaults.MarkerOutlineThickness);
-				Assert.Equal(new[] { Message("Axis_HelpMsg_Range1-10_Text") }, modals.Messages);
+				Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_Range1-10_Text") }, modals.Messages);
 			}
 		}
 
 		[Fact]
 		public void SymbolsSwitchAndTakeASize1To45AndAType()
 		{
-			Click("pictureBoxMarkersSymbolWhite");
-			Click("chkSymbolOn");
+			Driver.Click(wizard, "pictureBoxMarkersSymbolWhite");
+			Driver.Click(wizard, "chkSymbolOn");
 			Assert.False(defaults.SymbolsOn);
 			Assert.False(Driver.Get<TextBox>(wizard, "txtSymbolSize").Enabled);
 			Assert.False(Driver.Get<RadioButton>(wizard, "radioButtonPattern").Enabled);
-			Click("chkSymbolOn");
+			Driver.Click(wizard, "chkSymbolOn");
 			Assert.True(defaults.SymbolsOn);
 
 			using(Modals modals = new Modals())
 			{
-				Type("txtSymbolSize", "20");
+				Driver.Type(wizard, "txtSymbolSize", "20");
 				Assert.Equal(20, defaults.SymbolSize);
-				Type("txtSymbolSize", "46");
-				Assert.Equal("20", Text("txtSymbolSize"));
+				Driver.Type(wizard, "txtSymbolSize", "46");
+				Assert.Equal("20", Driver.Text(wizard, "txtSymbolSize"));
 				Assert.Equal(20, defaults.SymbolSize);
-				Assert.Equal(new[] { Message("Axis_HelpMsg_Range1-45_Text") }, modals.Messages);
+				Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_Range1-45_Text") }, modals.Messages);
 			}
 
-			Click("radioButtonPattern");
+			Driver.Click(wizard, "radioButtonPattern");
 			Assert.Equal(SymbolType.Pattern, defaults.SymbolType);
-			Click("radioButtonSymbol");
+			Driver.Click(wizard, "radioButtonSymbol");
 			Assert.Equal(SymbolType.Symbol, defaults.SymbolType);
 		}
 

@@ -68,7 +68,7 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				for(int i = 0; i < tabs.Length; i++)
 				{
-					Driver.Raise(Driver.Get<Control>(wizard, "picBox" + tabs[i] + "White"), "OnClick");
+					Driver.Click(wizard, "picBox" + tabs[i] + "White");
 					Assert.Equal(i, Driver.Get<int>(wizard, "intSelectedTab"));
 					AssertShown(wizard, pages[i], pages.SelectMany(p => p).Concat(new[] {"panelAxisPie", "panelAxisPolar", "panelAxisRadar"}));
 				}
@@ -80,7 +80,7 @@ namespace SolvoTro.IxsaVex.Tests
 				for(int i = 0; i < types.Length; i++)
 				{
 					Driver.Preview(wizard).ChartType = types[i];
-					Driver.Raise(Driver.Get<Control>(wizard, "picBoxAxisWhite"), "OnClick");
+					Driver.Click(wizard, "picBoxAxisWhite");
 					AssertShown(wizard, new[] {axisPages[i], firstSubPages[i]}, axisPages);
 				}
 			}
@@ -103,7 +103,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 				Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Profit";
 				Assert.Equal("Sales", chart.ChartTitle.Text);
-				Driver.Raise(Driver.Get<Control>(wizard, "pictureBoxFinish"), "OnClick");
+				Driver.Click(wizard, "pictureBoxFinish");
 
 				Assert.Equal(DialogResult.OK, wizard.DialogResult);
 				Assert.Equal("Profit", chart.ChartTitle.Text);
@@ -130,7 +130,7 @@ namespace SolvoTro.IxsaVex.Tests
 						modals.Answer = answer;
 						if(answer != DialogResult.None)
 							Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Profit";
-						Driver.Raise(Driver.Get<Control>(wizard, "pictureBoxClose"), "OnClick");
+						Driver.Click(wizard, "pictureBoxClose");
 
 						Assert.Equal(answer == DialogResult.None ? new string[0] : new[] {prompt}, modals.Messages);
 					}
@@ -156,7 +156,7 @@ namespace SolvoTro.IxsaVex.Tests
 				GSNetWizard wizard = Driver.Open(HostChart());
 				try
 				{
-					Driver.Raise(Driver.Get<CheckBox>(wizard, "chkAutoRun"), "OnClick");
+					Driver.Click(wizard, "chkAutoRun");
 					Assert.Equal("False", ReadValue(Registry.CurrentUser, AutoRunKey, "AutoRun"));
 				}
 				finally
@@ -188,12 +188,12 @@ namespace SolvoTro.IxsaVex.Tests
 				try
 				{
 					Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Quarterly";
-					Driver.Raise(Driver.Get<CheckBox>(wizard, "chkLegendOn"), "OnClick");
-					Driver.Raise(Driver.Get<Control>(wizard, "pictureBoxTemplate"), "OnClick");
+					Driver.Click(wizard, "chkLegendOn");
+					Driver.Click(wizard, "pictureBoxTemplate");
 					using(Form dialog = Driver.Get<Form>(wizard, "dlgTemplate"))
 					{
 						Driver.Get<TextBox>(dialog, "txtName").Text = "Default";
-						Driver.Raise(Driver.Get<Control>(dialog, "btnSave"), "OnClick");
+						Driver.Click(dialog, "btnSave");
 					}
 				}
 				finally
@@ -221,7 +221,7 @@ namespace SolvoTro.IxsaVex.Tests
 					Assert.True(Driver.Preview(wizard).Legend.IsVisible);
 					templates.SelectedIndex = 1;
 					Assert.Equal("Quarterly", Driver.Preview(wizard).ChartTitle.Text);
-					Assert.Equal("Quarterly", Driver.Get<TextBox>(wizard, "txtChartTitle").Text);
+					Assert.Equal("Quarterly", Driver.Text(wizard, "txtChartTitle"));
 					Assert.False(Driver.Preview(wizard).Legend.IsVisible);
 					Assert.Equal(2, Driver.Preview(wizard).SeriesDrawingList.Count);
 				}

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -31,7 +29,7 @@ namespace SolvoTro.IxsaVex.Tests
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
 
 				series.SelectedIndex = 1;
-				Tick(on, true);
+				Driver.Tick(on, true);
 				TrendMovingAvgMid trend = Assert.IsType<TrendMovingAvgMid>(Assert.Single(Trends(drawing)));
 				Assert.Equal(SeriesComponent.Main, trend.Component);
 				Assert.Equal(2, trend.NumberPtsToAvg);
@@ -44,12 +42,12 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.True(on.Checked);
 				Assert.Equal(1, drawing.TrendCount);
 
-				Pick(Driver.Get<ColorPicker>(w, "colorPickerMATLineColor"), Color.Red);
-				Tick(on, false);
+				Driver.Pick(Driver.Get<ColorPicker>(w, "colorPickerMATLineColor"), Color.Red);
+				Driver.Tick(on, false);
 				Assert.Equal(0, drawing.TrendCount);
 				Assert.Equal(Color.Black, Driver.Get<ColorPicker>(w, "colorPickerMATLineColor").Color);
-				Assert.Equal("1", Driver.Get<TextBox>(w, "txtMATLineThickness").Text);
-				Assert.Equal("0", Driver.Get<TextBox>(w, "txtMATTransparency").Text);
+				Assert.Equal("1", Driver.Text(w, "txtMATLineThickness"));
+				Assert.Equal("0", Driver.Text(w, "txtMATTransparency"));
 			}
 			finally
 			{
@@ -63,12 +61,12 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxMAT");
 			try
 			{
-				Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
-				Pick(Driver.Get<ColorPicker>(w, "colorPickerMATLineColor"), Color.Red);
-				Driver.Get<ComboBox>(w, "cboMATLineDashStyle").SelectedItem = DashStyle.Dot;
-				Driver.Type(Driver.Get<TextBox>(w, "txtMATLineThickness"), "5");
-				Driver.Type(Driver.Get<TextBox>(w, "txtMATTransparency"), "30");
-				Driver.Type(Driver.Get<TextBox>(w, "txtMATPointToAvg"), "4");
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
+				Driver.Pick(Driver.Get<ColorPicker>(w, "colorPickerMATLineColor"), Color.Red);
+				Driver.Select(w, "cboMATLineDashStyle", DashStyle.Dot);
+				Driver.Type(w, "txtMATLineThickness", "5");
+				Driver.Type(w, "txtMATTransparency", "30");
+				Driver.Type(w, "txtMATPointToAvg", "4");
 
 				TrendMovingAvgMid trend = (TrendMovingAvgMid)Driver.Preview(w).GetSeriesDrawing(0).GetTrend(0);
 				Assert.Equal(Color.Red, trend.LineProperties.Color);
@@ -77,12 +75,12 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal(30, trend.LineProperties.Transparency);
 				Assert.Equal(4, trend.NumberPtsToAvg);
 
-				Slide(Driver.Get<TrackBar>(w, "sliderMATLineThickness"), 7);
-				Slide(Driver.Get<TrackBar>(w, "sliderMATTransparency"), 60);
+				Driver.Slide(Driver.Get<TrackBar>(w, "sliderMATLineThickness"), 7);
+				Driver.Slide(Driver.Get<TrackBar>(w, "sliderMATTransparency"), 60);
 				Assert.Equal(7f, trend.LineProperties.Thickness);
 				Assert.Equal(60, trend.LineProperties.Transparency);
-				Assert.Equal("7", Driver.Get<TextBox>(w, "txtMATLineThickness").Text);
-				Assert.Equal("60", Driver.Get<TextBox>(w, "txtMATTransparency").Text);
+				Assert.Equal("7", Driver.Text(w, "txtMATLineThickness"));
+				Assert.Equal("60", Driver.Text(w, "txtMATTransparency"));
 			}
 			finally
 			{
@@ -96,7 +94,7 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxMAT");
 			try
 			{
-				Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
 				LineProperties line = Driver.Preview(w).GetSeriesDrawing(0).GetTrend(0).LineProperties;
 				TextBox thickness = Driver.Get<TextBox>(w, "txtMATLineThickness");
 				TextBox transparency = Driver.Get<TextBox>(w, "txtMATTransparency");
@@ -110,7 +108,7 @@ namespace SolvoTro.IxsaVex.Tests
 					Driver.Type(thickness, "thick");
 					Driver.Type(transparency, "101");
 					Driver.Type(transparency, "clear");
-					Assert.Equal(new[] { Message("Statistics_HelpMsg_Range1-40_Text"), Message("Statistics_HelpMsg_Range1-40_Text"), Message("Axis_HelpMsg_IntegerValue_Text"), Message("Statistics_HelpMsg_Range1-100_Text"), Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Statistics_HelpMsg_Range1-40_Text"), Driver.Message("Statistics_HelpMsg_Range1-40_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Statistics_HelpMsg_Range1-100_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 				}
 				Assert.Equal(40f, line.Thickness);
 				Assert.Equal("40", thickness.Text);
@@ -134,7 +132,7 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxMAT");
 			try
 			{
-				Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
 				TrendMovingAvgMid trend = (TrendMovingAvgMid)Driver.Preview(w).GetSeriesDrawing(0).GetTrend(0);
 				TextBox points = Driver.Get<TextBox>(w, "txtMATPointToAvg");
 
@@ -148,7 +146,7 @@ namespace SolvoTro.IxsaVex.Tests
 				using(Modals modals = new Modals())
 				{
 					Driver.Type(points, "few");
-					Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 				}
 				Assert.Equal(0, trend.NumberPtsToAvg);
 				Assert.Equal("1", points.Text);
@@ -166,12 +164,12 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Driver.Get<ComboBox>(w, "cboMinMaxSeries").SelectedIndex = 2;
-				Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), true);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(2);
 				TrendMinMax trend = Assert.IsType<TrendMinMax>(Assert.Single(Trends(drawing)));
 				Assert.Equal(SeriesComponent.Z, trend.Component);
 
-				Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), false);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
 			}
 			finally
@@ -187,15 +185,15 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Driver.Get<ComboBox>(w, "cboStandardDeviationSeries").SelectedIndex = 1;
-				Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), true);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
 				TrendStandardDeviation trend = Assert.IsType<TrendStandardDeviation>(Assert.Single(Trends(drawing)));
 				Assert.Equal(SeriesComponent.Z, trend.Component);
 
-				Driver.Type(Driver.Get<TextBox>(w, "txtStandardDeviationNoOfDeviation"), "3");
+				Driver.Type(w, "txtStandardDeviationNoOfDeviation", "3");
 				Assert.Equal(3, trend.NumberOfDevs);
 
-				Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), false);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
 			}
 			finally
@@ -210,7 +208,7 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxStandardDeviation");
 			try
 			{
-				Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), true);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), true);
 				TrendStandardDeviation trend = (TrendStandardDeviation)Driver.Preview(w).GetSeriesDrawing(0).GetTrend(0);
 				TextBox deviations = Driver.Get<TextBox>(w, "txtStandardDeviationNoOfDeviation");
 
@@ -223,8 +221,8 @@ namespace SolvoTro.IxsaVex.Tests
 				{
 					Driver.Type(deviations, "many");
 					// This page's transparency box names the range 0-100.
-					Driver.Type(Driver.Get<TextBox>(w, "txtStandardDeviationTransparency"), "101");
-					Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text"), Message("HelpMsg_Range0-100_Text") }, modals.Messages);
+					Driver.Type(w, "txtStandardDeviationTransparency", "101");
+					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("HelpMsg_Range0-100_Text") }, modals.Messages);
 				}
 				Assert.Equal(-2, trend.NumberOfDevs);
 				Assert.Equal("1", deviations.Text);
@@ -242,12 +240,12 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Driver.Get<ComboBox>(w, "cboTrendMeanSeries").SelectedIndex = 1;
-				Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), true);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
 				TrendMean trend = Assert.IsType<TrendMean>(Assert.Single(Trends(drawing)));
 				Assert.Equal(SeriesComponent.Y, trend.Component);
 
-				Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), false);
+				Driver.Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
 			}
 			finally
@@ -311,29 +309,29 @@ namespace SolvoTro.IxsaVex.Tests
 				type.SelectedItem = ErrorBarType.Standard;
 				Driver.Type(Control(w, axis, "StandardDeviation"), "3");
 				Assert.Equal(3, bar.NumberOfStdDev);
-				Slide((TrackBar)Control(w, axis, "StandardDeviation", "slider"), 4);
+				Driver.Slide((TrackBar)Control(w, axis, "StandardDeviation", "slider"), 4);
 				Assert.Equal(4, bar.NumberOfStdDev);
 
 				type.SelectedItem = ErrorBarType.Percent;
 				Driver.Type(Control(w, axis, "Percentage"), "25");
 				Assert.Equal(25, bar.Percent);
-				Slide((TrackBar)Control(w, axis, "Percentage", "slider"), 35);
+				Driver.Slide((TrackBar)Control(w, axis, "Percentage", "slider"), 35);
 				Assert.Equal(35, bar.Percent);
 				Assert.Equal(ErrorBarType.Percent, bar.ErrorBarType);
 
-				Tick((CheckBox)Control(w, axis, "PlusBar", "chk"), false);
+				Driver.Tick((CheckBox)Control(w, axis, "PlusBar", "chk"), false);
 				Assert.False(bar.DisplayPlusBar);
 				Assert.True(bar.DisplayMinusBar);
-				Tick((CheckBox)Control(w, axis, "MinusBar", "chk"), false);
+				Driver.Tick((CheckBox)Control(w, axis, "MinusBar", "chk"), false);
 				Assert.False(bar.DisplayMinusBar);
 
-				Pick((ColorPicker)Control(w, axis, "LineColor", "colorPicker"), Color.Blue);
+				Driver.Pick((ColorPicker)Control(w, axis, "LineColor", "colorPicker"), Color.Blue);
 				((ComboBox)Control(w, axis, "LineDashStyle", "cbo")).SelectedItem = DashStyle.DashDot;
 				Driver.Type(Control(w, axis, "LineThickness"), "6");
 				Assert.Equal(Color.Blue, bar.LineProperties.Color);
 				Assert.Equal(DashStyle.DashDot, bar.LineProperties.DashStyle);
 				Assert.Equal(6f, bar.LineProperties.Thickness);
-				Slide((TrackBar)Control(w, axis, "LineThickness", "slider"), 9);
+				Driver.Slide((TrackBar)Control(w, axis, "LineThickness", "slider"), 9);
 				Assert.Equal(9f, bar.LineProperties.Thickness);
 			}
 			finally
@@ -399,7 +397,7 @@ namespace SolvoTro.IxsaVex.Tests
 					Driver.Type(percent, "half");
 					Driver.Type(thickness, "41");
 					Driver.Type(thickness, "");
-					Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text"), Message("Statistics_HelpMsg_Range1-10_Text"), Message("Statistics_HelpMsg_Range1-10_Text"), Message("Axis_HelpMsg_IntegerValue_Text"), Message("Statistics_HelpMsg_Range1-100_Text"), Message("Axis_HelpMsg_IntegerValue_Text"), Message("Statistics_HelpMsg_Range1-40_Text"), Message("Statistics_HelpMsg_Range1-40_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Statistics_HelpMsg_Range1-10_Text"), Driver.Message("Statistics_HelpMsg_Range1-10_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Statistics_HelpMsg_Range1-100_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Statistics_HelpMsg_Range1-40_Text"), Driver.Message("Statistics_HelpMsg_Range1-40_Text") }, modals.Messages);
 				}
 				// A refused fixed value empties the box; the others show the last value taken.
 				Assert.Equal(5, bar.FixedValue);
@@ -437,7 +435,7 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Assert.Equal(enabled, Driver.Get<Panel>(w, "panelStatisticsErrorBarX").Enabled);
-				Driver.Raise(Driver.Get<Control>(w, "pictureBoxErrorBarY"), "OnClick");
+				Driver.Click(w, "pictureBoxErrorBarY");
 				Assert.True(Driver.Get<Panel>(w, "panelStatisticsErrorBarY").Enabled);
 			}
 			finally
@@ -456,8 +454,8 @@ namespace SolvoTro.IxsaVex.Tests
 		/// </summary>
 		static GSNetWizard OpenStatistics(GSNetWizard w, string subTab)
 		{
-			Driver.Raise(Driver.Get<Control>(w, "picBoxStatisticsWhite"), "OnClick");
-			Driver.Raise(Driver.Get<Control>(w, subTab), "OnClick");
+			Driver.Click(w, "picBoxStatisticsWhite");
+			Driver.Click(w, subTab);
 			string page = "panelStatistics" + subTab.Replace("pictureBox", "").Replace("MAT", "MovingAverageTrend").Replace("Mean", "TrendMean");
 			foreach(string panel in new[] { "panelStatisticsMovingAverageTrend", "panelStatisticsMinMax", "panelStatisticsStandardDeviation", "panelStatisticsErrorBarX", "panelStatisticsErrorBarY", "panelStatisticsTrendMean" })
 			{
@@ -498,36 +496,6 @@ namespace SolvoTro.IxsaVex.Tests
 				trends[i] = drawing.GetTrend(i);
 			}
 			return trends;
-		}
-
-		/// <summary>Picks a colour: sets it and raises ColorChanged as the picker does on a user's pick.</summary>
-		static void Pick(ColorPicker picker, Color color)
-		{
-			picker.Color = color;
-			EventHandler changed = (EventHandler)typeof(ColorPicker).GetField("ColorChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker);
-			changed?.Invoke(picker, EventArgs.Empty);
-		}
-
-		/// <summary>Clicks a check box, as a user does, when it does not show the state wanted.</summary>
-		static void Tick(CheckBox box, bool state)
-		{
-			if(box.Checked != state)
-			{
-				Driver.Raise(box, "OnClick");
-			}
-			Assert.Equal(state, box.Checked);
-		}
-
-		/// <summary>Moves a slider as a user does: its value, then Scroll.</summary>
-		static void Slide(TrackBar slider, int value)
-		{
-			slider.Value = value;
-			Driver.Raise(slider, "OnScroll");
-		}
-
-		static string Message(string key)
-		{
-			return new ResourceManager("GSWizardResource", typeof(GSNetWizard).Assembly).GetString(key);
 		}
 
 		#endregion

@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
@@ -24,42 +23,10 @@ namespace SolvoTro.IxsaVex.Tests
 
 		#region Helpers
 
-		/// <summary>Opens the wizard on the Background tab and clicks the sub-tab.</summary>
-		static GSNetWizard OpenBackground(string subTabHandler)
-		{
-			GSNetWizard w = Driver.Open();
-			Driver.Call(w, "picBoxBackgroundWhite_Click", null, EventArgs.Empty);
-			Driver.Call(w, subTabHandler, null, EventArgs.Empty);
-			return w;
-		}
-
 		/// <summary>Picks a colour in the picker the way its list and dialog do.</summary>
 		static void Pick(Control editor, string picker, Color color)
 		{
 			Driver.Call(Driver.Get<ColorPicker>(editor, picker), "PickColor", color);
-		}
-
-		/// <summary>Moves a slider and raises its Scroll, as a drag does.</summary>
-		static void Scroll(Control editor, string slider, int value)
-		{
-			TrackBar bar = Driver.Get<TrackBar>(editor, slider);
-			bar.Value = value;
-			Driver.Raise(bar, "OnScroll");
-		}
-
-		static void Select(Control editor, string combo, object item)
-		{
-			Driver.Get<ComboBox>(editor, combo).SelectedItem = item;
-		}
-
-		static void Type(Control editor, string box, string text)
-		{
-			Driver.Type(Driver.Get<TextBox>(editor, box), text);
-		}
-
-		static string Text(Control editor, string box)
-		{
-			return Driver.Get<TextBox>(editor, box).Text;
 		}
 
 		static bool Shown(Control editor, string panel)
@@ -74,7 +41,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BackgroundTypeSwitchesTheSubPanel()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
@@ -83,7 +50,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 				for(int i = types.Length - 1; i >= 0; i--)
 				{
-					Select(editor, "cboBackgroundType", types[i]);
+					Driver.Select(editor, "cboBackgroundType", types[i]);
 					Assert.Equal(types[i], Driver.Preview(w).Background.BackgroundType);
 					for(int j = 0; j < panels.Length; j++)
 					{
@@ -100,19 +67,19 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void SimpleColourAndTransparencySliderSetTheBackground()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
 				Background background = Driver.Preview(w).Background;
 
-				Select(editor, "cboBackgroundType", BackgroundType.Simple);
+				Driver.Select(editor, "cboBackgroundType", BackgroundType.Simple);
 				Pick(editor, "colorPickerSimpleColor", Color.Khaki);
-				Scroll(editor, "sliderTransparency", 30);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderTransparency"), 30);
 
 				Assert.Equal(Color.Khaki, background.Color);
 				Assert.Equal(30, background.Transparency);
-				Assert.Equal("30", Text(editor, "txtTransparency"));
+				Assert.Equal("30", Driver.Text(editor, "txtTransparency"));
 			}
 			finally
 			{
@@ -123,16 +90,16 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void GradientColoursAndStyleSetTheBackground()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
 				Background background = Driver.Preview(w).Background;
 
-				Select(editor, "cboBackgroundType", BackgroundType.Gradient);
+				Driver.Select(editor, "cboBackgroundType", BackgroundType.Gradient);
 				Pick(editor, "colorPickerGradientStartColor", Color.Gold);
 				Pick(editor, "colorPickerGradientEndColor", Color.Navy);
-				Select(editor, "cboGradientStyle", GradientType.OutCenter);
+				Driver.Select(editor, "cboGradientStyle", GradientType.OutCenter);
 
 				Assert.Equal(Color.Gold, background.GradientStartColor);
 				Assert.Equal(Color.Navy, background.GradientEndColor);
@@ -148,16 +115,16 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void PatternColoursAndHatchStyleSetTheBackground()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
 				Background background = Driver.Preview(w).Background;
 
-				Select(editor, "cboBackgroundType", BackgroundType.Pattern);
+				Driver.Select(editor, "cboBackgroundType", BackgroundType.Pattern);
 				Pick(editor, "colorPicForegroundColor", Color.Maroon);
 				Pick(editor, "colorPicBackgroundColor", Color.Linen);
-				Select(editor, "cboPatternStyle", HatchStyle.Weave);
+				Driver.Select(editor, "cboPatternStyle", HatchStyle.Weave);
 
 				Assert.Equal(Color.Maroon, background.PatternForegroundColor);
 				Assert.Equal(Color.Linen, background.PatternBackgroundColor);
@@ -173,16 +140,16 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void ImageFilePositionAndTransparentColourSetTheBackground()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
 				Background background = Driver.Preview(w).Background;
 
-				Select(editor, "cboBackgroundType", BackgroundType.Image);
-				Type(editor, "txtImageFile", "photo.jpg");
+				Driver.Select(editor, "cboBackgroundType", BackgroundType.Image);
+				Driver.Type(editor, "txtImageFile", "photo.jpg");
 				Pick(editor, "colorPickerTransparentColor", Color.Magenta);
-				Select(editor, "cboPosition", PositionEffect.ToScale);
+				Driver.Select(editor, "cboPosition", PositionEffect.ToScale);
 				Assert.Equal("photo.jpg", background.ImageFile);
 				Assert.Equal(Color.Magenta, background.TransparentColor);
 				Assert.Equal(PositionEffect.ToScale, background.Position);
@@ -196,14 +163,14 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void TextureFileSetsTheBackground()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
 				Background background = Driver.Preview(w).Background;
 
-				Select(editor, "cboBackgroundType", BackgroundType.Texture);
-				Type(editor, "txtTextureImageFile", "marble.jpg");
+				Driver.Select(editor, "cboBackgroundType", BackgroundType.Texture);
+				Driver.Type(editor, "txtTextureImageFile", "marble.jpg");
 
 				Assert.Equal("marble.jpg", background.TextureImageFile);
 			}
@@ -216,19 +183,19 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BackgroundTransparencyBoxTakes0To100AndRefusesOthers()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBackground_Click");
 			using(Modals modals = new Modals())
 			{
 				try
 				{
 					UserControl editor = Driver.Get<UserControl>(w, "backgroundPageCtrl");
 
-					Type(editor, "txtTransparency", "40");
+					Driver.Type(editor, "txtTransparency", "40");
 					Assert.Equal(40, Driver.Get<TrackBar>(editor, "sliderTransparency").Value);
 					foreach(string refused in new[] { "101", "-1", "abc", "" })
 					{
-						Type(editor, "txtTransparency", refused);
-						Assert.Equal("40", Text(editor, "txtTransparency"));
+						Driver.Type(editor, "txtTransparency", refused);
+						Assert.Equal("40", Driver.Text(editor, "txtTransparency"));
 					}
 
 					Assert.Equal(40, Driver.Preview(w).Background.Transparency);
@@ -248,22 +215,22 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BorderTypeSwitchesTheSubPanels()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 
-				Select(editor, "cboBorderType", BorderType.BorderTexture);
+				Driver.Select(editor, "cboBorderType", BorderType.BorderTexture);
 				Assert.Equal(BorderType.BorderTexture, Driver.Preview(w).Border.BorderType);
 				Assert.True(Shown(editor, "panelBorderTypeTexture"));
 				Assert.False(Shown(editor, "panelBorderTypeSimple"));
 
-				Select(editor, "cboBorderType", BorderType.BorderSimple);
+				Driver.Select(editor, "cboBorderType", BorderType.BorderSimple);
 				Assert.Equal(BorderType.BorderSimple, Driver.Preview(w).Border.BorderType);
 				Assert.True(Shown(editor, "panelBorderTypeSimple"));
 				Assert.False(Shown(editor, "panelBorderTypeTexture"));
 
-				Select(editor, "cboBorderType", BorderType.BorderNone);
+				Driver.Select(editor, "cboBorderType", BorderType.BorderNone);
 				Assert.Equal(BorderType.BorderNone, Driver.Preview(w).Border.BorderType);
 				Assert.False(Shown(editor, "panelBorderTypeSimple"));
 				Assert.False(Shown(editor, "panelBorderTypeTexture"));
@@ -277,27 +244,27 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void SimpleBorderColourTransparencyAndWidthSetTheBorder()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 				Border border = Driver.Preview(w).Border;
 
-				Select(editor, "cboBorderType", BorderType.BorderSimple);
+				Driver.Select(editor, "cboBorderType", BorderType.BorderSimple);
 				Pick(editor, "colorPickerSimpleBorderType", Color.Teal);
 				Assert.Equal(Color.Teal, border.SimpleColor);
 
-				Type(editor, "txtSimpleTransparency", "30");
+				Driver.Type(editor, "txtSimpleTransparency", "30");
 				Assert.Equal(30, border.SimpleTransparency);
-				Scroll(editor, "sliderSimpleTransparency", 60);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderSimpleTransparency"), 60);
 				Assert.Equal(60, border.SimpleTransparency);
-				Assert.Equal("60", Text(editor, "txtSimpleTransparency"));
+				Assert.Equal("60", Driver.Text(editor, "txtSimpleTransparency"));
 
-				Type(editor, "txtSimpleWidth", "4");
+				Driver.Type(editor, "txtSimpleWidth", "4");
 				Assert.Equal(4, border.SimpleWidth);
-				Scroll(editor, "sliderSimpleWidth", 7);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderSimpleWidth"), 7);
 				Assert.Equal(7, border.SimpleWidth);
-				Assert.Equal("7", Text(editor, "txtSimpleWidth"));
+				Assert.Equal("7", Driver.Text(editor, "txtSimpleWidth"));
 			}
 			finally
 			{
@@ -308,21 +275,21 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void TextureBorderFileAndWidthSetTheBorder()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 				Border border = Driver.Preview(w).Border;
 
-				Select(editor, "cboBorderType", BorderType.BorderTexture);
-				Type(editor, "txtTextureImageFile", "rope.jpg");
+				Driver.Select(editor, "cboBorderType", BorderType.BorderTexture);
+				Driver.Type(editor, "txtTextureImageFile", "rope.jpg");
 				Assert.Equal("rope.jpg", border.TextureImageFile);
 
-				Type(editor, "txtTextureWidth", "5");
+				Driver.Type(editor, "txtTextureWidth", "5");
 				Assert.Equal(5, border.TextureWidth);
-				Scroll(editor, "sliderTextureWidth", 8);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderTextureWidth"), 8);
 				Assert.Equal(8, border.TextureWidth);
-				Assert.Equal("8", Text(editor, "txtTextureWidth"));
+				Assert.Equal("8", Driver.Text(editor, "txtTextureWidth"));
 			}
 			finally
 			{
@@ -333,7 +300,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void EdgeEffectTypeSwitchesThePanels()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
@@ -342,7 +309,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 				for(int i = types.Length - 1; i >= 0; i--)
 				{
-					Select(editor, "cboEdgeEffectType", types[i]);
+					Driver.Select(editor, "cboEdgeEffectType", types[i]);
 					Assert.Equal(types[i], Driver.Preview(w).Border.EdgeEffectType);
 					foreach(string panel in new[] { "panelEdgeEffectDropShadow", "panelEdgeEffectGradient", "panelEdgeEffectRaised", "panelEdgeEffectFaded" })
 					{
@@ -359,26 +326,26 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void DropShadowColourDistanceAndTransparencySetTheBorder()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 				Border border = Driver.Preview(w).Border;
 
-				Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectDropShadow);
+				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectDropShadow);
 				Pick(editor, "colorPickerDropShadow", Color.Olive);
-				Type(editor, "txtShadowDistance", "12");
-				Type(editor, "txtShadowTransparency", "70");
+				Driver.Type(editor, "txtShadowDistance", "12");
+				Driver.Type(editor, "txtShadowTransparency", "70");
 				Assert.Equal(Color.Olive, border.DropShadowColor);
 				Assert.Equal(12, border.ShadowDistance);
 				Assert.Equal(70, border.ShadowTransparency);
 
-				Scroll(editor, "sliderShadowDistance", 30);
-				Scroll(editor, "sliderShadowTransparency", 0);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderShadowDistance"), 30);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderShadowTransparency"), 0);
 				Assert.Equal(30, border.ShadowDistance);
 				Assert.Equal(0, border.ShadowTransparency);
-				Assert.Equal("30", Text(editor, "txtShadowDistance"));
-				Assert.Equal("0", Text(editor, "txtShadowTransparency"));
+				Assert.Equal("30", Driver.Text(editor, "txtShadowDistance"));
+				Assert.Equal("0", Driver.Text(editor, "txtShadowTransparency"));
 			}
 			finally
 			{
@@ -389,21 +356,21 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void GradientEdgeColourAndDistanceSetTheBorder()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 				Border border = Driver.Preview(w).Border;
 
-				Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectGradient);
+				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectGradient);
 				Pick(editor, "colorPickerGradientDropShadow", Color.Sienna);
-				Type(editor, "txtGradientShadowDistance", "3");
+				Driver.Type(editor, "txtGradientShadowDistance", "3");
 				Assert.Equal(Color.Sienna, border.GradientDropShadowColor);
 				Assert.Equal(3, border.GradientShadowDistance);
 
-				Scroll(editor, "sliderGradientShadowDistance", 20);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderGradientShadowDistance"), 20);
 				Assert.Equal(20, border.GradientShadowDistance);
-				Assert.Equal("20", Text(editor, "txtGradientShadowDistance"));
+				Assert.Equal("20", Driver.Text(editor, "txtGradientShadowDistance"));
 			}
 			finally
 			{
@@ -414,27 +381,27 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void RaisedLoweredColourEdgeAndTransparencySetTheBorder()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 				Border border = Driver.Preview(w).Border;
 
-				Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectRaised);
+				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectRaised);
 				Pick(editor, "colorPickerRaisedLoweredColor", Color.Indigo);
-				Type(editor, "txtRaisedLoweredEdge", "9");
-				Type(editor, "txtRaisedLoweredTransparency", "15");
+				Driver.Type(editor, "txtRaisedLoweredEdge", "9");
+				Driver.Type(editor, "txtRaisedLoweredTransparency", "15");
 				Assert.Equal(Color.Indigo, border.RaisedLoweredColor);
 				Assert.Equal(9, border.RaisedLoweredEdgeAmount);
 				Assert.Equal(15, border.RaisedLoweredTransparency);
 
-				Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectLowered);
-				Scroll(editor, "sliderRaisedLoweredEdge", 1);
-				Scroll(editor, "sliderRaisedLoweredTransparency", 100);
+				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectLowered);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderRaisedLoweredEdge"), 1);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderRaisedLoweredTransparency"), 100);
 				Assert.Equal(1, border.RaisedLoweredEdgeAmount);
 				Assert.Equal(100, border.RaisedLoweredTransparency);
-				Assert.Equal("1", Text(editor, "txtRaisedLoweredEdge"));
-				Assert.Equal("100", Text(editor, "txtRaisedLoweredTransparency"));
+				Assert.Equal("1", Driver.Text(editor, "txtRaisedLoweredEdge"));
+				Assert.Equal("100", Driver.Text(editor, "txtRaisedLoweredTransparency"));
 			}
 			finally
 			{
@@ -445,21 +412,21 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void FadedEdgeColourAndDistanceSetTheBorder()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			try
 			{
 				UserControl editor = Driver.Get<UserControl>(w, "borderPageCtrl");
 				Border border = Driver.Preview(w).Border;
 
-				Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectFaded);
+				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectFaded);
 				Pick(editor, "colorPickerFadedEdgeColor", Color.Plum);
-				Type(editor, "txtFadedEdgeDistance", "6");
+				Driver.Type(editor, "txtFadedEdgeDistance", "6");
 				Assert.Equal(Color.Plum, border.FadedEdgeColor);
 				Assert.Equal(6, border.FadedEdgeDistance);
 
-				Scroll(editor, "sliderFadedEdgeDistance", 29);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderFadedEdgeDistance"), 29);
 				Assert.Equal(29, border.FadedEdgeDistance);
-				Assert.Equal("29", Text(editor, "txtFadedEdgeDistance"));
+				Assert.Equal("29", Driver.Text(editor, "txtFadedEdgeDistance"));
 			}
 			finally
 			{
@@ -490,7 +457,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BorderBoxesRefuseValuesOutOfRangeAndTextAndIgnoreABlankBox()
 		{
-			GSNetWizard w = OpenBackground("pictureBoxPageBorder_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxBackgroundWhite_Click", "pictureBoxPageBorder_Click");
 			using(Modals modals = new Modals())
 			{
 				try
@@ -512,17 +479,17 @@ namespace SolvoTro.IxsaVex.Tests
 
 					foreach(object[] box in boxes)
 					{
-						Select(editor, box[0] is BorderType ? "cboBorderType" : "cboEdgeEffectType", box[0]);
+						Driver.Select(editor, box[0] is BorderType ? "cboBorderType" : "cboEdgeEffectType", box[0]);
 						string name = (string)box[1];
-						string shown = Text(editor, name);
+						string shown = Driver.Text(editor, name);
 						modals.Messages.Clear();
 
 						foreach(string refused in new[] { (string)box[2], (string)box[3], "x" })
 						{
-							Type(editor, name, refused);
-							Assert.Equal(shown, Text(editor, name));
+							Driver.Type(editor, name, refused);
+							Assert.Equal(shown, Driver.Text(editor, name));
 						}
-						Type(editor, name, " ");
+						Driver.Type(editor, name, " ");
 
 						Assert.Equal(new[] { (string)box[4], (string)box[4], IntegerMessage }, modals.Messages);
 					}
@@ -545,8 +512,7 @@ namespace SolvoTro.IxsaVex.Tests
 		/// <summary>Opens the wizard on the Titles tab, whose chart title page holds a text format editor.</summary>
 		static GSNetWizard OpenChartTitle(out UserControl editor)
 		{
-			GSNetWizard w = Driver.Open();
-			Driver.Call(w, "picBoxTitlesWhite_Click", null, EventArgs.Empty);
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click");
 			editor = Driver.Get<UserControl>(w, "textFormatStyleChartTitle");
 			return w;
 		}
@@ -560,7 +526,7 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				TextPainter painter = Driver.Preview(w).ChartTitle.TextFormat;
 
-				Driver.Raise(Driver.Get<CheckBox>(editor, "shadowedCheck"), "OnClick");
+				Driver.Click(editor, "shadowedCheck");
 				Assert.True(painter.DrawShadow);
 
 				ComboBox hints = Driver.Get<ComboBox>(editor, "renderHintcombo");
@@ -593,15 +559,15 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				TextPainter painter = Driver.Preview(w).ChartTitle.TextFormat;
 
-				Scroll(editor, "rotateUpDown", 90);
-				Scroll(editor, "transparencyUpDown", 40);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "rotateUpDown"), 90);
+				Driver.Slide(Driver.Get<TrackBar>(editor, "transparencyUpDown"), 40);
 				Assert.Equal(90, painter.RotateAngle);
 				Assert.Equal(40, painter.TextTransparency);
-				Assert.Equal("90", Text(editor, "txtRotateUpDown"));
-				Assert.Equal("40", Text(editor, "txtTransparency"));
+				Assert.Equal("90", Driver.Text(editor, "txtRotateUpDown"));
+				Assert.Equal("40", Driver.Text(editor, "txtTransparency"));
 
-				Type(editor, "txtRotateUpDown", "359");
-				Type(editor, "txtTransparency", "100");
+				Driver.Type(editor, "txtRotateUpDown", "359");
+				Driver.Type(editor, "txtTransparency", "100");
 				Assert.Equal(359, painter.RotateAngle);
 				Assert.Equal(100, painter.TextTransparency);
 				Assert.Equal(359, Driver.Get<TrackBar>(editor, "rotateUpDown").Value);
@@ -624,18 +590,18 @@ namespace SolvoTro.IxsaVex.Tests
 				{
 					TextPainter painter = Driver.Preview(w).ChartTitle.TextFormat;
 
-					Type(editor, "txtRotateUpDown", "45");
-					Type(editor, "txtRotateUpDown", "360");
-					Assert.Equal("45", Text(editor, "txtRotateUpDown"));
-					Type(editor, "txtRotateUpDown", "-1");
-					Type(editor, "txtRotateUpDown", "x");
-					Assert.Equal("45", Text(editor, "txtRotateUpDown"));
+					Driver.Type(editor, "txtRotateUpDown", "45");
+					Driver.Type(editor, "txtRotateUpDown", "360");
+					Assert.Equal("45", Driver.Text(editor, "txtRotateUpDown"));
+					Driver.Type(editor, "txtRotateUpDown", "-1");
+					Driver.Type(editor, "txtRotateUpDown", "x");
+					Assert.Equal("45", Driver.Text(editor, "txtRotateUpDown"));
 
-					Type(editor, "txtTransparency", "20");
-					Type(editor, "txtTransparency", "101");
-					Assert.Equal("20", Text(editor, "txtTransparency"));
-					Type(editor, "txtTransparency", "");
-					Assert.Equal("20", Text(editor, "txtTransparency"));
+					Driver.Type(editor, "txtTransparency", "20");
+					Driver.Type(editor, "txtTransparency", "101");
+					Assert.Equal("20", Driver.Text(editor, "txtTransparency"));
+					Driver.Type(editor, "txtTransparency", "");
+					Assert.Equal("20", Driver.Text(editor, "txtTransparency"));
 
 					Assert.Equal(45, painter.RotateAngle);
 					Assert.Equal(20, painter.TextTransparency);
@@ -654,8 +620,7 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = Driver.Open();
 			try
 			{
-				Driver.Call(w, "picBoxTitlesWhite_Click", null, EventArgs.Empty);
-				Driver.Call(w, "pictureBoxBottomTitle_Click", null, EventArgs.Empty);
+				Driver.CallClick(w, "picBoxTitlesWhite_Click", "pictureBoxBottomTitle_Click");
 				TextBox title = Driver.Get<TextBox>(w, "txtTitleBottom");
 				foreach(string keystroke in new[] { "M", "Mo", "Mon" })
 				{

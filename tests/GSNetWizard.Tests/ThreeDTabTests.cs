@@ -1,7 +1,4 @@
-using System;
 using System.Drawing;
-using System.Reflection;
-using System.Resources;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -23,18 +20,18 @@ namespace SolvoTro.IxsaVex.Tests
 			chart.AddSeriesRandom();
 			chart.Grid.Cage.WallTop.IsVisible = true;
 			chart.Grid.Cage.WallLeft.IsVisible = false;
-			GSNetWizard w = Open3D(Driver.Open(chart));
+			GSNetWizard w = Driver.Open(chart, "picBox3DWhite");
 			try
 			{
 				Cage cage = Driver.Preview(w).Grid.Cage;
 				CheckBox cageOn = Driver.Get<CheckBox>(w, "chk3DCage");
 
-				Tick(cageOn, false);
+				Driver.Tick(cageOn, false);
 				Assert.Equal(new[] { false, false, false, false, false, false }, Walls(cage));
 				Assert.False(Driver.Get<Control>(w, "panelWallThicknessBack").Enabled);
 				Assert.False(Driver.Get<Control>(w, "panelCageOutlineColor").Enabled);
 
-				Tick(cageOn, true);
+				Driver.Tick(cageOn, true);
 				// Back, bottom and top were shown; left, front and right stay hidden.
 				Assert.Equal(new[] { true, true, false, false, false, true }, Walls(cage));
 				Assert.True(Driver.Get<Control>(w, "panelWallThicknessBack").Enabled);
@@ -53,13 +50,13 @@ namespace SolvoTro.IxsaVex.Tests
 			chart.Grid.Cage.WallBack.IsVisible = false;
 			chart.Grid.Cage.WallBottom.IsVisible = false;
 			chart.Grid.Cage.WallLeft.IsVisible = false;
-			GSNetWizard w = Open3D(Driver.Open(chart));
+			GSNetWizard w = Driver.Open(chart, "picBox3DWhite");
 			try
 			{
 				CheckBox cageOn = Driver.Get<CheckBox>(w, "chk3DCage");
 				Assert.False(cageOn.Checked);
 
-				Tick(cageOn, true);
+				Driver.Tick(cageOn, true);
 				Assert.Equal(new[] { true, true, true, true, true, true }, Walls(Driver.Preview(w).Grid.Cage));
 			}
 			finally
@@ -71,10 +68,10 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void CageOutlineColourReachesTheCage()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
-				Pick(Driver.Get<ColorPicker>(w, "colorPickerCageOutlineColor"), Color.DarkRed);
+				Driver.Pick(Driver.Get<ColorPicker>(w, "colorPickerCageOutlineColor"), Color.DarkRed);
 				Assert.Equal(Color.DarkRed, Driver.Preview(w).Grid.Cage.Outline.Color);
 			}
 			finally
@@ -86,21 +83,21 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void RotationBoxesAndSlidersTurnTheCage()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
 				Rotation rotation = Driver.Preview(w).Grid.Cage.Rotation;
-				Driver.Type(Driver.Get<TextBox>(w, "txtXAxisRotation"), "45");
-				Driver.Type(Driver.Get<TextBox>(w, "txtYAxisRotation"), "0");
-				Driver.Type(Driver.Get<TextBox>(w, "txtZAxisRotation"), "359");
+				Driver.Type(w, "txtXAxisRotation", "45");
+				Driver.Type(w, "txtYAxisRotation", "0");
+				Driver.Type(w, "txtZAxisRotation", "359");
 				Assert.Equal(new[] { 45, 0, 359 }, new[] { rotation.XAxisRotation, rotation.YAxisRotation, rotation.ZAxisRotation });
 				Assert.Equal(45, Driver.Get<TrackBar>(w, "sliderXAxisRotation").Value);
 
-				Slide(Driver.Get<TrackBar>(w, "sliderXAxisRotation"), 10);
-				Slide(Driver.Get<TrackBar>(w, "sliderYAxisRotation"), 20);
-				Slide(Driver.Get<TrackBar>(w, "sliderZAxisRotation"), 30);
+				Driver.Slide(Driver.Get<TrackBar>(w, "sliderXAxisRotation"), 10);
+				Driver.Slide(Driver.Get<TrackBar>(w, "sliderYAxisRotation"), 20);
+				Driver.Slide(Driver.Get<TrackBar>(w, "sliderZAxisRotation"), 30);
 				Assert.Equal(new[] { 10, 20, 30 }, new[] { rotation.XAxisRotation, rotation.YAxisRotation, rotation.ZAxisRotation });
-				Assert.Equal("30", Driver.Get<TextBox>(w, "txtZAxisRotation").Text);
+				Assert.Equal("30", Driver.Text(w, "txtZAxisRotation"));
 			}
 			finally
 			{
@@ -111,7 +108,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void RotationXTakesBlankAndNegativeAsZeroAndRefusesTextAndThreeSixty()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
 				Rotation rotation = Driver.Preview(w).Grid.Cage.Rotation;
@@ -132,7 +129,7 @@ namespace SolvoTro.IxsaVex.Tests
 					// The box gets the focus back to be corrected.
 					Assert.True(x.Focused);
 					Driver.Type(x, "360");
-					Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text"), Message("Axis_HelpMsg_Range1-360_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Axis_HelpMsg_Range1-360_Text") }, modals.Messages);
 				}
 				Assert.Equal(90, rotation.XAxisRotation);
 				Assert.Equal("90", x.Text);
@@ -146,7 +143,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void RotationYAndZRefuseBlankTextAndThreeSixty()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
 				Rotation rotation = Driver.Preview(w).Grid.Cage.Rotation;
@@ -162,7 +159,7 @@ namespace SolvoTro.IxsaVex.Tests
 					Driver.Type(z, "");
 					Driver.Type(z, "flat");
 					Driver.Type(z, "360");
-					Assert.Equal(new[] { Message("Axis_HelpMsg_IntegerValue_Text"), Message("Axis_HelpMsg_Range0-360_Text"), Message("Axis_HelpMsg_Range0-360_Text"), Message("Axis_HelpMsg_Range0-360_Text"), Message("Axis_HelpMsg_Range0-360_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text") }, modals.Messages);
 				}
 				Assert.Equal(60, rotation.YAxisRotation);
 				Assert.Equal("60", y.Text);
@@ -178,7 +175,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void ProjectionComboSetsPerspectiveAndOrthogonal()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
 				ComboBox projection = Driver.Get<ComboBox>(w, "cboProjectionType");
@@ -196,14 +193,14 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void WallThicknessBoxAndSliderSetTheCage()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
-				Driver.Type(Driver.Get<TextBox>(w, "txtWallThickness"), "12");
+				Driver.Type(w, "txtWallThickness", "12");
 				Assert.Equal(12, Driver.Preview(w).Grid.Cage.WallThickness);
-				Slide(Driver.Get<TrackBar>(w, "sliderWallThickness"), 25);
+				Driver.Slide(Driver.Get<TrackBar>(w, "sliderWallThickness"), 25);
 				Assert.Equal(25, Driver.Preview(w).Grid.Cage.WallThickness);
-				Assert.Equal("25", Driver.Get<TextBox>(w, "txtWallThickness").Text);
+				Assert.Equal("25", Driver.Text(w, "txtWallThickness"));
 			}
 			finally
 			{
@@ -214,7 +211,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void WallThicknessTakesZeroToFortyAndRefusesBlankAndText()
 		{
-			GSNetWizard w = Open3D(Driver.Open());
+			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
 				TextBox thickness = Driver.Get<TextBox>(w, "txtWallThickness");
@@ -226,7 +223,7 @@ namespace SolvoTro.IxsaVex.Tests
 					Driver.Type(thickness, "41");
 					Driver.Type(thickness, "");
 					Driver.Type(thickness, "thin");
-					Assert.Equal(new[] { Message("Statistics_HelpMsg_Range1-40_Text"), Message("Axis_HelpMsg_IntegerValue_Text"), Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Statistics_HelpMsg_Range1-40_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 				}
 				Assert.Equal(40, Driver.Preview(w).Grid.Cage.WallThickness);
 				Assert.Equal("40", thickness.Text);
@@ -237,47 +234,10 @@ namespace SolvoTro.IxsaVex.Tests
 			}
 		}
 
-		/// <summary>Clicks the 3D tab, as a user does.</summary>
-		static GSNetWizard Open3D(GSNetWizard w)
-		{
-			Driver.Raise(Driver.Get<Control>(w, "picBox3DWhite"), "OnClick");
-			return w;
-		}
-
 		/// <summary>Visibility of the back, bottom, left, front, right and top walls.</summary>
 		static bool[] Walls(Cage cage)
 		{
 			return new[] { cage.WallBack.IsVisible, cage.WallBottom.IsVisible, cage.WallLeft.IsVisible, cage.WallFront.IsVisible, cage.WallRight.IsVisible, cage.WallTop.IsVisible };
-		}
-
-		/// <summary>Clicks a check box, as a user does, when it does not show the state wanted.</summary>
-		static void Tick(CheckBox box, bool state)
-		{
-			if(box.Checked != state)
-			{
-				Driver.Raise(box, "OnClick");
-			}
-			Assert.Equal(state, box.Checked);
-		}
-
-		/// <summary>Picks a colour: sets it and raises ColorChanged as the picker does on a user's pick.</summary>
-		static void Pick(ColorPicker picker, Color color)
-		{
-			picker.Color = color;
-			EventHandler changed = (EventHandler)typeof(ColorPicker).GetField("ColorChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker);
-			changed?.Invoke(picker, EventArgs.Empty);
-		}
-
-		/// <summary>Moves a slider as a user does: its value, then Scroll.</summary>
-		static void Slide(TrackBar slider, int value)
-		{
-			slider.Value = value;
-			Driver.Raise(slider, "OnScroll");
-		}
-
-		static string Message(string key)
-		{
-			return new ResourceManager("GSWizardResource", typeof(GSNetWizard).Assembly).GetString(key);
 		}
 	}
 }

@@ -11,20 +11,6 @@ namespace SolvoTro.IxsaVex.Tests
 	/// </summary>
 	public class TitlesTabTests
 	{
-		/// <summary>Opens the standalone wizard, clicks the Titles tab and then the sub-tab.</summary>
-		static GSNetWizard OpenTitles(string subTabHandler)
-		{
-			GSNetWizard w = Driver.Open();
-			Driver.Call(w, "picBoxTitlesWhite_Click", null, System.EventArgs.Empty);
-			Driver.Call(w, subTabHandler, null, System.EventArgs.Empty);
-			return w;
-		}
-
-		static void Click(object owner, string checkBox)
-		{
-			Driver.Raise(Driver.Get<CheckBox>(owner, checkBox), "OnClick");
-		}
-
 		/// <summary>Clicks the check box twice; each time the setting must follow it.</summary>
 		static void ClickTwice(GSNetWizard w, string checkBox, System.Func<bool> setting)
 		{
@@ -39,7 +25,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void ChartTitleTextAutoSizeAndVerticalSetTheChartTitle()
 		{
-			GSNetWizard w = OpenTitles("pictureBoxChartTitle_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitle_Click");
 			try
 			{
 				ChartTitle title = Driver.Preview(w).ChartTitle;
@@ -59,14 +45,14 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BottomTitleTextAutoSizeAndVerticalSetTheGridBottomTitle()
 		{
-			GSNetWizard w = OpenTitles("pictureBoxBottomTitle_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxBottomTitle_Click");
 			try
 			{
 				Driver.Get<TextBox>(w, "txtTitleBottom").Text = "Months";
 
 				Annotation title = Driver.Preview(w).GetGridBottomTitle();
 				Assert.Equal("Months", title.Text);
-				Assert.Equal("Months", Driver.Get<TextBox>(w, "txtBottomTitle").Text);
+				Assert.Equal("Months", Driver.Text(w, "txtBottomTitle"));
 				ClickTwice(w, "chkTitleBottomTitleAutoSizeText", () => title.AutoSizeText);
 				ClickTwice(w, "chkBottomTitlevertical", () => title.Vertical);
 			}
@@ -79,14 +65,14 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void LeftTitleTextAutoSizeAndVerticalSetTheGridLeftTitle()
 		{
-			GSNetWizard w = OpenTitles("pictureBoxLeftTitle_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxLeftTitle_Click");
 			try
 			{
 				Driver.Get<TextBox>(w, "txtTitleLeft").Text = "Units";
 
 				Annotation title = Driver.Preview(w).GetGridLeftTitle();
 				Assert.Equal("Units", title.Text);
-				Assert.Equal("Units", Driver.Get<TextBox>(w, "txtLeftTitle").Text);
+				Assert.Equal("Units", Driver.Text(w, "txtLeftTitle"));
 				ClickTwice(w, "chkTitleLeftTitleAutoSizeText", () => title.AutoSizeText);
 				ClickTwice(w, "chkLeftTitleVertical", () => title.Vertical);
 			}
@@ -99,7 +85,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BackgroundAndBorderSubTabsEditTheChartTitle()
 		{
-			GSNetWizard w = OpenTitles("pictureBoxChartTitleBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitleBackground_Click");
 			try
 			{
 				ChartTitle title = Driver.Preview(w).ChartTitle;
@@ -107,14 +93,11 @@ namespace SolvoTro.IxsaVex.Tests
 				UserControl background = Driver.Get<UserControl>(w, "backgroundTitleCtrl");
 				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitleBackground").Contains(background));
 				Assert.True(background.Visible);
-				Driver.Get<ComboBox>(background, "cboBackgroundType").SelectedItem = BackgroundType.Pattern;
+				Driver.Select(background, "cboBackgroundType", BackgroundType.Pattern);
 				Assert.Equal(BackgroundType.Pattern, title.Background.BackgroundType);
 
-				Driver.Call(w, "pictureBoxChartTitleBorder_Click", null, System.EventArgs.Empty);
-				UserControl border = Driver.Get<UserControl>(w, "borderChartTitleCtrl");
-				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitleBorder").Contains(border));
-				Assert.True(border.Visible);
-				Driver.Get<ComboBox>(border, "cboBorderType").SelectedItem = BorderType.BorderSimple;
+				UserControl border = Driver.ShowSubTab(w, "pictureBoxChartTitleBorder_Click", "panelTitlesChartTitleBorder", "borderChartTitleCtrl");
+				Driver.Select(border, "cboBorderType", BorderType.BorderSimple);
 				Assert.Equal(BorderType.BorderSimple, title.Border.BorderType);
 			}
 			finally
@@ -126,7 +109,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void TextFormatEditorsOnTheTitlePagesEditTheirTitles()
 		{
-			GSNetWizard w = OpenTitles("pictureBoxChartTitle_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitle_Click");
 			try
 			{
 				Chart preview = Driver.Preview(w);
@@ -134,23 +117,23 @@ namespace SolvoTro.IxsaVex.Tests
 				UserControl chartTitle = Driver.Get<UserControl>(w, "textFormatStyleChartTitle");
 				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitle").Contains(chartTitle));
 				Assert.True(chartTitle.Visible);
-				Click(chartTitle, "shadowedCheck");
+				Driver.Click(chartTitle, "shadowedCheck");
 				Assert.True(preview.ChartTitle.TextFormat.DrawShadow);
 
-				Driver.Call(w, "pictureBoxBottomTitle_Click", null, System.EventArgs.Empty);
+				Driver.CallClick(w, "pictureBoxBottomTitle_Click");
 				Driver.Get<TextBox>(w, "txtTitleBottom").Text = "Months";
 				UserControl bottom = Driver.Get<UserControl>(w, "textFormatStyleBottomTitle");
 				Assert.True(Driver.Get<Panel>(w, "panelTitlesBottomTitle").Contains(bottom));
 				Assert.True(bottom.Visible);
-				Click(bottom, "shadowedCheck");
+				Driver.Click(bottom, "shadowedCheck");
 				Assert.True(preview.GetGridBottomTitle().TextFormat.DrawShadow);
 
-				Driver.Call(w, "pictureBoxLeftTitle_Click", null, System.EventArgs.Empty);
+				Driver.CallClick(w, "pictureBoxLeftTitle_Click");
 				Driver.Get<TextBox>(w, "txtTitleLeft").Text = "Units";
 				UserControl left = Driver.Get<UserControl>(w, "textFormatStyleLeftTitle");
 				Assert.True(Driver.Get<Panel>(w, "panelTitlesLeftTitle").Contains(left));
 				Assert.True(left.Visible);
-				Click(left, "shadowedCheck");
+				Driver.Click(left, "shadowedCheck");
 				Assert.True(preview.GetGridLeftTitle().TextFormat.DrawShadow);
 			}
 			finally

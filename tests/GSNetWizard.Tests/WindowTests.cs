@@ -28,7 +28,7 @@ namespace SolvoTro.IxsaVex.Tests
 					using(Modals modals = new Modals())
 					{
 						modals.FileName = file;
-						Driver.Raise(Driver.Get<Control>(wizard, "pictureBoxSaveImage"), "OnClick");
+						Driver.Click(wizard, "pictureBoxSaveImage");
 					}
 					using(Image image = Image.FromFile(file))
 					{
@@ -80,10 +80,10 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard wizard = Driver.Open();
 			try
 			{
-				Driver.Raise(Driver.Get<Control>(wizard, "picBoxLegendsWhite"), "OnClick");
+				Driver.Click(wizard, "picBoxLegendsWhite");
 				using(Modals modals = new Modals())
 				{
-					Driver.Raise(Driver.Get<Control>(wizard, "pictureBoxHelp"), "OnClick");
+					Driver.Click(wizard, "pictureBoxHelp");
 					Assert.Contains("\"GSChartWizard.chm::/legend_tab.htm\"", Assert.Single(modals.Messages));
 				}
 			}
