@@ -395,6 +395,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 				this.panelTitlesChartTitle.Controls.Add(this.textFormatStyleChartTitle);
 				textFormatStyleChartTitle.Top = panelChartTitleBack.Bottom;
+				PlaceTextFormatButton(this.btnTitleChartTextFormat, panelChartTitleBack, new System.EventHandler(this.btnTitleChartTextFormat_Click));
 			}
 
 			if(!this.panelTitlesBottomTitle.Contains(this.textFormatStyleBottomTitle))
@@ -403,6 +404,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 				this.panelTitlesBottomTitle.Controls.Add(this.textFormatStyleBottomTitle);
 				textFormatStyleBottomTitle.Top = panelBottomTitleBack.Bottom;
+				PlaceTextFormatButton(this.btnBottomTitleTextFormat, panelBottomTitleBack, new System.EventHandler(this.btnBottomTitleTextFormat_Click));
 			}
 
 			if(!this.panelTitlesLeftTitle.Contains(this.textFormatStyleLeftTitle))
@@ -411,6 +413,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 				this.panelTitlesLeftTitle.Controls.Add(this.textFormatStyleLeftTitle);
 				textFormatStyleLeftTitle.Top = panelLeftTitleBack.Bottom;
+				PlaceTextFormatButton(this.btnLeftTitletextFormat, panelLeftTitleBack, new System.EventHandler(this.btnLeftTitletextFormat_Click));
 			}
 
 			if(!this.panelAnnotationsBackground.Contains(this.backgroundAnnotationsCtrl))

@@ -148,5 +148,28 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 
 		#endregion
+
+		#region Title Text Format Buttons
+
+		/// <summary>
+		/// Open the text format dialog of the chart, bottom and left titles.
+		/// </summary>
+		private Button btnTitleChartTextFormat = new Button();
+		private Button btnBottomTitleTextFormat = new Button();
+		private Button btnLeftTitletextFormat = new Button();
+
+		/// <summary>
+		/// Puts a title's text format button beside the row that holds the title's box.
+		/// </summary>
+		private void PlaceTextFormatButton(Button button, Control row, System.EventHandler click)
+		{
+			button.Text = "...";
+			button.Size = new System.Drawing.Size(28, row.Height);
+			button.Location = new System.Drawing.Point(row.Right + 4, row.Top);
+			button.Click += click;
+			row.Parent.Controls.Add(button);
+		}
+
+		#endregion
 	}
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -139,6 +140,47 @@ namespace SolvoTro.IxsaVex.Tests
 			finally
 			{
 				w.Close();
+			}
+		}
+
+		[Fact]
+		public void TheTitleTextFormatButtonOpensTheDialogWhoseOkAloneSetsTheFormat()
+		{
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitle_Click");
+			try
+			{
+				TextPainter format = Driver.Preview(w).ChartTitle.TextFormat;
+				UseTextFormatDialog(w, "btnCancel", 40);
+				Assert.Equal(0, format.TextTransparency);
+				UseTextFormatDialog(w, "btnOK", 40);
+				Assert.Equal(40, format.TextTransparency);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+
+		/// <summary>
+		/// Clicks the chart title's text format button; in the dialog it opens, types a transparency
+		/// and presses the named button.
+		/// </summary>
+		static void UseTextFormatDialog(GSNetWizard w, string button, int transparency)
+		{
+			using(Timer timer = new Timer())
+			{
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach(TextFormatDlg dialog in Application.OpenForms.OfType<TextFormatDlg>().ToArray())
+					{
+						timer.Stop();
+						Driver.Get<NumericUpDown>(dialog, "numTransparency").Value = transparency;
+						Driver.Get<Button>(dialog, button).PerformClick();
+					}
+				};
+				timer.Start();
+				Driver.Click(w, "btnTitleChartTextFormat");
 			}
 		}
 	}
