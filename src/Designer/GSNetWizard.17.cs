@@ -416,6 +416,27 @@ namespace SolvoTro.IxsaVex.Designer
 				PlaceTextFormatButton(this.btnLeftTitletextFormat, panelLeftTitleBack, new System.EventHandler(this.btnLeftTitletextFormat_Click));
 			}
 
+			if(!this.panelXAxisTextFormat.Contains(this.textFormatXAxisCtrl))
+			{
+				this.textFormatXAxisCtrl.SetControlProperties("XAxisTextFormat",this.gsWizardChart.Chart);
+				this.panelXAxisTextFormat.Controls.Add(this.textFormatXAxisCtrl);
+				textFormatXAxisCtrl.Top = 20;
+			}
+
+			if(!this.panelYAxisTextFormat.Contains(this.textFormatYAxisCtrl))
+			{
+				this.textFormatYAxisCtrl.SetControlProperties("YAxisTextFormat",this.gsWizardChart.Chart);
+				this.panelYAxisTextFormat.Controls.Add(this.textFormatYAxisCtrl);
+				textFormatYAxisCtrl.Top = 20;
+			}
+
+			if(!this.panelZAxisTextFormat.Contains(this.textFormatZAxisCtrl))
+			{
+				this.textFormatZAxisCtrl.SetControlProperties("ZAxisTextFormat",this.gsWizardChart.Chart);
+				this.panelZAxisTextFormat.Controls.Add(this.textFormatZAxisCtrl);
+				textFormatZAxisCtrl.Top = 20;
+			}
+
 			if(!this.panelAnnotationsBackground.Contains(this.backgroundAnnotationsCtrl))
 			{
 				this.backgroundAnnotationsCtrl.SetControlProperties("AnnotationsBackground",this.gsWizardChart.Chart);

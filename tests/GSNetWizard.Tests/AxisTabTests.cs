@@ -357,6 +357,30 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
+		public void XYAndZTextFormatPagesEditTheirAxisLabelsIn2DAnd3D()
+		{
+			Open();
+			Driver.Click(wizard, "pictureBoxXAxisTextFormat");
+			Control x = Driver.Get<Control>(wizard, "textFormatXAxisCtrl");
+			Assert.True(x.Visible);
+			Driver.Click(x, "shadowedCheck");
+			Assert.True(preview.Grid.AxisX.LabelProperties.DrawShadow);
+
+			SelectChartType(ChartType.Line3D);
+			foreach(string axis in new[] { "Y", "Z" })
+			{
+				Driver.Click(wizard, "pictureBox" + axis + "AxisTextFormat");
+				Control format = Driver.Get<Control>(wizard, "textFormat" + axis + "AxisCtrl");
+				Assert.Same(Driver.Get<Control>(wizard, "panel" + axis + "AxisTextFormat"), format.Parent);
+				Assert.True(format.Visible);
+				Driver.Click(format, "shadowedCheck");
+			}
+			Assert.True(preview.Grid.Axis3DY.LabelProperties.DrawShadow);
+			Assert.True(preview.Grid.Axis3DZ.LabelProperties.DrawShadow);
+			Assert.False(preview.Grid.AxisY.LabelProperties.DrawShadow);
+		}
+
+		[Fact]
 		public void RadarRadialAndAngularTextFormatPagesEditTheirAxisLabels()
 		{
 			Open(ChartType.Radar2D);
