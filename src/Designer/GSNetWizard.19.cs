@@ -459,8 +459,8 @@ namespace SolvoTro.IxsaVex.Designer
             comboBoxPieAxisLabelLocation.Enabled = chkMarkerLabelsOn.Checked;
 
             
-            // The rotation and thickness sliders appear only for the 3D pie. Slider values outside their range would be rejected by the TrackBar-style
-            // Value setter.
+            // The rotation and thickness sliders appear only for the 3D pie. Slider values outside
+            // their range would be rejected by the TrackBar-style Value setter.
             if (gsWizardChart.Chart.ChartType == SolvoTro.IxsaVex.Charting.ChartType.Pie3D)
             {
                 sliderPieAxis3DRotation.Value = gsWizardChart.Chart.SeriesDrawingList.GetSeriesDrawing(0).Pie3DRotation;
