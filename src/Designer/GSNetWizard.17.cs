@@ -542,8 +542,8 @@ namespace SolvoTro.IxsaVex.Designer
 
 		}
 		/// <summary>
-		/// The string has to match a ChartType name exactly; a string that names no ChartType
-		/// throws.
+		/// The string has to match a ChartType name exactly. An unmatched string leaves the type
+		/// unchanged, but the layout is still recalculated and the designer is still marked dirty.
 		/// </summary>
 		private void SetChartType(string chartType)
 		{
@@ -674,9 +674,6 @@ namespace SolvoTro.IxsaVex.Designer
 					break;
 				case "Volume2D" :
 					this.gsWizardChart.Chart.ChartType = ChartType.Volume2D;
-					break;
-				default :
-					this.gsWizardChart.Chart.ChartType = (ChartType)Enum.Parse(typeof(ChartType), chartType);
 					break;
 			}
 

@@ -677,6 +677,10 @@ namespace SolvoTro.IxsaVex.Designer
 				radioButtonPattern.Enabled = false;
 			}
 
+			// The colour list is shown from the series defaults, which a palette or a template may
+			// have changed since the grid was filled.
+			AddMarkerColorGridData();
+
 			// With no series drawings there is nothing for marker settings to act on, so the whole
 			// panel is disabled.
 			if (gsWizardChart.Chart.SeriesDrawingList.Count == 0)

@@ -125,8 +125,6 @@ namespace SolvoTro.IxsaVex.Designer
 			
 			SelectTab("General");
             
-            FillDefaultValues();
-            
             // CustomDataList is cast to ArrayList, so it must be non-null and of that type or this
             // line throws.
             if (((System.Collections.ArrayList)this.Chart.CustomDataList).Count > 0)
@@ -150,6 +148,8 @@ namespace SolvoTro.IxsaVex.Designer
                 gsWizardChart.Chart.GetSeriesDrawing(1).SeriesName = resourceManager.GetString("Chart_Series_2_Name_Text");
                 gsWizardChart.Chart.GetSeriesDrawing(2).SeriesName = resourceManager.GetString("Chart_Series_3_Name_Text");
             }
+            
+            FillDefaultValues();
 
 			// Marker labels and symbols are copied per series after the sample data and pie
 			// refresh have run. Each copy has its own try so that a series missing from either

@@ -380,11 +380,17 @@ namespace SolvoTro.IxsaVex.Charting
 		}
 
 		/// <summary>
-		/// The series' marker fill colour, or the default colour for its index when the fill has
-		/// no colour.
+		/// The colour of the series' index in the series defaults' colour list while the chart's
+		/// series use their defaults; otherwise the series' marker fill colour, or the default
+		/// colour for its index when the fill has no colour.
 		/// </summary>
-		private static Color SeriesColor(SeriesDrawing drawing, int index)
+		private Color SeriesColor(SeriesDrawing drawing, int index)
 		{
+			ColorList colors = this.SeriesDefaults.MarkerColorList;
+			if (this.SeriesDefaults.SeriesDefaultsEnabled && colors.Count > 0)
+			{
+				return colors[index % colors.Count];
+			}
 			Color color = drawing.MarkerFill.Color;
 			if (color.IsEmpty)
 			{

@@ -251,6 +251,26 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
+		public void TypesPickedInTheDropDownShowTheirAxisPages()
+		{
+			Open();
+			SelectChartType(ChartType.Pie2D);
+			Assert.True(Driver.Get<Control>(wizard, "panelAxisPie").Visible);
+			Assert.False(Driver.Get<Control>(wizard, "panelPieAxis3DRotation").Visible);
+			SelectChartType(ChartType.Pie3D);
+			Assert.True(Driver.Get<Control>(wizard, "panelPieAxis3DRotation").Visible);
+			SelectChartType(ChartType.Polar2D);
+			Assert.True(Driver.Get<Control>(wizard, "panelAxisPolarAngular").Visible);
+			SelectChartType(ChartType.Radar2D);
+			Assert.True(Driver.Get<Control>(wizard, "panelAxisRadar").Visible);
+			SelectChartType(ChartType.BarStacked3D);
+			Assert.True(Driver.Get<Control>(wizard, "picBoxZAxisWhite").Visible);
+
+			Open(ChartType.Pie2D);
+			Assert.Equal("Pie2D", Driver.Get<Control>(Driver.Get<Control>(wizard, "cboChartType"), "lblCurrent").Text);
+		}
+
+		[Fact]
 		public void PiePageSetsDirectionStartLabelsAndMirrorsMarkerLabels()
 		{
 			Open(ChartType.Pie2D);

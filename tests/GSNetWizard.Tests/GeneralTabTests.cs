@@ -54,9 +54,10 @@ namespace SolvoTro.IxsaVex.Tests
 		public void EveryChartTypeTheDropDownOffersReachesThePreview()
 		{
 			ChartType[] offered = OfferedTypes().Items.Cast<object>().Select(i => Driver.Get<ChartType>(i, "chartType")).ToArray();
-			Assert.Contains(ChartType.Doughnut, offered);
-			Assert.Contains(ChartType.Pie, offered);
-			Assert.Contains(ChartType.Polar, offered);
+			Assert.Contains(ChartType.Pie2D, offered);
+			Assert.Contains(ChartType.Pie3D, offered);
+			Assert.Contains(ChartType.Polar2D, offered);
+			Assert.Contains(ChartType.Radar2D, offered);
 			foreach(ChartType type in offered)
 			{
 				// Each offered type is picked after another one, so an unmapped type would keep the last.
@@ -115,6 +116,36 @@ namespace SolvoTro.IxsaVex.Tests
 			colors.SelectedIndex = 6;
 			Assert.Equal(PaletteType.Fire, preview.SeriesDefaults.PaletteType);
 			Assert.Equal("DarkRed", grid.Rows[0]["Color"]);
+		}
+
+		[Fact]
+		public void ThePreviewDrawsTheSeriesInThePalettesColours()
+		{
+			Driver.Select(wizard, "cboColors", PaletteType.Fire);
+			Assert.True(PreviewDraws(Color.DarkRed));
+
+			Driver.Select(wizard, "cboColors", PaletteType.Gradient);
+			Assert.True(PreviewDraws(Color.FromArgb(0, 32, 96)));
+			Assert.False(PreviewDraws(Color.DarkRed));
+		}
+
+		/// <summary>Whether the preview control paints any pixel in the colour.</summary>
+		bool PreviewDraws(Color color)
+		{
+			Control chart = Driver.Get<Control>(wizard, "gsWizardChart");
+			using(Bitmap picture = new Bitmap(chart.Width, chart.Height))
+			{
+				chart.DrawToBitmap(picture, new Rectangle(Point.Empty, chart.Size));
+				for(int y = 0; y < picture.Height; y += 2)
+				{
+					for(int x = 0; x < picture.Width; x += 2)
+					{
+						if(picture.GetPixel(x, y).ToArgb() == color.ToArgb())
+							return true;
+					}
+				}
+			}
+			return false;
 		}
 
 		[Fact]

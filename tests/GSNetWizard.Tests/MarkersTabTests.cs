@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
@@ -120,6 +121,22 @@ namespace SolvoTro.IxsaVex.Tests
 			Assert.Equal(SymbolType.Pattern, defaults.SymbolType);
 			Driver.Click(wizard, "radioButtonSymbol");
 			Assert.Equal(SymbolType.Symbol, defaults.SymbolType);
+		}
+
+		[Fact]
+		public void ColourListShowsThePreviewsColoursAndAnEditRecoloursItsSeriesOnly()
+		{
+			SeriesDrawingList series = Driver.Preview(wizard).SeriesDrawingList;
+			DataTable grid = Driver.Get<DataTable>(wizard, "markerColorNamesDataTable");
+			for(int i = 0; i < series.Count; i++)
+			{
+				Assert.Equal(series[i].MarkerFill.Color.Name, grid.Rows[i]["Color"]);
+			}
+
+			Color second = series[1].MarkerFill.Color;
+			EditColour(0, Color.Lime);
+			Assert.Equal(Color.Lime, series[0].MarkerFill.Color);
+			Assert.Equal(second, series[1].MarkerFill.Color);
 		}
 
 		[Fact]

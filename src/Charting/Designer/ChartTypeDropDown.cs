@@ -73,7 +73,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 		/// This type is the default selection until a caller sets another one; it is selected once
 		/// FillGalleryList runs.
 		/// </summary>
-		private ChartType selectedChartType = ChartType.LineThinSingle;
+		private ChartType selectedChartType = ChartType.Line2D;
 
 		#endregion
 
@@ -260,48 +260,48 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 			#endregion
 			#region Types List
 			ArrayList chartTypes = new ArrayList();
-			chartTypes.Add(ChartType.AreaLine);
 			chartTypes.Add(ChartType.Area2D);
 			chartTypes.Add(ChartType.Area3D);
-			chartTypes.Add(ChartType.Area3DSingle);
-			chartTypes.Add(ChartType.AreaSplineCurve);
-			chartTypes.Add(ChartType.AreaStacked );
-			chartTypes.Add(ChartType.AreaStackedSingle);
-			chartTypes.Add(ChartType.Bar);
+			chartTypes.Add(ChartType.AreaStacked2D);
+			chartTypes.Add(ChartType.AreaStacked3D);
+			chartTypes.Add(ChartType.AreaStackedFloating2D);
+			chartTypes.Add(ChartType.AreaStackedPercent2D);
+			chartTypes.Add(ChartType.AreaStackedPercent3D);
 			chartTypes.Add(ChartType.Bar2D);
-			chartTypes.Add(ChartType.Bar3D);
-			chartTypes.Add(ChartType.Bar3DSingle);
-			chartTypes.Add(ChartType.BarBar);
-			chartTypes.Add(ChartType.BarCapped);
-			chartTypes.Add(ChartType.Bubble3DSingle);
-			chartTypes.Add(ChartType.Doughnut);
-			chartTypes.Add(ChartType.Doughnut2D);
-			chartTypes.Add(ChartType.Doughnut3D);
-			chartTypes.Add(ChartType.DoughnutWithDepth);
+			chartTypes.Add(ChartType.Bar2DHorizontal);
+			chartTypes.Add(ChartType.BarSimple3D);
+			chartTypes.Add(ChartType.BarSimple3DHorizontal);
+			chartTypes.Add(ChartType.BarStacked2D);
+			chartTypes.Add(ChartType.BarStacked2DHorizontal);
+			chartTypes.Add(ChartType.BarStacked3D);
+			chartTypes.Add(ChartType.BarStacked3DHorizontal);
+			chartTypes.Add(ChartType.BarStackedFloating2D);
+			chartTypes.Add(ChartType.BarStackedFloating2DHorizontal);
+			chartTypes.Add(ChartType.BarStackedFloating3D);
+			chartTypes.Add(ChartType.BarStackedFloating3DHorizontal);
+			chartTypes.Add(ChartType.BarStackedPercent2D);
+			chartTypes.Add(ChartType.BarStackedPercent2DHorizontal);
+			chartTypes.Add(ChartType.BarStackedPercent3D);
+			chartTypes.Add(ChartType.BarStackedPercent3DHorizontal);
+			chartTypes.Add(ChartType.BarZCluster3D);
+			chartTypes.Add(ChartType.BarZCluster3DHorizontal);
+			chartTypes.Add(ChartType.Bubble2D);
+			chartTypes.Add(ChartType.CandleStick2D);
+			chartTypes.Add(ChartType.Funnel);
+			chartTypes.Add(ChartType.FunnelVertical);
+			chartTypes.Add(ChartType.Gantt2D);
+			chartTypes.Add(ChartType.HighLow2D);
 			chartTypes.Add(ChartType.Line2D);
 			chartTypes.Add(ChartType.Line3D);
-			chartTypes.Add(ChartType.Line3DSingle);
-			chartTypes.Add(ChartType.LineMarker);
-			chartTypes.Add(ChartType.LineMarker2D);
-			chartTypes.Add(ChartType.LineMarker3D);
-			chartTypes.Add(ChartType.LineMarker3DSingle);
-			chartTypes.Add(ChartType.LineSimple);
-			chartTypes.Add(ChartType.LineSimpleSingle);
-			chartTypes.Add(ChartType.LineStepLine);
-			chartTypes.Add(ChartType.LineThin);
-			chartTypes.Add(ChartType.LineThinDots);
-			chartTypes.Add(ChartType.LineThinDots2D);
-			chartTypes.Add(ChartType.LineThinSingle);
-			chartTypes.Add(ChartType.PointDifferentPointStyles);
-			chartTypes.Add(ChartType.PointLinked);
-			chartTypes.Add(ChartType.Polar);
-			chartTypes.Add(ChartType.Pie);
-			chartTypes.Add(ChartType.Spider);
-			chartTypes.Add(ChartType.Scatter);
-			chartTypes.Add(ChartType.StockHighLow);
-			chartTypes.Add(ChartType.Gantt);
+			chartTypes.Add(ChartType.Pie2D);
+			chartTypes.Add(ChartType.Pie3D);
+			chartTypes.Add(ChartType.Polar2D);
+			chartTypes.Add(ChartType.Radar2D);
+			chartTypes.Add(ChartType.Range2D);
+			chartTypes.Add(ChartType.Scatter2D);
+			chartTypes.Add(ChartType.Scatter3D);
 			chartTypes.Add(ChartType.Surface3D);
-			chartTypes.Add(ChartType.PieExploded);
+			chartTypes.Add(ChartType.Volume2D);
 			// The order of this list is the display order. Selecting the default type here raises
 			// SelectedIndexChanged during Load.
 			FillGalleryList(chartTypes);
