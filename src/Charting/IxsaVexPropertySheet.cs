@@ -90,7 +90,7 @@ namespace SolvoTro.IxsaVex.Charting
 			//
 			// IxsaVexPropertySheet
 			//
-			this.ClientSize = new System.Drawing.Size(360, 480);
+			this.ClientSize = new System.Drawing.Size(520, 480);
 			this.Controls.Add(this.tabControl);
 			this.MinimizeBox = false;
 			this.Name = "IxsaVexPropertySheet";

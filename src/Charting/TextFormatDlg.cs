@@ -6,8 +6,9 @@ using SolvoTro.IxsaVex.Designer.Wizard;
 namespace SolvoTro.IxsaVex.Charting
 {
 	/// <summary>
-	/// Dialog that edits a text format: font, colour, rotation, transparency and shadow. The
-	/// values are written to the TextPainter only when OK is clicked; Cancel leaves it as it was.
+	/// Dialog that edits a text format: font, colour, rotation, transparency and shadow. Each
+	/// value is written to the TextPainter as soon as it is changed, so OK and Cancel both keep
+	/// the edits.
 	/// </summary>
 	public class TextFormatDlg : System.Windows.Forms.Form
 	{
@@ -31,11 +32,6 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		private TextPainter textPainter;
 
-		/// <summary>
-		/// The font chosen so far; written to the text format on OK.
-		/// </summary>
-		private Font selectedFont;
-
 		#endregion
 
 		#region Constructor
@@ -49,12 +45,17 @@ namespace SolvoTro.IxsaVex.Charting
 			this.textPainter = textPainter;
 			InitializeComponent();
 
-			selectedFont = textPainter.Font;
 			ShowFont();
 			colorPickerText.Color = textPainter.Color;
 			numRotation.Value = Math.Max(0, Math.Min(359, textPainter.RotateAngle));
 			numTransparency.Value = Math.Max(0, Math.Min(100, textPainter.TextTransparency));
 			chkShadow.Checked = textPainter.DrawShadow;
+
+			// The handlers are attached once the values are shown, so showing them writes nothing.
+			colorPickerText.ColorChanged += new EventHandler(this.colorPickerText_ColorChanged);
+			numRotation.ValueChanged += new EventHandler(this.numRotation_ValueChanged);
+			numTransparency.ValueChanged += new EventHandler(this.numTransparency_ValueChanged);
+			chkShadow.CheckedChanged += new EventHandler(this.chkShadow_CheckedChanged);
 		}
 
 		#endregion
@@ -62,14 +63,15 @@ namespace SolvoTro.IxsaVex.Charting
 		#region Private Methods
 
 		/// <summary>
-		/// Shows the chosen font as its name and size.
+		/// Shows the text format's font as its name and size.
 		/// </summary>
 		private void ShowFont()
 		{
-			txtFont.Text = selectedFont == null
+			Font font = textPainter.Font;
+			txtFont.Text = font == null
 				? ""
-				: selectedFont.Name + ", " + selectedFont.SizeInPoints + "pt" +
-					(selectedFont.Style == FontStyle.Regular ? "" : ", " + selectedFont.Style);
+				: font.Name + ", " + font.SizeInPoints + "pt" +
+					(font.Style == FontStyle.Regular ? "" : ", " + font.Style);
 		}
 
 		#endregion
@@ -80,30 +82,36 @@ namespace SolvoTro.IxsaVex.Charting
 		{
 			using (FontDialog dialog = new FontDialog())
 			{
-				if (selectedFont != null)
+				if (textPainter.Font != null)
 				{
-					dialog.Font = selectedFont;
+					dialog.Font = textPainter.Font;
 				}
 				if (dialog.ShowDialog(this) == DialogResult.OK)
 				{
-					selectedFont = dialog.Font;
+					textPainter.Font = dialog.Font;
 					ShowFont();
 				}
 			}
 		}
 
-		private void btnOK_Click(object sender, EventArgs e)
+		private void colorPickerText_ColorChanged(object sender, EventArgs e)
 		{
-			if (selectedFont != null)
-			{
-				textPainter.Font = selectedFont;
-			}
 			textPainter.Color = colorPickerText.Color;
+		}
+
+		private void numRotation_ValueChanged(object sender, EventArgs e)
+		{
 			textPainter.RotateAngle = (int)numRotation.Value;
+		}
+
+		private void numTransparency_ValueChanged(object sender, EventArgs e)
+		{
 			textPainter.TextTransparency = (int)numTransparency.Value;
+		}
+
+		private void chkShadow_CheckedChanged(object sender, EventArgs e)
+		{
 			textPainter.DrawShadow = chkShadow.Checked;
-			DialogResult = DialogResult.OK;
-			Close();
 		}
 
 		#endregion
@@ -210,12 +218,12 @@ namespace SolvoTro.IxsaVex.Charting
 			//
 			// btnOK
 			//
+			this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
 			this.btnOK.Location = new System.Drawing.Point(164, 175);
 			this.btnOK.Name = "btnOK";
 			this.btnOK.Size = new System.Drawing.Size(75, 23);
 			this.btnOK.TabIndex = 5;
 			this.btnOK.Text = "OK";
-			this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
 			//
 			// btnCancel
 			//

@@ -219,11 +219,15 @@ namespace SolvoTro.IxsaVex.Designer {
         /// <summary>
         /// The dialog gets the live TextFormat of the left grid title, so any edit is made on the
         /// chart directly. The layout is recalculated and the design is marked changed however the
-        /// dialog was closed, even after a cancel.
+        /// dialog was closed, even after a cancel. With no left title yet there is nothing to edit.
         /// </summary>
         private void btnLeftTitletextFormat_Click(object sender, EventArgs e) {
+            if (gsWizardChart.Chart.GetGridLeftTitle() == null) {
+                return;
+            }
             TextFormatDlg dlg = new TextFormatDlg(gsWizardChart.Chart.GetGridLeftTitle().TextFormat);
             dlg.ShowDialog(this);
+            textFormatStyleLeftTitle.SetControlProperties("LeftTitle", this.gsWizardChart.Chart);
             this.gsWizardChart.Chart.RecalcLayout();
             SetIsDirty(true);
         }
@@ -250,11 +254,16 @@ namespace SolvoTro.IxsaVex.Designer {
 
         /// <summary>
         /// The dialog edits the bottom-title format in place, so the layout is recalculated and the
-        /// design marked changed whatever the dialog returned.
+        /// design marked changed whatever the dialog returned. With no bottom title yet there is
+        /// nothing to edit.
         /// </summary>
         private void btnBottomTitleTextFormat_Click(object sender, EventArgs e) {
+            if (gsWizardChart.Chart.GetGridBottomTitle() == null) {
+                return;
+            }
             TextFormatDlg dlg = new TextFormatDlg(gsWizardChart.Chart.GetGridBottomTitle().TextFormat);
             dlg.ShowDialog(this);
+            textFormatStyleBottomTitle.SetControlProperties("BottomTitle", this.gsWizardChart.Chart);
             this.gsWizardChart.Chart.RecalcLayout();
             SetIsDirty(true);
         }
@@ -262,6 +271,7 @@ namespace SolvoTro.IxsaVex.Designer {
         private void btnTitleChartTextFormat_Click(object sender, EventArgs e) {
             TextFormatDlg dlg = new TextFormatDlg(gsWizardChart.Chart.ChartTitle.TextFormat);
             dlg.ShowDialog(this);
+            textFormatStyleChartTitle.SetControlProperties("ChartTitle", this.gsWizardChart.Chart);
             this.gsWizardChart.Chart.RecalcLayout();
             SetIsDirty(true);
         }

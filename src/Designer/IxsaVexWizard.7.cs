@@ -560,10 +560,14 @@ namespace SolvoTro.IxsaVex.Designer
 		/// Removes the selected annotation and keeps the selection at the same position, or at the
 		/// new last entry if that position is gone. For example, deleting index 2 of 3 leaves 2
 		/// entries and selects index 1. When the list becomes empty, Count - 1 is -1 and the
-		/// selection is cleared.
+		/// selection is cleared. With nothing selected there is nothing to remove.
 		/// </summary>
 		private void btnAnnotationDelete_Click(object sender, System.EventArgs e)
 		{
+			if(lbAnnotations.SelectedIndex == -1)
+			{
+				return;
+			}
 			int _selectIndex = lbAnnotations.SelectedIndex;
 			gsWizardChart.Chart.AnnotationList.RemoveAnnotation(lbAnnotations.SelectedIndex);
 			gsWizardChart.Chart.RecalcLayout();

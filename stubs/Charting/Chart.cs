@@ -169,11 +169,11 @@ namespace SolvoTro.IxsaVex.Charting
 		}
 
 		/// <summary>
-		/// Sets the text of the left grid title, creating it (vertical) when there is none.
+		/// Sets the text of the left grid title, creating it when there is none.
 		/// </summary>
 		public void SetGridLeftTitle(string text)
 		{
-			SetGridTitle(GridLeftTitleName, text, true);
+			SetGridTitle(GridLeftTitleName, text);
 		}
 
 		/// <summary>
@@ -181,17 +181,16 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		public void SetGridBottomTitle(string text)
 		{
-			SetGridTitle(GridBottomTitleName, text, false);
+			SetGridTitle(GridBottomTitleName, text);
 		}
 
-		private void SetGridTitle(string name, string text, bool vertical)
+		private void SetGridTitle(string name, string text)
 		{
 			Annotation title = annotationList.GetAnnotation(name);
 			if (title == null)
 			{
 				title = new Annotation(text);
 				title.Name = name;
-				title.Vertical = vertical;
 				title.Background.Transparency = 100;
 				annotationList.Add(title);
 			}

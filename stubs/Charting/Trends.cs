@@ -57,7 +57,7 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class TrendStandardDeviation : Trend
 	{
-		private int numberOfDevs = 1;
+		private int numberOfDevs = 2;
 
 		public TrendStandardDeviation(SeriesComponent component) : base(TrendType.StandardDeviation, component)
 		{

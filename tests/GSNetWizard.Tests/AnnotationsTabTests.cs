@@ -139,6 +139,30 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
+		public void DeleteWithNothingSelectedAfterTheTabIsShownAgainRemovesNothing()
+		{
+			GSNetWizard w = Driver.Open("picBoxAnnotationWhite");
+			try
+			{
+				Driver.Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "btnAnnotationAdd");
+				Driver.Click(w, "picBoxGeneralWhite");
+				Driver.Click(w, "picBoxAnnotationWhite");
+				Driver.Click(w, "btnAnnotationDelete");
+				AnnotationList annotations = Driver.Preview(w).AnnotationList;
+				Assert.Equal(2, annotations.Count);
+
+				Driver.Get<ListBox>(w, "lbAnnotations").SelectedIndex = 0;
+				Driver.Click(w, "btnAnnotationDelete");
+				Assert.Equal(1, annotations.Count);
+			}
+			finally
+			{
+				w.Close();
+			}
+		}
+
+		[Fact]
 		public void StyleEditorsOnTheirSubTabsEditTheSelectedAnnotation()
 		{
 			GSNetWizard w = Driver.Open("picBoxAnnotationWhite");

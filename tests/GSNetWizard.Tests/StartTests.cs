@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Microsoft.Win32;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
+using SolvoTro.IxsaVex.Designer.Wizard;
 using SolvoTro.IxsaVex.SeriesData;
 using Xunit;
 
@@ -189,12 +190,24 @@ namespace SolvoTro.IxsaVex.Tests
 				{
 					Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Quarterly";
 					Driver.Click(wizard, "chkLegendOn");
-					Driver.Click(wizard, "pictureBoxTemplate");
-					using(Form dialog = Driver.Get<Form>(wizard, "dlgTemplate"))
+					UseTemplateDialog(wizard, dialog =>
 					{
 						Driver.Get<TextBox>(dialog, "txtName").Text = "Default";
 						Driver.Click(dialog, "btnSave");
-					}
+						Driver.Click(dialog, "btnClose");
+					});
+
+					// The click returns once Open has read the template and closed the dialog.
+					Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Other";
+					UseTemplateDialog(wizard, dialog =>
+					{
+						Driver.Get<ListBox>(dialog, "lstTemplates").SelectedItem = "Default";
+						Driver.Click(dialog, "btnOpen");
+					});
+					SaveOpenTemplateDialog opened = Driver.Get<SaveOpenTemplateDialog>(wizard, "dlgTemplate");
+					Assert.Equal(DialogResult.Yes, opened.DialogResult);
+					Assert.Equal(DialogResult.Yes, opened.LoadDialogResult);
+					Assert.Equal("Quarterly", Driver.Preview(wizard).ChartTitle.Text);
 				}
 				finally
 				{
@@ -256,6 +269,25 @@ namespace SolvoTro.IxsaVex.Tests
 
 				Assert.Equal(ChartType.ChartPie2d, chart.ChartType);
 				Assert.Equal("ChartPie2d", secondList.SelectedItem.ToString());
+			}
+		}
+
+		/// <summary>Clicks the Template button and, in the dialog it shows, does what is given.</summary>
+		static void UseTemplateDialog(GSNetWizard wizard, Action<Form> use)
+		{
+			using(Timer timer = new Timer())
+			{
+				timer.Interval = 50;
+				timer.Tick += delegate
+				{
+					foreach(Form dialog in Application.OpenForms.OfType<SaveOpenTemplateDialog>().ToArray())
+					{
+						timer.Stop();
+						use(dialog);
+					}
+				};
+				timer.Start();
+				Driver.Click(wizard, "pictureBoxTemplate");
 			}
 		}
 

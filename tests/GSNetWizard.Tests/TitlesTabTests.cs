@@ -144,16 +144,25 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void TheTitleTextFormatButtonOpensTheDialogWhoseOkAloneSetsTheFormat()
+		public void TheTitleTextFormatDialogEditsTheFormatAndItsEditorShowsTheEdit()
 		{
 			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitle_Click");
 			try
 			{
+				// with no bottom or left title yet, their buttons have nothing to edit
+				Driver.Click(w, "btnBottomTitleTextFormat");
+				Driver.Click(w, "btnLeftTitletextFormat");
+				Assert.Null(Driver.Preview(w).GetGridBottomTitle());
+
 				TextPainter format = Driver.Preview(w).ChartTitle.TextFormat;
-				UseTextFormatDialog(w, "btnCancel", 40);
-				Assert.Equal(0, format.TextTransparency);
-				UseTextFormatDialog(w, "btnOK", 40);
-				Assert.Equal(40, format.TextTransparency);
+				UseTextFormatDialog(w, "btnCancel", 70);
+				Assert.Equal(70, format.TextTransparency);
+
+				UserControl editor = Driver.Get<UserControl>(w, "textFormatStyleChartTitle");
+				TextBox box = Driver.Get<TextBox>(editor, "txtTransparency");
+				Assert.Equal("70", box.Text);
+				Driver.Raise(box, "OnLeave");
+				Assert.Equal(70, format.TextTransparency);
 			}
 			finally
 			{

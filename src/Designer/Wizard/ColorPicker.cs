@@ -129,18 +129,16 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		}
 
 		/// <summary>
-		/// Shows the current colour in the combo box: a named colour is selected in the list, any
-		/// other colour is shown as its numbers.
+		/// Shows the current colour in the combo box: a named colour is selected in the list and
+		/// shown by its name, any other colour is shown as its numbers.
 		/// </summary>
 		private void ShowColor()
 		{
 			updating = true;
 			int index = color.IsNamedColor ? cboColor.Items.IndexOf(color.Name) : -1;
 			cboColor.SelectedIndex = index;
-			if (index < 0)
-			{
-				cboColor.Text = ColorToText(color);
-			}
+			// The text is set as well, since re-selecting the same index keeps typed text.
+			cboColor.Text = ColorToText(color);
 			// The button shows the colour itself, with its dots in black or white, whichever
 			// stands out.
 			btnMore.BackColor = color.A == 255 ? color : SystemColors.Control;
