@@ -226,23 +226,14 @@ namespace SolvoTro.IxsaVex.Tests
 		{
 			GSNetWizard wizard = Driver.Open();
 			bool connectionOffered = true;
-			Timer finish = new Timer { Interval = 50 };
-			finish.Tick += delegate
+			try
 			{
-				Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DataDialog" && f.Visible);
-				if(dialog != null)
+				UseDataDialog(wizard, dialog =>
 				{
-					finish.Stop();
 					connectionOffered = Driver.Get<Panel>(dialog, "panelDataConnection").Visible || Driver.Get<RadioButton>(dialog, "radioDataConnection").Visible;
 					Driver.Get<Button>(dialog, "btnClearSeriesData").PerformClick();
 					TypeCell(Driver.Get<DataGrid>(dialog, "dgCustomData"), 0, 1, "5");
-					Driver.Get<Button>(dialog, "btnFinish").PerformClick();
-				}
-			};
-			try
-			{
-				finish.Start();
-				Driver.Click(wizard, "pictureBoxData");
+				});
 
 				Assert.False(connectionOffered);
 				Assert.True(wizard.IsCustomValue);
@@ -251,8 +242,61 @@ namespace SolvoTro.IxsaVex.Tests
 			}
 			finally
 			{
-				finish.Dispose();
 				wizard.Close();
+			}
+		}
+
+		[Fact]
+		public void AFourthAddedSeriesOrTypedRowIsNamedAndFinishReloadsTheWizard()
+		{
+			using(Session s = new Session())
+			{
+				s.Click("btnSeriesAdd");
+				s.Click("btnSeriesAdd");
+				Assert.Equal("Series 4", s.Get<ListBox>("lbChartSeries").Items[3].ToString());
+			}
+
+			GSNetWizard wizard = Driver.Open();
+			try
+			{
+				UseDataDialog(wizard, dialog =>
+				{
+					Driver.Get<Button>(dialog, "btnRandomizeSeries").PerformClick();
+					TypeCell(Driver.Get<DataGrid>(dialog, "dgCustomData"), 3, 0, "5");
+					TypeCell(Driver.Get<DataGrid>(dialog, "dgCustomData"), 3, 1, "6");
+					// Going on to the label grid ends the new row's edit under Mono.
+					TypeCell(Driver.Get<DataGrid>(dialog, "dgCustomColumnLabel"), 0, 0, "Jan");
+				});
+
+				Assert.Equal("Series 4", Driver.Preview(wizard).GetSeriesDrawing(3).SeriesName);
+				Assert.Equal(4, Driver.Get<ComboBox>(wizard, "cboMATSeries").Items.Count);
+			}
+			finally
+			{
+				wizard.Close();
+			}
+		}
+
+		/// <summary>
+		/// Clicks the wizard's Data button; in the dialog it shows, does what is given, then
+		/// clicks Finish.
+		/// </summary>
+		static void UseDataDialog(GSNetWizard wizard, Action<Form> use)
+		{
+			using(Timer finish = new Timer { Interval = 50 })
+			{
+				finish.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DataDialog" && f.Visible);
+					if(dialog != null)
+					{
+						finish.Stop();
+						use(dialog);
+						Driver.Get<Button>(dialog, "btnFinish").PerformClick();
+					}
+				};
+				finish.Start();
+				Driver.Click(wizard, "pictureBoxData");
 			}
 		}
 
