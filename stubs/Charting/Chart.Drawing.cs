@@ -197,10 +197,10 @@ namespace SolvoTro.IxsaVex.Charting
 			FillBackground(g, this.Background, bounds);
 			DrawBorder(g, this.Border, bounds);
 
-			var title = this.ChartTitle;
+			ChartTitle title = this.ChartTitle;
 			DrawTextPart(g, title, Offset(title.Location, title.Size, bounds));
 
-			var grid = this.Grid;
+			Grid grid = this.Grid;
 			Rectangle gridRect = Offset(grid.Location, grid.Size, bounds);
 			if (gridRect.Width > 0 && gridRect.Height > 0)
 			{
@@ -210,7 +210,7 @@ namespace SolvoTro.IxsaVex.Charting
 				DrawGridTitles(g, gridRect);
 			}
 
-			var legend = this.Legend;
+			Legend legend = this.Legend;
 			if (legend.IsVisible)
 			{
 				Rectangle legendRect = Offset(legend.Location, legend.Size, bounds);
@@ -228,7 +228,7 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		private void DrawSeries(Graphics g, Rectangle gridRect)
 		{
-			var list = this.SeriesDrawingList;
+			SeriesDrawingList list = this.SeriesDrawingList;
 			int points = 0;
 			double min = 0;
 			double max = 0;
@@ -298,12 +298,12 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		private void DrawGridTitles(Graphics g, Rectangle gridRect)
 		{
-			var left = this.GetGridLeftTitle();
+			Annotation left = this.GetGridLeftTitle();
 			if (left != null)
 			{
 				DrawTextPart(g, left, new Rectangle(gridRect.Left - GridTitleSpace, gridRect.Top, GridTitleSpace, gridRect.Height));
 			}
-			var bottom = this.GetGridBottomTitle();
+			Annotation bottom = this.GetGridBottomTitle();
 			if (bottom != null)
 			{
 				DrawTextPart(g, bottom, new Rectangle(gridRect.Left, gridRect.Bottom, gridRect.Width, GridTitleSpace));
@@ -316,9 +316,9 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		private void DrawLegendEntries(Graphics g, Rectangle legendRect)
 		{
-			var list = this.SeriesDrawingList;
-			var legend = this.Legend;
-			var format = legend.TextFormat;
+			SeriesDrawingList list = this.SeriesDrawingList;
+			Legend legend = this.Legend;
+			TextPainter format = legend.TextFormat;
 			int rowHeight = Math.Max(format.Font.Height, legend.BoxSize.Height) + 4;
 			int entryWidth = (legendRect.Width - 12) / Math.Max(1, list.Count);
 			int x = legendRect.Left + 6;
@@ -358,10 +358,10 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		private void DrawAnnotations(Graphics g, Rectangle bounds)
 		{
-			var annotations = this.AnnotationList;
+			AnnotationList annotations = this.AnnotationList;
 			for (int i = 0; i < annotations.Count; i++)
 			{
-				var annotation = annotations[i];
+				Annotation annotation = annotations[i];
 				if (annotation.Name.Length > 0)
 				{
 					continue;
@@ -481,7 +481,7 @@ namespace SolvoTro.IxsaVex.Charting
 		{
 			FillBackground(g, part.Background, rect);
 			DrawBorder(g, part.Border, rect);
-			var format = part.TextFormat;
+			TextPainter format = part.TextFormat;
 			using (SolidBrush brush = new SolidBrush(Fade(format.Color, format.TextTransparency)))
 			using (StringFormat stringFormat = new StringFormat())
 			{

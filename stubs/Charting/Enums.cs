@@ -208,8 +208,7 @@ namespace SolvoTro.IxsaVex.Charting
 	/// </summary>
 	public enum AxisPositionType
 	{
-		Near,
-		Far
+		Near
 	}
 
 	/// <summary>
@@ -310,7 +309,6 @@ namespace SolvoTro.IxsaVex.Charting
 	public enum MarkerType
 	{
 		Values,
-		Labels,
 		ValuesAndLabels
 	}
 

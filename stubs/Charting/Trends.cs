@@ -12,20 +12,17 @@ namespace SolvoTro.IxsaVex.Charting
 	public class Trend
 	{
 		private TrendType trendType;
-		private SeriesComponent component;
 		private LineProperties lineProperties = new LineProperties();
 
 		/// <summary>
-		/// Creates a trend of the type over the component.
+		/// Creates a trend of the type.
 		/// </summary>
-		protected Trend(TrendType trendType, SeriesComponent component)
+		protected Trend(TrendType trendType)
 		{
 			this.trendType = trendType;
-			this.component = component;
 		}
 
 		public TrendType Trendtype { get { return trendType; } }
-		public SeriesComponent Component { get { return component; } }
 		public LineProperties LineProperties { get { return lineProperties; } }
 	}
 
@@ -35,7 +32,7 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class TrendMean : Trend
 	{
-		public TrendMean(SeriesComponent component) : base(TrendType.Mean, component)
+		public TrendMean(SeriesComponent component) : base(TrendType.Mean)
 		{
 		}
 	}
@@ -46,7 +43,7 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class TrendMinMax : Trend
 	{
-		public TrendMinMax(SeriesComponent component) : base(TrendType.MinMax, component)
+		public TrendMinMax(SeriesComponent component) : base(TrendType.MinMax)
 		{
 		}
 	}
@@ -59,7 +56,7 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		private int numberOfDevs = 2;
 
-		public TrendStandardDeviation(SeriesComponent component) : base(TrendType.StandardDeviation, component)
+		public TrendStandardDeviation(SeriesComponent component) : base(TrendType.StandardDeviation)
 		{
 		}
 
@@ -74,7 +71,7 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		private int numberPtsToAvg;
 
-		public TrendMovingAvgMid(SeriesComponent component, int numberPtsToAvg) : base(TrendType.TrendMovingAvgMid, component)
+		public TrendMovingAvgMid(SeriesComponent component, int numberPtsToAvg) : base(TrendType.TrendMovingAvgMid)
 		{
 			this.numberPtsToAvg = numberPtsToAvg;
 		}

@@ -43,22 +43,6 @@ namespace System.Data.OleDb
 		#region Methods
 
 		/// <summary>
-		/// Opens the connection.
-		/// </summary>
-		public void Open()
-		{
-			this.Inner.Open();
-		}
-
-		/// <summary>
-		/// Closes the connection.
-		/// </summary>
-		public void Close()
-		{
-			this.Inner.Close();
-		}
-
-		/// <summary>
 		/// Closes the connection and frees it.
 		/// </summary>
 		public void Dispose()
@@ -93,7 +77,7 @@ namespace System.Data.OleDb
 	/// <summary>
 	/// An SQL statement to run on a connection.
 	/// </summary>
-	public class OleDbCommand : IDisposable
+	public class OleDbCommand
 	{
 		#region Fields
 
@@ -123,17 +107,6 @@ namespace System.Data.OleDb
 		}
 
 		#endregion
-
-		#region Methods
-
-		/// <summary>
-		/// Frees the command; the connection stays as it is.
-		/// </summary>
-		public void Dispose()
-		{
-		}
-
-		#endregion
 	}
 
 	#endregion
@@ -143,7 +116,7 @@ namespace System.Data.OleDb
 	/// <summary>
 	/// Fills a DataSet or DataTable from its select command, through an NpgsqlDataAdapter.
 	/// </summary>
-	public class OleDbDataAdapter : IDisposable
+	public class OleDbDataAdapter
 	{
 		#region Fields
 
@@ -154,7 +127,7 @@ namespace System.Data.OleDb
 
 		#endregion
 
-		#region Constructors
+		#region Constructor
 
 		/// <summary>
 		/// Creates an adapter without a select command.
@@ -163,35 +136,15 @@ namespace System.Data.OleDb
 		{
 		}
 
-		/// <summary>
-		/// Creates an adapter with a select command.
-		/// </summary>
-		/// <param name="selectCommand">The command whose result fills the data.</param>
-		public OleDbDataAdapter(OleDbCommand selectCommand)
-		{
-			this.selectCommand = selectCommand;
-		}
-
-		/// <summary>
-		/// Creates an adapter for a statement on a connection.
-		/// </summary>
-		/// <param name="selectCommandText">The SQL statement.</param>
-		/// <param name="selectConnection">The connection the statement runs on.</param>
-		public OleDbDataAdapter(string selectCommandText, OleDbConnection selectConnection)
-		{
-			this.selectCommand = new OleDbCommand(selectCommandText, selectConnection);
-		}
-
 		#endregion
 
 		#region Properties
 
 		/// <summary>
-		/// Gets or sets the command whose result fills the data.
+		/// Sets the command whose result fills the data.
 		/// </summary>
 		public OleDbCommand SelectCommand
 		{
-			get { return this.selectCommand; }
 			set { this.selectCommand = value; }
 		}
 
@@ -223,13 +176,6 @@ namespace System.Data.OleDb
 			{
 				return adapter.Fill(dataTable);
 			}
-		}
-
-		/// <summary>
-		/// Frees the adapter; the command and its connection stay as they are.
-		/// </summary>
-		public void Dispose()
-		{
 		}
 
 		/// <summary>

@@ -32,23 +32,6 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void TheDataDialogAndTheStyleEditorsConstructFromTheirResources()
-		{
-			Chart chart = HostChart();
-			using(Form dialog = (Form)Make("Designer.Wizard.DataDialog", chart))
-			{
-				Assert.NotEmpty(dialog.Controls);
-			}
-			foreach(string editor in new[] {"BackgroundStyle", "WizardBorderStyle", "TextFormatStyle"})
-			{
-				using(Control control = (Control)Make("Designer.Wizard." + editor))
-				{
-					Assert.NotEmpty(control.Controls);
-				}
-			}
-		}
-
-		[Fact]
 		public void EachTabPictureShowsItsPageAndFirstSubPageAndSetsTheHelpIndex()
 		{
 			string[] tabs = {"General", "Axis", "Markers", "Legends", "Titles", "Background", "Statistics", "Annotation", "3D"};

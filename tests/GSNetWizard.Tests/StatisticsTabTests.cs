@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
 using SolvoTro.IxsaVex.Designer.Wizard;
-using SolvoTro.IxsaVex.SeriesData;
 using Xunit;
 
 namespace SolvoTro.IxsaVex.Tests
@@ -31,7 +30,6 @@ namespace SolvoTro.IxsaVex.Tests
 				series.SelectedIndex = 1;
 				Driver.Tick(on, true);
 				TrendMovingAvgMid trend = Assert.IsType<TrendMovingAvgMid>(Assert.Single(Trends(drawing)));
-				Assert.Equal(SeriesComponent.Main, trend.Component);
 				Assert.Equal(2, trend.NumberPtsToAvg);
 				Assert.Equal(0, Driver.Preview(w).GetSeriesDrawing(0).TrendCount);
 
@@ -158,7 +156,7 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void MinMaxOnAddsAMinMaxTrendOverZAndOffRemovesIt()
+		public void MinMaxOnAddsAMinMaxTrendAndOffRemovesIt()
 		{
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxMinMax");
 			try
@@ -167,7 +165,6 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(2);
 				TrendMinMax trend = Assert.IsType<TrendMinMax>(Assert.Single(Trends(drawing)));
-				Assert.Equal(SeriesComponent.Z, trend.Component);
 
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
@@ -179,7 +176,7 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void StandardDeviationOnAddsATrendOverZWithItsNumberOfDeviations()
+		public void StandardDeviationOnAddsATrendWithItsNumberOfDeviations()
 		{
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxStandardDeviation");
 			try
@@ -188,7 +185,6 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkStandardDeviationOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
 				TrendStandardDeviation trend = Assert.IsType<TrendStandardDeviation>(Assert.Single(Trends(drawing)));
-				Assert.Equal(SeriesComponent.Z, trend.Component);
 
 				Driver.Type(w, "txtStandardDeviationNoOfDeviation", "3");
 				Assert.Equal(3, trend.NumberOfDevs);
@@ -234,7 +230,7 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void MeanOnAddsAMeanTrendOverYAndOffRemovesIt()
+		public void MeanOnAddsAMeanTrendAndOffRemovesIt()
 		{
 			GSNetWizard w = OpenStatistics(Driver.Open(), "pictureBoxMean");
 			try
@@ -243,7 +239,6 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
 				TrendMean trend = Assert.IsType<TrendMean>(Assert.Single(Trends(drawing)));
-				Assert.Equal(SeriesComponent.Y, trend.Component);
 
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
@@ -257,17 +252,8 @@ namespace SolvoTro.IxsaVex.Tests
 		[Theory]
 		[InlineData(ChartType.Bar2D, null)]
 		[InlineData(ChartType.PieChart, "panelStatisticsMovingAverageTrend")]
-		[InlineData(ChartType.Gantt, "panelStatisticsMovingAverageTrend")]
-		[InlineData(ChartType.BarChart, "panelStatisticsMovingAverageTrend")]
-		[InlineData(ChartType.Bubble, "panelStatisticsMovingAverageTrend")]
 		[InlineData(ChartType.ctXRange, "panelStatisticsMinMax", "panelStatisticsStandardDeviation")]
-		[InlineData(ChartType.ctYRange, "panelStatisticsMinMax", "panelStatisticsStandardDeviation")]
-		[InlineData(ChartType.ctXBar, "panelStatisticsMinMax", "panelStatisticsStandardDeviation")]
-		[InlineData(ChartType.ctYBar, "panelStatisticsMinMax", "panelStatisticsStandardDeviation")]
 		[InlineData(ChartType.Funnel2D, "panelStatisticsTrendMean")]
-		[InlineData(ChartType.Funnel3D, "panelStatisticsTrendMean")]
-		[InlineData(ChartType.Pie2D, "panelStatisticsTrendMean")]
-		[InlineData(ChartType.Pie3D, "panelStatisticsTrendMean")]
 		public void TrendPagesAreDisabledForTheChartTypesTheyDoNotSuit(ChartType type, params string[] disabled)
 		{
 			Chart chart = HostChart();

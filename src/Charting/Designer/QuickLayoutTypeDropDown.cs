@@ -32,21 +32,6 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 		#region Public Properties
 
 		/// <summary>
-		///		Gets or sets the index of the selected layout type.
-		/// </summary>
-		internal int SelectedIndex
-		{
-			get
-			{
-				return cboLayout.SelectedIndex;
-			}//end get
-			set
-			{
-				cboLayout.SelectedIndex = value;
-			}//end set
-		}//end prop
-
-		/// <summary>
 		///		Gets the selected layout type; None while nothing is selected.
 		/// </summary>
 		internal WizardQuickLayoutType SelectedQuickLayoutType
