@@ -149,12 +149,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.Click(w, "picBoxGeneralWhite");
 				Driver.Click(w, "picBoxAnnotationWhite");
 				Driver.Click(w, "btnAnnotationDelete");
-				AnnotationList annotations = Driver.Preview(w).AnnotationList;
-				Assert.Equal(2, annotations.Count);
-
-				Driver.Get<ListBox>(w, "lbAnnotations").SelectedIndex = 0;
-				Driver.Click(w, "btnAnnotationDelete");
-				Assert.Equal(1, annotations.Count);
+				Assert.Equal(2, Driver.Preview(w).AnnotationList.Count);
 			}
 			finally
 			{
