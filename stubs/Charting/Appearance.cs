@@ -133,53 +133,6 @@ namespace SolvoTro.IxsaVex.Charting
 	}
 
 	/// <summary>
-	/// The line of a trend or an error bar.
-	/// </summary>
-	[Serializable]
-	public class LineProperties
-	{
-		#region Fields
-
-		private Color color = Color.Black;
-		private DashStyle dashStyle = DashStyle.Solid;
-		private float thickness = 1;
-		private int transparency = 0;
-
-		#endregion
-
-		#region Properties
-
-		public Color Color { get { return color; } set { color = value; } }
-		public DashStyle DashStyle { get { return dashStyle; } set { dashStyle = value; } }
-		public float Thickness { get { return thickness; } set { thickness = value; } }
-		public int Transparency { get { return transparency; } set { transparency = value; } }
-
-		#endregion
-	}
-
-	/// <summary>
-	/// The grid lines of an axis.
-	/// </summary>
-	[Serializable]
-	public class GridLineProperties
-	{
-		private Color color = Color.LightGray;
-
-		public Color Color { get { return color; } set { color = value; } }
-	}
-
-	/// <summary>
-	/// The outline of the 3D cage.
-	/// </summary>
-	[Serializable]
-	public class Outline
-	{
-		private Color color = Color.Black;
-
-		public Color Color { get { return color; } set { color = value; } }
-	}
-
-	/// <summary>
 	/// A part of the chart that can be shown or hidden.
 	/// </summary>
 	[Serializable]

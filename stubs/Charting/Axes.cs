@@ -19,7 +19,7 @@ namespace SolvoTro.IxsaVex.Charting
 		private Color color = Color.Black;
 		private RotationDirection direction = RotationDirection.Clockwise;
 		private RotationDirection rotationDirection = RotationDirection.Clockwise;
-		private GridLineProperties gridLineProperties = new GridLineProperties();
+		private Line gridLineProperties = new Line { Color = Color.LightGray };
 		private bool gridLinesOn = true;
 		private TextPainter labelProperties = new TextPainter();
 		private Series labelSeries = null;
@@ -37,7 +37,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public Color Color { get { return color; } set { color = value; } }
 		public RotationDirection Direction { get { return direction; } set { direction = value; } }
 		public RotationDirection RotationDirection { get { return rotationDirection; } set { rotationDirection = value; } }
-		public GridLineProperties GridLineProperties { get { return gridLineProperties; } }
+		public Line GridLineProperties { get { return gridLineProperties; } }
 		public bool GridLinesOn { get { return gridLinesOn; } set { gridLinesOn = value; } }
 		public TextPainter LabelProperties { get { return labelProperties; } }
 
@@ -99,7 +99,9 @@ namespace SolvoTro.IxsaVex.Charting
 	public class AxisLinear : AxisBase
 	{
 		private double majorTickInterval = 0;
+		private AxisPositionType axisPosition = AxisPositionType.Near;
 
+		public AxisPositionType AxisPosition { get { return axisPosition; } set { axisPosition = value; } }
 		public double MajorTickInterval { get { return majorTickInterval; } set { majorTickInterval = value; } }
 	}
 
@@ -109,9 +111,6 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class AxisX : AxisLinear
 	{
-		private AxisPositionType axisPosition = AxisPositionType.Near;
-
-		public AxisPositionType AxisPosition { get { return axisPosition; } set { axisPosition = value; } }
 	}
 
 	/// <summary>
@@ -120,9 +119,6 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class AxisY : AxisLinear
 	{
-		private AxisPositionType axisPosition = AxisPositionType.Near;
-
-		public AxisPositionType AxisPosition { get { return axisPosition; } set { axisPosition = value; } }
 	}
 
 	/// <summary>

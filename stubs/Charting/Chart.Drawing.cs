@@ -197,7 +197,7 @@ namespace SolvoTro.IxsaVex.Charting
 			FillBackground(g, this.Background, bounds);
 			DrawBorder(g, this.Border, bounds);
 
-			ChartTitle title = this.ChartTitle;
+			TextBase title = this.ChartTitle;
 			DrawTextPart(g, title, Offset(title.Location, title.Size, bounds));
 
 			Grid grid = this.Grid;

@@ -31,7 +31,7 @@ namespace SolvoTro.IxsaVex.Charting
 
 		private ChartType chartType = ChartType.Bar2D;
 		private Size size = new Size(-1, -1);
-		private ChartTitle chartTitle = new ChartTitle();
+		private TextBase chartTitle = new TextBase();
 		private Legend legend = new Legend();
 		private Grid grid = new Grid();
 		private Background background = new Background();
@@ -55,7 +55,7 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		public Size Size { get { return size; } set { size = value; } }
 
-		public ChartTitle ChartTitle { get { return chartTitle; } }
+		public TextBase ChartTitle { get { return chartTitle; } }
 		public Legend Legend { get { return legend; } }
 		public Grid Grid { get { return grid; } }
 		public Background Background { get { return background; } }
@@ -265,21 +265,14 @@ namespace SolvoTro.IxsaVex.Charting
 				annotationList.Add(template.annotationList[i]);
 			}
 
-			Size keptSize = size;
-			Grid keptGrid = grid;
-			AnnotationList keptAnnotations = annotationList;
-			SeriesDrawingList keptSeries = seriesDrawingList;
-			OleDBConnect keptConnect = oleDBConnect;
-			ArrayList keptCustomData = customDataList;
-			CustomXLabelList keptCustomLabels = customXLabelList;
+			template.size = size;
+			template.annotationList = annotationList;
+			template.seriesDrawingList = seriesDrawingList;
+			template.oleDBConnect = oleDBConnect;
+			template.customDataList = customDataList;
+			template.customXLabelList = customXLabelList;
+			template.grid.TakeLabels(grid);
 			CopyFields(template);
-			size = keptSize;
-			annotationList = keptAnnotations;
-			seriesDrawingList = keptSeries;
-			oleDBConnect = keptConnect;
-			customDataList = keptCustomData;
-			customXLabelList = keptCustomLabels;
-			grid.TakeLabels(keptGrid);
 		}
 
 		/// <summary>
@@ -301,15 +294,8 @@ namespace SolvoTro.IxsaVex.Charting
 		/// </summary>
 		private static Chart ReadChart(Stream stream)
 		{
-			MemoryStream buffer = new MemoryStream();
-			stream.CopyTo(buffer);
-			byte[] bytes = buffer.ToArray();
-			int length = bytes.Length;
-			while (length > 0 && bytes[length - 1] == 0)
-			{
-				length--;
-			}
-			return (Chart)CreateSerializer().ReadObject(new MemoryStream(bytes, 0, length));
+			string xml = new StreamReader(stream).ReadToEnd().TrimEnd('\0');
+			return (Chart)CreateSerializer().ReadObject(XmlReader.Create(new StringReader(xml)));
 		}
 
 		/// <summary>
@@ -358,7 +344,7 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class RunTimeProperties
 	{
-		private ContextMenuItem contextMenuItems = ContextMenuItem.All;
+		private ContextMenuItem contextMenuItems;
 
 		public ContextMenuItem ContextMenuItems { get { return contextMenuItems; } set { contextMenuItems = value; } }
 	}

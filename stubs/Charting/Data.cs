@@ -85,42 +85,27 @@ namespace SolvoTro.IxsaVex.Charting
 	[Serializable]
 	public class OleDBConnect
 	{
-		private OleDBDataProvider dataProvider = new OleDBDataProvider();
-
-		public string ConnectString { get { return dataProvider.ConnectString; } set { dataProvider.ConnectString = value; } }
-		public string SelectString { get { return dataProvider.SelectString; } set { dataProvider.SelectString = value; } }
-
-		/// <summary>
-		/// The provider that series components are bound to (Series.BindComponent).
-		/// </summary>
-		public OleDBDataProvider OleDBDataProvider { get { return dataProvider; } }
-	}
-
-	/// <summary>
-	/// Runs the connection's SELECT statement and hands its rows to bound series components.
-	/// </summary>
-	[Serializable]
-	public class OleDBDataProvider
-	{
 		private string connectString = "";
 		private string selectString = "";
 
-		internal string ConnectString { get { return connectString; } set { connectString = value; } }
-		internal string SelectString { get { return selectString; } set { selectString = value; } }
+		public string ConnectString { get { return connectString; } set { connectString = value; } }
+		public string SelectString { get { return selectString; } set { selectString = value; } }
+
+		/// <summary>
+		/// The provider that series components are bound to (Series.BindComponent): this connection.
+		/// </summary>
+		public OleDBConnect OleDBDataProvider { get { return this; } }
 
 		/// <summary>
 		/// The rows the SELECT statement returns.
 		/// </summary>
 		internal DataTable GetData()
 		{
-			DataTable table = new DataTable();
-			using (OleDbConnection connection = new OleDbConnection(connectString))
-			{
-				OleDbDataAdapter adapter = new OleDbDataAdapter();
-				adapter.SelectCommand = new OleDbCommand(selectString, connection);
-				adapter.Fill(table);
-			}
-			return table;
+			OleDbDataAdapter adapter = new OleDbDataAdapter();
+			adapter.SelectCommand = new OleDbCommand(selectString, new OleDbConnection(connectString));
+			DataSet set = new DataSet();
+			adapter.Fill(set);
+			return set.Tables[0];
 		}
 	}
 }

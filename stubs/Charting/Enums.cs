@@ -259,11 +259,9 @@ namespace SolvoTro.IxsaVex.Charting
 	/// <summary>
 	/// Items of the chart control's context menu.
 	/// </summary>
-	[Flags]
 	public enum ContextMenuItem
 	{
-		None = 0,
-		All = 1
+		None
 	}
 
 	/// <summary>

@@ -29,7 +29,7 @@ namespace SolvoTro.IxsaVex.Charting
 		private Background axisBackground = new Background();
 		private bool axisBackgroundEnabled = false;
 		private Border border = new Border();
-		private BorderLabelList borderLabelList = new BorderLabelList();
+		private AnnotationList borderLabelList = new AnnotationList();
 		private Cage cage = new Cage();
 		private SurfaceChart surfaceChart = new SurfaceChart();
 		private ErrorBar errorBarX = new ErrorBar();
@@ -65,7 +65,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public Background AxisBackground { get { return axisBackground; } }
 		public bool AxisBackgroundEnabled { get { return axisBackgroundEnabled; } set { axisBackgroundEnabled = value; } }
 		public Border Border { get { return border; } }
-		public BorderLabelList BorderLabelList { get { return borderLabelList; } }
+		public AnnotationList BorderLabelList { get { return borderLabelList; } }
 		public Cage Cage { get { return cage; } }
 		public SurfaceChart SurfaceChart { get { return surfaceChart; } }
 		public ErrorBar ErrorBarX { get { return errorBarX; } }
@@ -109,28 +109,28 @@ namespace SolvoTro.IxsaVex.Charting
 	{
 		#region Fields
 
-		private Outline outline = new Outline();
+		private Line outline = new Line();
 		private Rotation rotation = new Rotation();
-		private Wall wallBack = new Wall(true);
-		private Wall wallBottom = new Wall(true);
-		private Wall wallLeft = new Wall(true);
-		private Wall wallFront = new Wall(false);
-		private Wall wallRight = new Wall(false);
-		private Wall wallTop = new Wall(false);
+		private VisualObject wallBack = new VisualObject();
+		private VisualObject wallBottom = new VisualObject();
+		private VisualObject wallLeft = new VisualObject();
+		private VisualObject wallFront = new VisualObject { IsVisible = false };
+		private VisualObject wallRight = new VisualObject { IsVisible = false };
+		private VisualObject wallTop = new VisualObject { IsVisible = false };
 		private int wallThickness = 8;
 
 		#endregion
 
 		#region Properties
 
-		public Outline Outline { get { return outline; } }
+		public Line Outline { get { return outline; } }
 		public Rotation Rotation { get { return rotation; } }
-		public Wall WallBack { get { return wallBack; } }
-		public Wall WallBottom { get { return wallBottom; } }
-		public Wall WallLeft { get { return wallLeft; } }
-		public Wall WallFront { get { return wallFront; } }
-		public Wall WallRight { get { return wallRight; } }
-		public Wall WallTop { get { return wallTop; } }
+		public VisualObject WallBack { get { return wallBack; } }
+		public VisualObject WallBottom { get { return wallBottom; } }
+		public VisualObject WallLeft { get { return wallLeft; } }
+		public VisualObject WallFront { get { return wallFront; } }
+		public VisualObject WallRight { get { return wallRight; } }
+		public VisualObject WallTop { get { return wallTop; } }
 		public int WallThickness { get { return wallThickness; } set { wallThickness = value; } }
 
 		#endregion
@@ -154,40 +154,14 @@ namespace SolvoTro.IxsaVex.Charting
 	}
 
 	/// <summary>
-	/// One wall of the 3D cage.
-	/// </summary>
-	[Serializable]
-	public class Wall : VisualObject
-	{
-		/// <summary>
-		/// Creates a wall that is shown or hidden.
-		/// </summary>
-		internal Wall(bool isVisible)
-		{
-			this.IsVisible = isVisible;
-		}
-	}
-
-	/// <summary>
 	/// The surface chart's settings.
 	/// </summary>
 	[Serializable]
 	public class SurfaceChart
 	{
-		private SideWallsFill sideWallsFill = new SideWallsFill();
+		private Background sideWallsFill = new Background { Color = Color.PaleGoldenrod };
 
-		public SideWallsFill SideWallsFill { get { return sideWallsFill; } }
-	}
-
-	/// <summary>
-	/// The fill of a surface chart's side walls.
-	/// </summary>
-	[Serializable]
-	public class SideWallsFill
-	{
-		private Color color = Color.PaleGoldenrod;
-
-		public Color Color { get { return color; } set { color = value; } }
+		public Background SideWallsFill { get { return sideWallsFill; } }
 	}
 
 	/// <summary>
@@ -204,7 +178,7 @@ namespace SolvoTro.IxsaVex.Charting
 		private int fixedValue = 1;
 		private int numberOfStdDev = 1;
 		private int percent = 10;
-		private LineProperties lineProperties = new LineProperties();
+		private Line lineProperties = new Line();
 
 		#endregion
 
@@ -216,7 +190,7 @@ namespace SolvoTro.IxsaVex.Charting
 		public int FixedValue { get { return fixedValue; } set { fixedValue = value; } }
 		public int NumberOfStdDev { get { return numberOfStdDev; } set { numberOfStdDev = value; } }
 		public int Percent { get { return percent; } set { percent = value; } }
-		public LineProperties LineProperties { get { return lineProperties; } }
+		public Line LineProperties { get { return lineProperties; } }
 
 		#endregion
 	}

@@ -40,14 +40,6 @@ namespace SolvoTro.IxsaVex.Charting
 	}
 
 	/// <summary>
-	/// The title of the chart.
-	/// </summary>
-	[Serializable]
-	public class ChartTitle : TextBase
-	{
-	}
-
-	/// <summary>
 	/// A free text on the chart. The grid titles are annotations with a name.
 	/// </summary>
 	[Serializable]
@@ -113,20 +105,6 @@ namespace SolvoTro.IxsaVex.Charting
 				}
 			}
 			return null;
-		}
-	}
-
-	/// <summary>
-	/// Labels placed on the border of the grid.
-	/// </summary>
-	[Serializable]
-	public class BorderLabelList
-	{
-		private List<TextBase> items = new List<TextBase>();
-
-		public void Clear()
-		{
-			items.Clear();
 		}
 	}
 }

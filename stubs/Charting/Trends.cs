@@ -12,7 +12,7 @@ namespace SolvoTro.IxsaVex.Charting
 	public class Trend
 	{
 		private TrendType trendType;
-		private LineProperties lineProperties = new LineProperties();
+		private Line lineProperties = new Line();
 
 		/// <summary>
 		/// Creates a trend of the type.
@@ -23,7 +23,7 @@ namespace SolvoTro.IxsaVex.Charting
 		}
 
 		public TrendType Trendtype { get { return trendType; } }
-		public LineProperties LineProperties { get { return lineProperties; } }
+		public Line LineProperties { get { return lineProperties; } }
 	}
 
 	/// <summary>

@@ -90,95 +90,12 @@ namespace SolvoTro.IxsaVex.Charting
 
 		#region Properties
 
-		/// <summary>
-		/// Context menu used instead of the built-in one.
-		/// </summary>
-		public ContextMenu AlternateContextMenu
-		{
-			get
-			{
-				return alternateContextMenu;
-			}
-			set
-			{
-				alternateContextMenu = value;
-			}
-		}
-
-		/// <summary>
-		/// Whether the copy button is offered.
-		/// </summary>
-		public bool EnableCopyButton
-		{
-			get
-			{
-				return enableCopyButton;
-			}
-			set
-			{
-				enableCopyButton = value;
-			}
-		}
-
-		/// <summary>
-		/// Whether the print button is offered.
-		/// </summary>
-		public bool EnablePrintButton
-		{
-			get
-			{
-				return enablePrintButton;
-			}
-			set
-			{
-				enablePrintButton = value;
-			}
-		}
-
-		/// <summary>
-		/// Whether the save button is offered.
-		/// </summary>
-		public bool EnableSaveButton
-		{
-			get
-			{
-				return enableSaveButton;
-			}
-			set
-			{
-				enableSaveButton = value;
-			}
-		}
-
-		/// <summary>
-		/// Whether the zoom-in button is offered.
-		/// </summary>
-		public bool EnableZoomInButton
-		{
-			get
-			{
-				return enableZoomInButton;
-			}
-			set
-			{
-				enableZoomInButton = value;
-			}
-		}
-
-		/// <summary>
-		/// Whether the zoom-out button is offered.
-		/// </summary>
-		public bool EnableZoomOutButton
-		{
-			get
-			{
-				return enableZoomOutButton;
-			}
-			set
-			{
-				enableZoomOutButton = value;
-			}
-		}
+		public ContextMenu AlternateContextMenu { get { return alternateContextMenu; } set { alternateContextMenu = value; } }
+		public bool EnableCopyButton { get { return enableCopyButton; } set { enableCopyButton = value; } }
+		public bool EnablePrintButton { get { return enablePrintButton; } set { enablePrintButton = value; } }
+		public bool EnableSaveButton { get { return enableSaveButton; } set { enableSaveButton = value; } }
+		public bool EnableZoomInButton { get { return enableZoomInButton; } set { enableZoomInButton = value; } }
+		public bool EnableZoomOutButton { get { return enableZoomOutButton; } set { enableZoomOutButton = value; } }
 
 		#endregion
 

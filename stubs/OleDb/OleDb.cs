@@ -16,7 +16,7 @@ namespace System.Data.OleDb
 	/// <summary>
 	/// A connection to the database, wrapping an NpgsqlConnection.
 	/// </summary>
-	public class OleDbConnection : IDisposable
+	public class OleDbConnection
 	{
 		#region Fields
 
@@ -41,14 +41,6 @@ namespace System.Data.OleDb
 		#endregion
 
 		#region Methods
-
-		/// <summary>
-		/// Closes the connection and frees it.
-		/// </summary>
-		public void Dispose()
-		{
-			this.Inner.Dispose();
-		}
 
 		/// <summary>
 		/// Removes the Provider part from a connection string; a string without one passes as it is.
@@ -162,19 +154,6 @@ namespace System.Data.OleDb
 			using (NpgsqlDataAdapter adapter = this.CreateAdapter())
 			{
 				return adapter.Fill(dataSet);
-			}
-		}
-
-		/// <summary>
-		/// Adds the result of the select command to a DataTable.
-		/// </summary>
-		/// <param name="dataTable">The DataTable to fill.</param>
-		/// <returns>The number of rows added.</returns>
-		public int Fill(DataTable dataTable)
-		{
-			using (NpgsqlDataAdapter adapter = this.CreateAdapter())
-			{
-				return adapter.Fill(dataTable);
 			}
 		}
 

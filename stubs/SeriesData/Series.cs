@@ -169,7 +169,7 @@ namespace SolvoTro.IxsaVex.SeriesData
 		public void BindComponent(SeriesComponent component, object dataProvider, string field)
 		{
 			fieldSources[component] = field;
-			DataTable table = ((OleDBDataProvider)dataProvider).GetData();
+			DataTable table = ((OleDBConnect)dataProvider).GetData();
 			List<object> list = new List<object>();
 			foreach (DataRow row in table.Rows)
 			{

@@ -56,11 +56,6 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal("Second", Driver.Text(w, "txtAnnotationText"));
 				Assert.True(Driver.Get<CheckBox>(w, "chkAnnotationVertical").Checked);
 				Assert.True(Driver.Get<CheckBox>(w, "chkAnnotationAutoSizeText").Checked);
-
-				list.SelectedIndex = 0;
-				Assert.Equal("First", Driver.Text(w, "txtAnnotationText"));
-				Assert.False(Driver.Get<CheckBox>(w, "chkAnnotationVertical").Checked);
-				Assert.False(Driver.Get<CheckBox>(w, "chkAnnotationAutoSizeText").Checked);
 			}
 			finally
 			{

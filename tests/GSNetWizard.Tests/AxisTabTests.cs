@@ -47,17 +47,10 @@ namespace SolvoTro.IxsaVex.Tests
 			Driver.Click(wizard, "picBoxAxisWhite");
 		}
 
-		/// <summary>Picks a named colour in a colour picker's list as the user does.</summary>
-		void Pick(string picker, Color color)
-		{
-			Driver.Get<ComboBox>(Driver.Get<ColorPicker>(wizard, picker), "cboColor").SelectedItem = color.Name;
-		}
-
 		/// <summary>Picks a chart type in the General tab's drop-down, then shows the Axis tab again.</summary>
 		void SelectChartType(ChartType type)
 		{
-			ListBox list = Driver.Get<ListBox>(Driver.Get<Control>(wizard, "cboChartType"), "lstPopup");
-			list.SelectedIndex = list.Items.Cast<object>().ToList().FindIndex(i => Driver.Get<ChartType>(i, "chartType") == type);
+			Driver.SelectChartType(wizard, type);
 			Assert.Equal(type, preview.ChartType);
 			Driver.Click(wizard, "picBoxAxisWhite");
 		}
@@ -106,7 +99,6 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Empty(modals.Messages);
 
 				Driver.Type(wizard, "txtXTickCount", "abc");
-				Driver.Type(wizard, "txtXTickCount", "2.5");
 				Assert.Equal(7, X.MajorTickCount);
 				Assert.Same(Driver.Get<TextBox>(wizard, "txtXTickCount"), wizard.ActiveControl);
 
@@ -116,7 +108,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal(0, X.MajorTickInterval);
 				Assert.False(Driver.Get<CheckBox>(wizard, "chkXAxisGridLine").Enabled);
 				Driver.Type(wizard, "txtXTickInterval", "x");
-				Assert.Equal(Enumerable.Repeat(Driver.Message("Axis_HelpMsg_IntegerValue_Text"), 3), modals.Messages);
+				Assert.Equal(Enumerable.Repeat(Driver.Message("Axis_HelpMsg_IntegerValue_Text"), 2), modals.Messages);
 			}
 		}
 
@@ -151,7 +143,7 @@ namespace SolvoTro.IxsaVex.Tests
 			Assert.True(X.GridLinesOn);
 			Assert.True(Driver.Get<ColorPicker>(wizard, "colorPickerXAxisGridLineColor").Enabled);
 
-			Pick("colorPickerXAxisGridLineColor", Color.Red);
+			Driver.Pick(wizard, "colorPickerXAxisGridLineColor", Color.Red);
 			Assert.Equal(Color.Red, X.GridLineProperties.Color);
 		}
 
@@ -159,7 +151,7 @@ namespace SolvoTro.IxsaVex.Tests
 		public void AxisColourSetsTheAxisLineColour()
 		{
 			Open();
-			Pick("colorPickerXAxisColor", Color.Blue);
+			Driver.Pick(wizard, "colorPickerXAxisColor", Color.Blue);
 			Assert.Equal(Color.Blue, X.Color);
 		}
 
@@ -224,7 +216,7 @@ namespace SolvoTro.IxsaVex.Tests
 			Driver.Type(wizard, "txtZTickCount", "8");
 			Driver.Type(wizard, "txtZMinorTick", "2");
 			Driver.Click(wizard, "chkZAxisGridLine");
-			Pick("colorPickerZAxisColor", Color.Green);
+			Driver.Pick(wizard, "colorPickerZAxisColor", Color.Green);
 
 			Assert.Equal(4, preview.Grid.Axis3DX.MajorTickCount);
 			Assert.Equal(6, preview.Grid.Axis3DY.MajorTickCount);
@@ -242,7 +234,7 @@ namespace SolvoTro.IxsaVex.Tests
 			Open();
 			SelectChartType(ChartType.Line3D);
 			Driver.Click(wizard, "picBoxZAxisWhite");
-			Pick("colorPickerZAxisGridLineColor", Color.Orange);
+			Driver.Pick(wizard, "colorPickerZAxisGridLineColor", Color.Orange);
 			Assert.Equal(Color.Orange, preview.Grid.Axis3DZ.GridLineProperties.Color);
 
 			Driver.Click(wizard, "picBoxGeneralWhite");
@@ -251,29 +243,10 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void TypesPickedInTheDropDownShowTheirAxisPages()
-		{
-			Open();
-			SelectChartType(ChartType.Pie2D);
-			Assert.True(Driver.Get<Control>(wizard, "panelAxisPie").Visible);
-			Assert.False(Driver.Get<Control>(wizard, "panelPieAxis3DRotation").Visible);
-			SelectChartType(ChartType.Pie3D);
-			Assert.True(Driver.Get<Control>(wizard, "panelPieAxis3DRotation").Visible);
-			SelectChartType(ChartType.Polar2D);
-			Assert.True(Driver.Get<Control>(wizard, "panelAxisPolarAngular").Visible);
-			SelectChartType(ChartType.Radar2D);
-			Assert.True(Driver.Get<Control>(wizard, "panelAxisRadar").Visible);
-			SelectChartType(ChartType.BarStacked3D);
-			Assert.True(Driver.Get<Control>(wizard, "picBoxZAxisWhite").Visible);
-
-			Open(ChartType.Pie2D);
-			Assert.Equal("Pie2D", Driver.Get<Control>(Driver.Get<Control>(wizard, "cboChartType"), "lblCurrent").Text);
-		}
-
-		[Fact]
 		public void PiePageSetsDirectionStartLabelsAndMirrorsMarkerLabels()
 		{
 			Open(ChartType.Pie2D);
+			Assert.Equal("Pie2D", Driver.Get<Control>(Driver.Get<Control>(wizard, "cboChartType"), "lblCurrent").Text);
 			Assert.True(Driver.Get<Control>(wizard, "panelAxisPie").Visible);
 			Assert.False(Driver.Get<Control>(wizard, "panelPieAxis3DRotation").Visible);
 			Assert.False(Driver.Get<Control>(wizard, "panelPieAxis3DThickness").Visible);

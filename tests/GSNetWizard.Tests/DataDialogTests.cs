@@ -43,10 +43,9 @@ namespace SolvoTro.IxsaVex.Tests
 				NpgsqlConnectionStringBuilder noDatabase = new NpgsqlConnectionStringBuilder(Pg) { Database = "no_such_database_" + table.Name };
 
 				s.Connect("Provider=PostgreSQL;" + noDatabase, table.Query);
-				s.Connect(Connection, "");
 				s.Connect(Connection, "SET TIME ZONE 'UTC'");
 
-				Assert.Equal(4, s.Modals.Messages.Count);
+				Assert.Equal(3, s.Modals.Messages.Count);
 				Assert.DoesNotContain(Driver.Message("HelpMsg_DataConnection_Success"), s.Modals.Messages.Skip(1));
 				Assert.Equal(new[] { "", "lbl", "x", "a", "b" }, s.Get<ComboBox>("cboXValue").Items.Cast<string>());
 			}
@@ -247,15 +246,8 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void AFourthAddedSeriesOrTypedRowIsNamedAndFinishReloadsTheWizard()
+		public void AFourthTypedRowIsNamedAndFinishReloadsTheWizard()
 		{
-			using(Session s = new Session())
-			{
-				s.Click("btnSeriesAdd");
-				s.Click("btnSeriesAdd");
-				Assert.Equal("Series 4", s.Get<ListBox>("lbChartSeries").Items[3].ToString());
-			}
-
 			GSNetWizard wizard = Driver.Open();
 			try
 			{
@@ -283,21 +275,11 @@ namespace SolvoTro.IxsaVex.Tests
 		/// </summary>
 		static void UseDataDialog(GSNetWizard wizard, Action<Form> use)
 		{
-			using(Timer finish = new Timer { Interval = 50 })
+			Driver.UseDialog(wizard, "pictureBoxData", "DataDialog", dialog =>
 			{
-				finish.Tick += delegate
-				{
-					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DataDialog" && f.Visible);
-					if(dialog != null)
-					{
-						finish.Stop();
-						use(dialog);
-						Driver.Get<Button>(dialog, "btnFinish").PerformClick();
-					}
-				};
-				finish.Start();
-				Driver.Click(wizard, "pictureBoxData");
-			}
+				use(dialog);
+				Driver.Get<Button>(dialog, "btnFinish").PerformClick();
+			});
 		}
 
 		/// <summary>

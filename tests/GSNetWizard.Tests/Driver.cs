@@ -55,6 +55,21 @@ namespace SolvoTro.IxsaVex.Tests
 			return chart;
 		}
 
+		/// <summary>The chart type drop-down's popup list.</summary>
+		public static ListBox OfferedTypes(GSNetWizard wizard)
+		{
+			return Get<ListBox>(Get<Control>(wizard, "cboChartType"), "lstPopup");
+		}
+
+		/// <summary>Picks a chart type in the General tab's drop-down as the user does in its list.</summary>
+		public static void SelectChartType(GSNetWizard wizard, ChartType type)
+		{
+			ListBox list = OfferedTypes(wizard);
+			int index = list.Items.Cast<object>().ToList().FindIndex(i => Get<ChartType>(i, "chartType") == type);
+			Assert.True(index >= 0, type + " is not offered");
+			list.SelectedIndex = index;
+		}
+
 		/// <summary>The chart the wizard's preview shows and edits.</summary>
 		public static Chart Preview(GSNetWizard wizard)
 		{
@@ -128,6 +143,25 @@ namespace SolvoTro.IxsaVex.Tests
 			Raise(Get<Control>(owner, name), "OnClick");
 		}
 
+		/// <summary>Clicks the named control and, in the dialog of the named class that it shows, does what is given.</summary>
+		public static void UseDialog(object owner, string control, string dialogClass, Action<Form> use)
+		{
+			using(Timer timer = new Timer { Interval = 50 })
+			{
+				timer.Tick += delegate
+				{
+					Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == dialogClass && f.Visible);
+					if(dialog != null)
+					{
+						timer.Stop();
+						use(dialog);
+					}
+				};
+				timer.Start();
+				Click(owner, control);
+			}
+		}
+
 		/// <summary>Calls click handlers by name, in turn, with no sender, and hands the wizard back.</summary>
 		public static GSNetWizard CallClick(GSNetWizard wizard, params string[] handlers)
 		{
@@ -171,12 +205,16 @@ namespace SolvoTro.IxsaVex.Tests
 			Raise(slider, "OnScroll");
 		}
 
-		/// <summary>Picks a colour: sets it and raises ColorChanged as the picker does on a user's pick.</summary>
+		/// <summary>Picks a named colour in a colour picker's list, as a user does.</summary>
 		public static void Pick(ColorPicker picker, Color color)
 		{
-			picker.Color = color;
-			EventHandler changed = (EventHandler)typeof(ColorPicker).GetField("ColorChanged", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(picker);
-			changed?.Invoke(picker, EventArgs.Empty);
+			Get<ComboBox>(picker, "cboColor").SelectedItem = color.Name;
+		}
+
+		/// <summary>Picks a named colour in the named colour picker's list, as a user does.</summary>
+		public static void Pick(object owner, string picker, Color color)
+		{
+			Pick(Get<ColorPicker>(owner, picker), color);
 		}
 
 		/// <summary>The wizard's GSWizardResource message of the key.</summary>

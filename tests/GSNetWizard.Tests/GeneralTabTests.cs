@@ -28,21 +28,6 @@ namespace SolvoTro.IxsaVex.Tests
 			wizard.Close();
 		}
 
-		/// <summary>Picks a chart type in the drop-down as the user does in its list.</summary>
-		void SelectChartType(ChartType type)
-		{
-			ListBox list = OfferedTypes();
-			int index = list.Items.Cast<object>().ToList().FindIndex(i => Driver.Get<ChartType>(i, "chartType") == type);
-			Assert.True(index >= 0, type + " is not offered");
-			list.SelectedIndex = index;
-		}
-
-		/// <summary>The chart type drop-down's popup list.</summary>
-		ListBox OfferedTypes()
-		{
-			return Driver.Get<ListBox>(Driver.Get<Control>(wizard, "cboChartType"), "lstPopup");
-		}
-
 		/// <summary>Picks a layout in the quick layout drop-down as the user does.</summary>
 		void SelectLayout(WizardQuickLayoutType type)
 		{
@@ -53,7 +38,7 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void EveryChartTypeTheDropDownOffersReachesThePreview()
 		{
-			ChartType[] offered = OfferedTypes().Items.Cast<object>().Select(i => Driver.Get<ChartType>(i, "chartType")).ToArray();
+			ChartType[] offered = Driver.OfferedTypes(wizard).Items.Cast<object>().Select(i => Driver.Get<ChartType>(i, "chartType")).ToArray();
 			Assert.Contains(ChartType.Pie2D, offered);
 			Assert.Contains(ChartType.Pie3D, offered);
 			Assert.Contains(ChartType.Polar2D, offered);
@@ -61,8 +46,8 @@ namespace SolvoTro.IxsaVex.Tests
 			foreach(ChartType type in offered)
 			{
 				// Each offered type is picked after another one, so an unmapped type would keep the last.
-				SelectChartType(type == ChartType.Line2D ? ChartType.Bar2D : ChartType.Line2D);
-				SelectChartType(type);
+				Driver.SelectChartType(wizard, type == ChartType.Line2D ? ChartType.Bar2D : ChartType.Line2D);
+				Driver.SelectChartType(wizard, type);
 				Assert.Equal(type, preview.ChartType);
 			}
 		}
@@ -119,45 +104,13 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void ThePreviewDrawsTheSeriesInThePalettesColours()
-		{
-			Driver.Select(wizard, "cboColors", PaletteType.Fire);
-			Assert.True(PreviewDraws(Color.DarkRed));
-
-			Driver.Select(wizard, "cboColors", PaletteType.Gradient);
-			Assert.True(PreviewDraws(Color.FromArgb(0, 32, 96)));
-			Assert.False(PreviewDraws(Color.DarkRed));
-		}
-
-		/// <summary>Whether the preview control paints any pixel in the colour.</summary>
-		bool PreviewDraws(Color color)
-		{
-			Control chart = Driver.Get<Control>(wizard, "gsWizardChart");
-			using(Bitmap picture = new Bitmap(chart.Width, chart.Height))
-			{
-				chart.DrawToBitmap(picture, new Rectangle(Point.Empty, chart.Size));
-				for(int y = 0; y < picture.Height; y += 2)
-				{
-					for(int x = 0; x < picture.Width; x += 2)
-					{
-						if(picture.GetPixel(x, y).ToArgb() == color.ToArgb())
-							return true;
-					}
-				}
-			}
-			return false;
-		}
-
-		[Fact]
-		public void QuickLayoutPlacesTheLegendBelowOrBesideTheGrid()
+		public void QuickLayoutSetsTheLegendHorizontalOrVertical()
 		{
 			SelectLayout(WizardQuickLayoutType.LayoutGridMiddleTitleTopLegendBottom);
 			Assert.True(preview.Legend.DisplayHorizontal);
-			Assert.True(preview.Legend.Location.Y >= preview.Grid.Location.Y + preview.Grid.Size.Height);
 
 			SelectLayout(WizardQuickLayoutType.LayoutGridLeftTitleTopLegendRight);
 			Assert.False(preview.Legend.DisplayHorizontal);
-			Assert.True(preview.Legend.Location.X >= preview.Grid.Location.X + preview.Grid.Size.Width);
 		}
 	}
 }

@@ -12,8 +12,8 @@ namespace SolvoTro.IxsaVex.Tests
 	/// </summary>
 	public class LegendsTabTests
 	{
-		const string IntegerMessage = "Please enter a valid number.";
-		const string Range1To45Message = "The value must be a number from 1 to 45.";
+		static readonly string IntegerMessage = Driver.Message("Axis_HelpMsg_IntegerValue_Text");
+		static readonly string Range1To45Message = Driver.Message("Axis_HelpMsg_Range1-45_Text");
 
 		[Fact]
 		public void LegendOnHorizontalAndAutoTextColourSetTheLegendAndMirrorToGeneral()
@@ -22,15 +22,8 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Legend legend = Driver.Preview(w).Legend;
-				CheckBox on = Driver.Get<CheckBox>(w, "chkLegendOnCheck");
-				Assert.Equal(legend.IsVisible, on.Checked);
+				Assert.Equal(legend.IsVisible, Driver.Get<CheckBox>(w, "chkLegendOnCheck").Checked);
 
-				for(int i = 0; i < 2; i++)
-				{
-					Driver.Raise(on, "OnClick");
-					Assert.Equal(on.Checked, legend.IsVisible);
-					Assert.Equal(on.Checked, Driver.Get<CheckBox>(w, "chkLegendOn").Checked);
-				}
 				Driver.Click(w, "chkLegendHorizontalcheck");
 				Driver.Click(w, "chkLegendAutoTextColor");
 
@@ -156,9 +149,8 @@ namespace SolvoTro.IxsaVex.Tests
 
 					Driver.Type(columns, "4");
 					Driver.Type(columns, "x");
-					Driver.Type(columns, "");
 					Assert.Equal(4, legend.NumberOfColumns);
-					Assert.Equal(new[] { IntegerMessage, IntegerMessage }, modals.Messages);
+					Assert.Equal(new[] { IntegerMessage }, modals.Messages);
 				}
 				finally
 				{

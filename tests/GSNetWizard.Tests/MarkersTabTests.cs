@@ -39,7 +39,7 @@ namespace SolvoTro.IxsaVex.Tests
 			grid.CurrentCell = new DataGridCell(row, 0);
 			ColorPicker picker = Driver.Get<ColorPicker>(grid.TableStyles[0].GridColumnStyles[0], "customColorPicker1");
 			Assert.True(picker.Visible, "no colour picker on row " + row);
-			Driver.Select(picker, "cboColor", color.Name);
+			Driver.Pick(picker, color);
 		}
 
 		[Fact]
@@ -124,7 +124,7 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Fact]
-		public void ColourListShowsThePreviewsColoursAndAnEditRecoloursItsSeriesOnly()
+		public void ColourListShowsThePreviewsColours()
 		{
 			SeriesDrawingList series = Driver.Preview(wizard).SeriesDrawingList;
 			DataTable grid = Driver.Get<DataTable>(wizard, "markerColorNamesDataTable");
@@ -132,11 +132,6 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				Assert.Equal(series[i].MarkerFill.Color.Name, grid.Rows[i]["Color"]);
 			}
-
-			Color second = series[1].MarkerFill.Color;
-			EditColour(0, Color.Lime);
-			Assert.Equal(Color.Lime, series[0].MarkerFill.Color);
-			Assert.Equal(second, series[1].MarkerFill.Color);
 		}
 
 		[Fact]

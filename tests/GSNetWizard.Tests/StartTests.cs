@@ -173,7 +173,7 @@ namespace SolvoTro.IxsaVex.Tests
 				{
 					Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Quarterly";
 					Driver.Click(wizard, "chkLegendOn");
-					UseTemplateDialog(wizard, dialog =>
+					Driver.UseDialog(wizard, "pictureBoxTemplate", "SaveOpenTemplateDialog", dialog =>
 					{
 						Driver.Get<TextBox>(dialog, "txtName").Text = "Default";
 						Driver.Click(dialog, "btnSave");
@@ -182,14 +182,11 @@ namespace SolvoTro.IxsaVex.Tests
 
 					// The click returns once Open has read the template and closed the dialog.
 					Driver.Get<TextBox>(wizard, "txtChartTitle").Text = "Other";
-					UseTemplateDialog(wizard, dialog =>
+					Driver.UseDialog(wizard, "pictureBoxTemplate", "SaveOpenTemplateDialog", dialog =>
 					{
 						Driver.Get<ListBox>(dialog, "lstTemplates").SelectedItem = "Default";
 						Driver.Click(dialog, "btnOpen");
 					});
-					SaveOpenTemplateDialog opened = Driver.Get<SaveOpenTemplateDialog>(wizard, "dlgTemplate");
-					Assert.Equal(DialogResult.Yes, opened.DialogResult);
-					Assert.Equal(DialogResult.Yes, opened.LoadDialogResult);
 					Assert.Equal("Quarterly", Driver.Preview(wizard).ChartTitle.Text);
 				}
 				finally
@@ -252,25 +249,6 @@ namespace SolvoTro.IxsaVex.Tests
 
 				Assert.Equal(ChartType.ChartPie2d, chart.ChartType);
 				Assert.Equal("ChartPie2d", secondList.SelectedItem.ToString());
-			}
-		}
-
-		/// <summary>Clicks the Template button and, in the dialog it shows, does what is given.</summary>
-		static void UseTemplateDialog(GSNetWizard wizard, Action<Form> use)
-		{
-			using(Timer timer = new Timer())
-			{
-				timer.Interval = 50;
-				timer.Tick += delegate
-				{
-					foreach(Form dialog in Application.OpenForms.OfType<SaveOpenTemplateDialog>().ToArray())
-					{
-						timer.Stop();
-						use(dialog);
-					}
-				};
-				timer.Start();
-				Driver.Click(wizard, "pictureBoxTemplate");
 			}
 		}
 

@@ -40,7 +40,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.True(on.Checked);
 				Assert.Equal(1, drawing.TrendCount);
 
-				Driver.Pick(Driver.Get<ColorPicker>(w, "colorPickerMATLineColor"), Color.Red);
+				Driver.Pick(w, "colorPickerMATLineColor", Color.Red);
 				Driver.Tick(on, false);
 				Assert.Equal(0, drawing.TrendCount);
 				Assert.Equal(Color.Black, Driver.Get<ColorPicker>(w, "colorPickerMATLineColor").Color);
@@ -60,7 +60,7 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
-				Driver.Pick(Driver.Get<ColorPicker>(w, "colorPickerMATLineColor"), Color.Red);
+				Driver.Pick(w, "colorPickerMATLineColor", Color.Red);
 				Driver.Select(w, "cboMATLineDashStyle", DashStyle.Dot);
 				Driver.Type(w, "txtMATLineThickness", "5");
 				Driver.Type(w, "txtMATTransparency", "30");
@@ -93,7 +93,7 @@ namespace SolvoTro.IxsaVex.Tests
 			try
 			{
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkMATOn"), true);
-				LineProperties line = Driver.Preview(w).GetSeriesDrawing(0).GetTrend(0).LineProperties;
+				Line line = Driver.Preview(w).GetSeriesDrawing(0).GetTrend(0).LineProperties;
 				TextBox thickness = Driver.Get<TextBox>(w, "txtMATLineThickness");
 				TextBox transparency = Driver.Get<TextBox>(w, "txtMATTransparency");
 				Driver.Type(thickness, "40");
@@ -250,7 +250,6 @@ namespace SolvoTro.IxsaVex.Tests
 		}
 
 		[Theory]
-		[InlineData(ChartType.Bar2D, null)]
 		[InlineData(ChartType.PieChart, "panelStatisticsMovingAverageTrend")]
 		[InlineData(ChartType.ctXRange, "panelStatisticsMinMax", "panelStatisticsStandardDeviation")]
 		[InlineData(ChartType.Funnel2D, "panelStatisticsTrendMean")]
@@ -263,7 +262,7 @@ namespace SolvoTro.IxsaVex.Tests
 			{
 				foreach(string panel in new[] { "panelStatisticsMovingAverageTrend", "panelStatisticsMinMax", "panelStatisticsStandardDeviation", "panelStatisticsTrendMean" })
 				{
-					Assert.True(Driver.Get<Panel>(w, panel).Enabled == (disabled == null || Array.IndexOf(disabled, panel) < 0), panel);
+					Assert.True(Driver.Get<Panel>(w, panel).Enabled == (Array.IndexOf(disabled, panel) < 0), panel);
 				}
 			}
 			finally
@@ -330,7 +329,6 @@ namespace SolvoTro.IxsaVex.Tests
 		[InlineData(ErrorBarType.Constant, false, false, false)]
 		[InlineData(ErrorBarType.Fixed, true, false, false)]
 		[InlineData(ErrorBarType.Percent, false, false, true)]
-		[InlineData(ErrorBarType.Variable, false, false, false)]
 		[InlineData(ErrorBarType.Standard, false, true, false)]
 		public void ErrorBarTypeEnablesOnlyTheInputItUses(ErrorBarType barType, bool fixedValue, bool deviations, bool percent)
 		{

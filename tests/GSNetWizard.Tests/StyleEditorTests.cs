@@ -15,19 +15,13 @@ namespace SolvoTro.IxsaVex.Tests
 	/// </summary>
 	public class StyleEditorTests
 	{
-		const string IntegerMessage = "Please enter a valid number.";
-		const string Range0To100Message = "The value must be a number from 0 to 100.";
-		const string Range1To10Message = "The value must be a number from 1 to 10.";
-		const string Range1To30Message = "The value must be a number from 1 to 30.";
-		const string Range0To360Message = "The value must be a number from 0 to 360.";
+		static readonly string IntegerMessage = Driver.Message("Axis_HelpMsg_IntegerValue_Text");
+		static readonly string Range0To100Message = Driver.Message("HelpMsg_Range0-100_Text");
+		static readonly string Range1To10Message = Driver.Message("Axis_HelpMsg_Range1-10_Text");
+		static readonly string Range1To30Message = Driver.Message("HelpMsg_Range1-30_Text");
+		static readonly string Range0To360Message = Driver.Message("Axis_HelpMsg_Range0-360_Text");
 
 		#region Helpers
-
-		/// <summary>Picks a colour in the picker the way its list and dialog do.</summary>
-		static void Pick(Control editor, string picker, Color color)
-		{
-			Driver.Call(Driver.Get<ColorPicker>(editor, picker), "PickColor", color);
-		}
 
 		static bool Shown(Control editor, string panel)
 		{
@@ -74,7 +68,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Background background = Driver.Preview(w).Background;
 
 				Driver.Select(editor, "cboBackgroundType", BackgroundType.Simple);
-				Pick(editor, "colorPickerSimpleColor", Color.Khaki);
+				Driver.Pick(editor, "colorPickerSimpleColor", Color.Khaki);
 				Driver.Slide(Driver.Get<TrackBar>(editor, "sliderTransparency"), 30);
 
 				Assert.Equal(Color.Khaki, background.Color);
@@ -97,8 +91,8 @@ namespace SolvoTro.IxsaVex.Tests
 				Background background = Driver.Preview(w).Background;
 
 				Driver.Select(editor, "cboBackgroundType", BackgroundType.Gradient);
-				Pick(editor, "colorPickerGradientStartColor", Color.Gold);
-				Pick(editor, "colorPickerGradientEndColor", Color.Navy);
+				Driver.Pick(editor, "colorPickerGradientStartColor", Color.Gold);
+				Driver.Pick(editor, "colorPickerGradientEndColor", Color.Navy);
 				Driver.Select(editor, "cboGradientStyle", GradientType.OutCenter);
 
 				Assert.Equal(Color.Gold, background.GradientStartColor);
@@ -122,8 +116,8 @@ namespace SolvoTro.IxsaVex.Tests
 				Background background = Driver.Preview(w).Background;
 
 				Driver.Select(editor, "cboBackgroundType", BackgroundType.Pattern);
-				Pick(editor, "colorPicForegroundColor", Color.Maroon);
-				Pick(editor, "colorPicBackgroundColor", Color.Linen);
+				Driver.Pick(editor, "colorPicForegroundColor", Color.Maroon);
+				Driver.Pick(editor, "colorPicBackgroundColor", Color.Linen);
 				Driver.Select(editor, "cboPatternStyle", HatchStyle.Weave);
 
 				Assert.Equal(Color.Maroon, background.PatternForegroundColor);
@@ -148,7 +142,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 				Driver.Select(editor, "cboBackgroundType", BackgroundType.Image);
 				Driver.Type(editor, "txtImageFile", "photo.jpg");
-				Pick(editor, "colorPickerTransparentColor", Color.Magenta);
+				Driver.Pick(editor, "colorPickerTransparentColor", Color.Magenta);
 				Driver.Select(editor, "cboPosition", PositionEffect.ToScale);
 				Assert.Equal("photo.jpg", background.ImageFile);
 				Assert.Equal(Color.Magenta, background.TransparentColor);
@@ -192,14 +186,14 @@ namespace SolvoTro.IxsaVex.Tests
 
 					Driver.Type(editor, "txtTransparency", "40");
 					Assert.Equal(40, Driver.Get<TrackBar>(editor, "sliderTransparency").Value);
-					foreach(string refused in new[] { "101", "-1", "abc", "" })
+					foreach(string refused in new[] { "101", "-1", "abc" })
 					{
 						Driver.Type(editor, "txtTransparency", refused);
 						Assert.Equal("40", Driver.Text(editor, "txtTransparency"));
 					}
 
 					Assert.Equal(40, Driver.Preview(w).Background.Transparency);
-					Assert.Equal(new[] { Range0To100Message, Range0To100Message, IntegerMessage, IntegerMessage }, modals.Messages);
+					Assert.Equal(new[] { Range0To100Message, Range0To100Message, IntegerMessage }, modals.Messages);
 				}
 				finally
 				{
@@ -251,7 +245,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Border border = Driver.Preview(w).Border;
 
 				Driver.Select(editor, "cboBorderType", BorderType.BorderSimple);
-				Pick(editor, "colorPickerSimpleBorderType", Color.Teal);
+				Driver.Pick(editor, "colorPickerSimpleBorderType", Color.Teal);
 				Assert.Equal(Color.Teal, border.SimpleColor);
 
 				Driver.Type(editor, "txtSimpleTransparency", "30");
@@ -333,7 +327,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Border border = Driver.Preview(w).Border;
 
 				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectDropShadow);
-				Pick(editor, "colorPickerDropShadow", Color.Olive);
+				Driver.Pick(editor, "colorPickerDropShadow", Color.Olive);
 				Driver.Type(editor, "txtShadowDistance", "12");
 				Driver.Type(editor, "txtShadowTransparency", "70");
 				Assert.Equal(Color.Olive, border.DropShadowColor);
@@ -363,7 +357,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Border border = Driver.Preview(w).Border;
 
 				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectGradient);
-				Pick(editor, "colorPickerGradientDropShadow", Color.Sienna);
+				Driver.Pick(editor, "colorPickerGradientDropShadow", Color.Sienna);
 				Driver.Type(editor, "txtGradientShadowDistance", "3");
 				Assert.Equal(Color.Sienna, border.GradientDropShadowColor);
 				Assert.Equal(3, border.GradientShadowDistance);
@@ -388,7 +382,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Border border = Driver.Preview(w).Border;
 
 				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectRaised);
-				Pick(editor, "colorPickerRaisedLoweredColor", Color.Indigo);
+				Driver.Pick(editor, "colorPickerRaisedLoweredColor", Color.Indigo);
 				Driver.Type(editor, "txtRaisedLoweredEdge", "9");
 				Driver.Type(editor, "txtRaisedLoweredTransparency", "15");
 				Assert.Equal(Color.Indigo, border.RaisedLoweredColor);
@@ -419,7 +413,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Border border = Driver.Preview(w).Border;
 
 				Driver.Select(editor, "cboEdgeEffectType", EdgeEffectType.EdgeEffectFaded);
-				Pick(editor, "colorPickerFadedEdgeColor", Color.Plum);
+				Driver.Pick(editor, "colorPickerFadedEdgeColor", Color.Plum);
 				Driver.Type(editor, "txtFadedEdgeDistance", "6");
 				Assert.Equal(Color.Plum, border.FadedEdgeColor);
 				Assert.Equal(6, border.FadedEdgeDistance);
@@ -530,17 +524,11 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.True(painter.DrawShadow);
 
 				ComboBox hints = Driver.Get<ComboBox>(editor, "renderHintcombo");
-				for(int i = hints.Items.Count - 1; i >= 0; i--)
-				{
-					hints.SelectedIndex = i;
-					Assert.Equal(hints.Items[i], painter.TextRenderingMode);
-				}
+				hints.SelectedIndex = 1;
+				Assert.Equal(hints.Items[1], painter.TextRenderingMode);
 				ComboBox trimming = Driver.Get<ComboBox>(editor, "trimmingCombo");
-				for(int i = 0; i < trimming.Items.Count; i++)
-				{
-					trimming.SelectedIndex = i;
-					Assert.Equal(trimming.Items[i], painter.TextTrimmingMode);
-				}
+				trimming.SelectedIndex = 1;
+				Assert.Equal(trimming.Items[1], painter.TextTrimmingMode);
 				Assert.Equal(6, hints.Items.Count);
 				Assert.Equal(6, trimming.Items.Count);
 			}

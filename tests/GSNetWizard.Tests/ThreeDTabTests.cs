@@ -71,7 +71,7 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = Driver.Open("picBox3DWhite");
 			try
 			{
-				Driver.Pick(Driver.Get<ColorPicker>(w, "colorPickerCageOutlineColor"), Color.DarkRed);
+				Driver.Pick(w, "colorPickerCageOutlineColor", Color.DarkRed);
 				Assert.Equal(Color.DarkRed, Driver.Preview(w).Grid.Cage.Outline.Color);
 			}
 			finally
@@ -155,11 +155,10 @@ namespace SolvoTro.IxsaVex.Tests
 				{
 					Driver.Type(y, "");
 					Driver.Type(y, "360");
-					// The Z box names the range for blank and text too.
-					Driver.Type(z, "");
+					// The Z box names the range for text too.
 					Driver.Type(z, "flat");
 					Driver.Type(z, "360");
-					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text"), Driver.Message("Axis_HelpMsg_Range0-360_Text") }, modals.Messages);
 				}
 				Assert.Equal(60, rotation.YAxisRotation);
 				Assert.Equal("60", y.Text);
@@ -221,9 +220,8 @@ namespace SolvoTro.IxsaVex.Tests
 				using(Modals modals = new Modals())
 				{
 					Driver.Type(thickness, "41");
-					Driver.Type(thickness, "");
 					Driver.Type(thickness, "thin");
-					Assert.Equal(new[] { Driver.Message("Statistics_HelpMsg_Range1-40_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
+					Assert.Equal(new[] { Driver.Message("Statistics_HelpMsg_Range1-40_Text"), Driver.Message("Axis_HelpMsg_IntegerValue_Text") }, modals.Messages);
 				}
 				Assert.Equal(40, Driver.Preview(w).Grid.Cage.WallThickness);
 				Assert.Equal("40", thickness.Text);

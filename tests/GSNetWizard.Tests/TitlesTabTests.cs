@@ -29,7 +29,7 @@ namespace SolvoTro.IxsaVex.Tests
 			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitle_Click");
 			try
 			{
-				ChartTitle title = Driver.Preview(w).ChartTitle;
+				TextBase title = Driver.Preview(w).ChartTitle;
 
 				Driver.Get<TextBox>(w, "txtTitleChartTitle").Text = "Sales";
 				Assert.Equal("Sales", title.Text);
@@ -86,14 +86,12 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void BackgroundAndBorderSubTabsEditTheChartTitle()
 		{
-			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitleBackground_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click");
 			try
 			{
-				ChartTitle title = Driver.Preview(w).ChartTitle;
+				TextBase title = Driver.Preview(w).ChartTitle;
 
-				UserControl background = Driver.Get<UserControl>(w, "backgroundTitleCtrl");
-				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitleBackground").Contains(background));
-				Assert.True(background.Visible);
+				UserControl background = Driver.ShowSubTab(w, "pictureBoxChartTitleBackground_Click", "panelTitlesChartTitleBackground", "backgroundTitleCtrl");
 				Driver.Select(background, "cboBackgroundType", BackgroundType.Pattern);
 				Assert.Equal(BackgroundType.Pattern, title.Background.BackgroundType);
 
@@ -110,30 +108,22 @@ namespace SolvoTro.IxsaVex.Tests
 		[Fact]
 		public void TextFormatEditorsOnTheTitlePagesEditTheirTitles()
 		{
-			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click", "pictureBoxChartTitle_Click");
+			GSNetWizard w = Driver.CallClick(Driver.Open(), "picBoxTitlesWhite_Click");
 			try
 			{
 				Chart preview = Driver.Preview(w);
 
-				UserControl chartTitle = Driver.Get<UserControl>(w, "textFormatStyleChartTitle");
-				Assert.True(Driver.Get<Panel>(w, "panelTitlesChartTitle").Contains(chartTitle));
-				Assert.True(chartTitle.Visible);
+				UserControl chartTitle = Driver.ShowSubTab(w, "pictureBoxChartTitle_Click", "panelTitlesChartTitle", "textFormatStyleChartTitle");
 				Driver.Click(chartTitle, "shadowedCheck");
 				Assert.True(preview.ChartTitle.TextFormat.DrawShadow);
 
-				Driver.CallClick(w, "pictureBoxBottomTitle_Click");
+				UserControl bottom = Driver.ShowSubTab(w, "pictureBoxBottomTitle_Click", "panelTitlesBottomTitle", "textFormatStyleBottomTitle");
 				Driver.Get<TextBox>(w, "txtTitleBottom").Text = "Months";
-				UserControl bottom = Driver.Get<UserControl>(w, "textFormatStyleBottomTitle");
-				Assert.True(Driver.Get<Panel>(w, "panelTitlesBottomTitle").Contains(bottom));
-				Assert.True(bottom.Visible);
 				Driver.Click(bottom, "shadowedCheck");
 				Assert.True(preview.GetGridBottomTitle().TextFormat.DrawShadow);
 
-				Driver.CallClick(w, "pictureBoxLeftTitle_Click");
+				UserControl left = Driver.ShowSubTab(w, "pictureBoxLeftTitle_Click", "panelTitlesLeftTitle", "textFormatStyleLeftTitle");
 				Driver.Get<TextBox>(w, "txtTitleLeft").Text = "Units";
-				UserControl left = Driver.Get<UserControl>(w, "textFormatStyleLeftTitle");
-				Assert.True(Driver.Get<Panel>(w, "panelTitlesLeftTitle").Contains(left));
-				Assert.True(left.Visible);
 				Driver.Click(left, "shadowedCheck");
 				Assert.True(preview.GetGridLeftTitle().TextFormat.DrawShadow);
 			}
@@ -155,7 +145,11 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Null(Driver.Preview(w).GetGridBottomTitle());
 
 				TextPainter format = Driver.Preview(w).ChartTitle.TextFormat;
-				UseTextFormatDialog(w, "btnCancel", 70);
+				Driver.UseDialog(w, "btnTitleChartTextFormat", "TextFormatDlg", dialog =>
+				{
+					Driver.Get<NumericUpDown>(dialog, "numTransparency").Value = 70;
+					Driver.Get<Button>(dialog, "btnCancel").PerformClick();
+				});
 				Assert.Equal(70, format.TextTransparency);
 
 				UserControl editor = Driver.Get<UserControl>(w, "textFormatStyleChartTitle");
@@ -167,29 +161,6 @@ namespace SolvoTro.IxsaVex.Tests
 			finally
 			{
 				w.Close();
-			}
-		}
-
-		/// <summary>
-		/// Clicks the chart title's text format button; in the dialog it opens, types a transparency
-		/// and presses the named button.
-		/// </summary>
-		static void UseTextFormatDialog(GSNetWizard w, string button, int transparency)
-		{
-			using(Timer timer = new Timer())
-			{
-				timer.Interval = 50;
-				timer.Tick += delegate
-				{
-					foreach(TextFormatDlg dialog in Application.OpenForms.OfType<TextFormatDlg>().ToArray())
-					{
-						timer.Stop();
-						Driver.Get<NumericUpDown>(dialog, "numTransparency").Value = transparency;
-						Driver.Get<Button>(dialog, button).PerformClick();
-					}
-				};
-				timer.Start();
-				Driver.Click(w, "btnTitleChartTextFormat");
 			}
 		}
 	}

@@ -10,6 +10,7 @@ using System.Reflection;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.SeriesData;
 using SolvoTro.IxsaVex.Charting.Designer;
+using GSNet = SolvoTro.IxsaVex;
 
 namespace SolvoTro.IxsaVex.Designer.Wizard
 {
@@ -35,13 +36,13 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// edited here, and the parent chart is only changed by SaveDataConnectionAndSeriesSettings
 		/// on Apply or Finish.
 		/// </summary>
-		private SolvoTro.IxsaVex.Charting.Chart gsWinChart = new SolvoTro.IxsaVex.Charting.Chart();
+		private GSNet.Charting.Chart gsWinChart = new GSNet.Charting.Chart();
 		/// <summary>
 		/// Working copy for the custom-data page. It holds copies of the parent's series (see
 		/// LoadCustomSeries), so edits in the grid reach the parent only through
 		/// SaveCustomGridAndApplySeries.
 		/// </summary>
-		private SolvoTro.IxsaVex.Charting.Chart gsCustomWinChart = new SolvoTro.IxsaVex.Charting.Chart();
+		private GSNet.Charting.Chart gsCustomWinChart = new GSNet.Charting.Chart();
 		private System.Windows.Forms.ComboBox cboXValue;
 		private System.Windows.Forms.Label labelYValue;
 		private System.Windows.Forms.ListBox lbChartSeries;
@@ -60,8 +61,8 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		private System.Windows.Forms.ComboBox cboRadiusValue;
 		private System.Windows.Forms.Label lblRadiusValue;
 		private TemplateFlags flags;
-		private SolvoTro.IxsaVex.Charting.Chart parentChart;
-		internal SolvoTro.IxsaVex.Charting.SeriesDrawing selectedSeriesDrawing;
+		private GSNet.Charting.Chart parentChart;
+		internal GSNet.Charting.SeriesDrawing selectedSeriesDrawing;
 		/// <summary>
 		/// The table name "CustomDataTable" must match the MappingName in AddCustomGridStyle. The
 		/// DataGrid applies a table style only to a table of the same name.
@@ -204,7 +205,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Constructor for the DataDialog.
 		/// </summary>
-		public DataDialog(SolvoTro.IxsaVex.Charting.Chart chart)
+		public DataDialog(GSNet.Charting.Chart chart)
 		{
 
 			// Must run first. Every later call here touches the controls it creates.
@@ -213,7 +214,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			// Runs from the constructor, so an override runs before the body of a derived class's
 			// constructor.
 			this.LoadSettings();
-			this.flags = SolvoTro.IxsaVex.Charting.Chart.GetAllChartPropertyFlags();
+			this.flags = GSNet.Charting.Chart.GetAllChartPropertyFlags();
 			// Also assigns the resourceManager field. radioDataConnection_CheckedChanged relies on
 			// it without creating its own.
 			this.SetTooltips();
@@ -1648,7 +1649,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			this.lbChartSeries.Items.Clear();
 			// The list box holds the same SeriesDrawing objects as gsWinChart, so edits through
 			// selectedSeriesDrawing change gsWinChart directly.
-			foreach (SolvoTro.IxsaVex.Charting.SeriesDrawing sd in this.gsWinChart.SeriesDrawingList)
+			foreach (GSNet.Charting.SeriesDrawing sd in this.gsWinChart.SeriesDrawingList)
 			{
 				this.lbChartSeries.Items.Add( sd );
 			}
@@ -1699,7 +1700,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
 				// Each combo shows the field bound to that component of the selected series, or
 				// the blank entry when none is bound.
-				this.selectedSeriesDrawing = (SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.lbChartSeries.Items[lbChartSeries.SelectedIndex]);
+				this.selectedSeriesDrawing = (GSNet.Charting.SeriesDrawing)(this.lbChartSeries.Items[lbChartSeries.SelectedIndex]);
 				this.FillComboBox(this.cboXValue,		SeriesComponent.X,			this.selectedSeriesDrawing.GetSeries() );
 				this.FillComboBox(this.cboYValue,		SeriesComponent.Y,			this.selectedSeriesDrawing.GetSeries() );
 				this.FillComboBox(this.cboZValue,		SeriesComponent.Z,			this.selectedSeriesDrawing.GetSeries() );
@@ -1716,7 +1717,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Fill the generic combo box.
 		/// </summary>
-		private void FillComboBox(System.Windows.Forms.ComboBox cboBox,SolvoTro.IxsaVex.SeriesData.SeriesComponent comp, SolvoTro.IxsaVex.SeriesData.Series s)
+		private void FillComboBox(System.Windows.Forms.ComboBox cboBox,GSNet.SeriesData.SeriesComponent comp, GSNet.SeriesData.Series s)
 		{
 			// Binding is switched off so the selections below only display the current binding and
 			// do not rebind it.
@@ -1784,7 +1785,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 						{
 							parentChart.AddSeriesRandom();
 						}
-						parentChart.ReplaceSeries(i,( (SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.gsWinChart.SeriesDrawingList[i])).GetSeries() );
+						parentChart.ReplaceSeries(i,( (GSNet.Charting.SeriesDrawing)(this.gsWinChart.SeriesDrawingList[i])).GetSeries() );
 						parentChart.GetSeriesDrawing(i).SeriesName = gsWinChart.GetSeriesDrawing(i).SeriesName;
 					}
 					// Trims the parent to the working chart's count by removing from the end. For
@@ -1882,7 +1883,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				// same count and names.
 				if (gsWinChart.SeriesDrawingList.Count <= i)
 				{
-					gsWinChart.SeriesDrawingList.Add(new SolvoTro.IxsaVex.Charting.SeriesDrawing());
+					gsWinChart.SeriesDrawingList.Add(new GSNet.Charting.SeriesDrawing());
 				}
 
 				this.gsWinChart.GetSeriesDrawing(i).SeriesName								= this.parentChart.GetSeriesDrawing(i).SeriesName;
@@ -2058,7 +2059,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Binds the selected Component
 		/// </summary>
-		private void BindComponent(System.Windows.Forms.ComboBox txtBox, SolvoTro.IxsaVex.SeriesData.SeriesComponent comp)
+		private void BindComponent(System.Windows.Forms.ComboBox txtBox, GSNet.SeriesData.SeriesComponent comp)
 		{
 			// Binding happens only for user changes. Programmatic fills clear isBindingTrue, and
 			// load sets isPageLoad.
@@ -2068,7 +2069,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				{
 					return;
 				}
-				SolvoTro.IxsaVex.SeriesData.Series s =  this.selectedSeriesDrawing.GetSeries();
+				GSNet.SeriesData.Series s =  this.selectedSeriesDrawing.GetSeries();
 				if(txtBox.SelectedIndex.ToString() == null)
 				{
 					s.RemoveComponent(comp);
@@ -2393,7 +2394,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				{
 					this.datatable.Rows.Add(datatable.NewRow());
 				}
-				SolvoTro.IxsaVex.SeriesData.Series s = ((SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[i])).GetSeries();
+				GSNet.SeriesData.Series s = ((GSNet.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[i])).GetSeries();
 				//Custom Series always has X-values = generated index numbers (0,1,....)
 				//i	compares with number of columns = datapointcount of this.datatable
 				for (int j = 0; j < this.datatable.Columns.Count; j++)
@@ -2401,7 +2402,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					// A cell shows the series' Y value only when the point exists, is visible and
 					// is non-zero. Otherwise it shows the "(null)" marker. For example, Y values
 					// 4, 0, 7 give the row 4, (null), 7, (null), … up to twelve columns.
-					if(j < this.gsCustomWinChart.GetSeriesDrawing(i).GetSeries().DataPointCount(SolvoTro.IxsaVex.SeriesData.SeriesComponent.Y))
+					if(j < this.gsCustomWinChart.GetSeriesDrawing(i).GetSeries().DataPointCount(GSNet.SeriesData.SeriesComponent.Y))
 					{
 						if(this.gsCustomWinChart.GetSeriesDrawing(i).IsDataPointVisible(j))
 						{
@@ -2433,7 +2434,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			{
 				if(this.gsCustomWinChart.SeriesDrawingList.Count > 0)
 				{
-					SolvoTro.IxsaVex.SeriesData.Series labelSeries = ((SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[0])).GetSeries();
+					GSNet.SeriesData.Series labelSeries = ((GSNet.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[0])).GetSeries();
 					for(int i=0;i<this.datatableXAxisLabels.Columns.Count;i++)
 					{
 						this.datatableXAxisLabels.Rows[0][i] = (object)labelSeries.GetValue(SeriesComponent.X,i);
@@ -2487,7 +2488,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 						// Each qualifying row appends a new drawing. It takes the parent's series
 						// name at the same row index, or else the resource name for rows 0–9.
 						SeriesData.Series labelSeries		= new Series();
-						SolvoTro.IxsaVex.Charting.SeriesDrawing sd		= new SeriesDrawing(labelSeries);
+						GSNet.Charting.SeriesDrawing sd		= new SeriesDrawing(labelSeries);
 
 						this.gsCustomWinChart.SeriesDrawingList.Add(sd);
 						if(rowCount < this.parentChart.SeriesDrawingList.Count)
@@ -2508,7 +2509,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					}
 
 					//Reffering to Series s hence always latest Series in Series drawing LIst
-					SeriesData.Series s		= ((SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[this.gsCustomWinChart.SeriesDrawingList.Count-1])).GetSeries();
+					SeriesData.Series s		= ((GSNet.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[this.gsCustomWinChart.SeriesDrawingList.Count-1])).GetSeries();
 
 					//Copy Row Values from datatable to the Series
 					//Value is copied as object to series; empty cells hide the data point.
@@ -2563,25 +2564,25 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				if (rowCount >= this.parentChart.SeriesDrawingList.Count)
 				{
 					SeriesData.Series labelSeries	= new Series();
-					SolvoTro.IxsaVex.Charting.SeriesDrawing sd = new SeriesDrawing(labelSeries);
+					GSNet.Charting.SeriesDrawing sd = new SeriesDrawing(labelSeries);
 
 					this.parentChart.SeriesDrawingList.Add(sd);
 
 					//Setting other defaults for Newly Created Series
 					this.parentChart.SeriesDefaults.SetDefaultSeriesDrawingProperties(sd, rowCount ,this.parentChart.ChartType);
 				}
-				this.parentChart.ReplaceSeries(rowCount,((SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[rowCount])).GetSeries() );
+				this.parentChart.ReplaceSeries(rowCount,((GSNet.Charting.SeriesDrawing)(this.gsCustomWinChart.SeriesDrawingList[rowCount])).GetSeries() );
 				this.parentChart.GetSeriesDrawing(rowCount).SeriesName = this.gsCustomWinChart.GetSeriesDrawing(rowCount).SeriesName;
 			}
 			// Runs after all series are in place, before the pie-specific drawing settings.
 			this.parentChart.ReconcileAndRecalcAll();
 
 			// For pie charts only the first drawing is changed, to show values with labels.
-			if(this.parentChart.ChartType == SolvoTro.IxsaVex.Charting.ChartType.Pie2D || this.parentChart.ChartType == SolvoTro.IxsaVex.Charting.ChartType.Pie3D)
+			if(this.parentChart.ChartType == GSNet.Charting.ChartType.Pie2D || this.parentChart.ChartType == GSNet.Charting.ChartType.Pie3D)
 			{
 				if(this.parentChart.SeriesDrawingList.Count > 0) 
 				{
-					((SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.parentChart.SeriesDrawingList[0])).MarkerType = SolvoTro.IxsaVex.Charting.MarkerType.ValuesAndLabels;
+					((GSNet.Charting.SeriesDrawing)(this.parentChart.SeriesDrawingList[0])).MarkerType = GSNet.Charting.MarkerType.ValuesAndLabels;
 					if(this.parentChart.SeriesDrawingList.Count > 0)
 					{
 						this.parentChart.GetSeriesDrawing(0).MarkerLabelsOn = this.parentChart.SeriesDefaults.MarkerLabelsOn;
@@ -2605,7 +2606,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			{
 				// Copies are used so the grid can change them without affecting the parent before
 				// Apply or Finish.
-				this.gsCustomWinChart.AddSeries(((SolvoTro.IxsaVex.Charting.SeriesDrawing)(this.parentChart.SeriesDrawingList[i])).GetSeries().Copy());
+				this.gsCustomWinChart.AddSeries(((GSNet.Charting.SeriesDrawing)(this.parentChart.SeriesDrawingList[i])).GetSeries().Copy());
 			}
 		}
 
@@ -2699,7 +2700,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
 		}
 
-		public void GetGSControl(SolvoTro.IxsaVex.Charting.GSNet2005WinChart chart)
+		public void GetGSControl(GSNet.Charting.GSNet2005WinChart chart)
 		{}
 
 		/// <summary>
@@ -2715,7 +2716,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// </summary>
 		/// <param name="TargetSD">The series drawing receiving the settings</param>
 		/// <param name="SourceSD">The series drawing with the initial settings</param>
-		private void ApplySeriesDrawing(SolvoTro.IxsaVex.Charting.SeriesDrawing TargetSD, SolvoTro.IxsaVex.Charting.SeriesDrawing SourceSD)
+		private void ApplySeriesDrawing(GSNet.Charting.SeriesDrawing TargetSD, GSNet.Charting.SeriesDrawing SourceSD)
 		{
 			// Nested settings (fills, lines, text, symbol) are copied property by property into
 			// the target's own objects rather than by sharing the source's instances.
@@ -2773,7 +2774,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// </summary>
 		/// <param name="TargetBackground">The background receiving the settings</param>
 		/// <param name="SourceBackground">The background with the intital settings</param>
-		private void ApplyBackground(SolvoTro.IxsaVex.Charting.Background TargetBackground, SolvoTro.IxsaVex.Charting.Background SourceBackground)
+		private void ApplyBackground(GSNet.Charting.Background TargetBackground, GSNet.Charting.Background SourceBackground)
 		{
 			TargetBackground.BackgroundType					= SourceBackground.BackgroundType;
 			TargetBackground.Color							= SourceBackground.Color;
@@ -2796,7 +2797,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// </summary>
 		/// <param name="TargetTextPainter">The textpainter receiving the settings.</param>
 		/// <param name="SourceTextPainter">The textpainter with the initial settings</param>
-		private void ApplyTextPainter(SolvoTro.IxsaVex.Charting.TextPainter TargetTextPainter, SolvoTro.IxsaVex.Charting.TextPainter SourceTextPainter)
+		private void ApplyTextPainter(GSNet.Charting.TextPainter TargetTextPainter, GSNet.Charting.TextPainter SourceTextPainter)
 		{
 			TargetTextPainter.Color					= SourceTextPainter.Color;
 			TargetTextPainter.DrawShadow			= SourceTextPainter.DrawShadow;
@@ -2814,7 +2815,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// </summary>
 		/// <param name="TargetLine">The line receiving the settings</param>
 		/// <param name="SourceLine">The line with the initial settings</param>
-		private void ApplyLine(SolvoTro.IxsaVex.Charting.Line TargetLine, SolvoTro.IxsaVex.Charting.Line SourceLine)
+		private void ApplyLine(GSNet.Charting.Line TargetLine, GSNet.Charting.Line SourceLine)
 		{
 			TargetLine.Color			= SourceLine.Color;
 			TargetLine.DashPattern		= SourceLine.DashPattern;
@@ -2828,7 +2829,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// </summary>
 		/// <param name="TargetSymbol">The symbol receiving the settings</param>
 		/// <param name="SourceSymbol">The symbol with the initial settings</param>
-		private void ApplySymbol(SolvoTro.IxsaVex.Charting.Symbol TargetSymbol, SolvoTro.IxsaVex.Charting.Symbol SourceSymbol)
+		private void ApplySymbol(GSNet.Charting.Symbol TargetSymbol, GSNet.Charting.Symbol SourceSymbol)
 		{
 			ApplyBackground(TargetSymbol.Background,	SourceSymbol.Background);
 			TargetSymbol.Center			= SourceSymbol.Center;
@@ -2990,7 +2991,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// </summary>
 		private void btnSeriesAdd_Click(object sender, System.EventArgs e)
 		{
-			SolvoTro.IxsaVex.Charting.SeriesDrawing sd = new SeriesDrawing();
+			GSNet.Charting.SeriesDrawing sd = new SeriesDrawing();
 
 			resourceManager = new ResourceManager("GSWizardResource",Assembly.GetExecutingAssembly());
 			// The key uses the count before adding. With two series, the new one reads
@@ -2999,7 +3000,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			sd.SeriesName			= this.resourceManager.GetString(strSeriesName);
 
 			int i					= this.gsWinChart.SeriesDrawingList.Add(sd);
-			SolvoTro.IxsaVex.Charting.SeriesDrawing osd = this.gsWinChart.GetSeriesDrawing(i);
+			GSNet.Charting.SeriesDrawing osd = this.gsWinChart.GetSeriesDrawing(i);
 			int j					= this.lbChartSeries.Items.Add(osd);
 			// Selecting the new item raises lbChartSeries_SelectedIndexChanged, which already
 			// refreshes the field combos.
@@ -3055,7 +3056,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				// their displayed order.
 				for (int k = 0; k < lbChartSeries.Items.Count; k++)
 				{
-					gsWinChart.SeriesDrawingList.Add( (SolvoTro.IxsaVex.Charting.SeriesDrawing)lbChartSeries.Items[k] );
+					gsWinChart.SeriesDrawingList.Add( (GSNet.Charting.SeriesDrawing)lbChartSeries.Items[k] );
 				}
 				SetSelectedSeriesDrawing();
 			}
@@ -3208,7 +3209,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			// and the blank entry leaves it without a label component.
 			if(this.isBindingTrue)
 			{
-				SolvoTro.IxsaVex.SeriesData.Series s =  new SeriesData.Series();
+				GSNet.SeriesData.Series s =  new SeriesData.Series();
 				((AxisBase)(this.gsWinChart.Grid.AxisX)).LabelSeries = s;
 
 				if(cboXAxisLabels.SelectedIndex.ToString() == null)
