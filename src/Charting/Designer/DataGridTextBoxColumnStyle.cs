@@ -42,6 +42,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 		protected override void Abort(int rowNum) 
 		{
 			isEditing = false;
+			customTextBox.Bounds = Rectangle.Empty;
 			// Edit attaches the handler on each call, so Abort and Commit detach it to keep one
 			// subscription.
 			customTextBox.TextChanged -= new EventHandler(TextValueChanged);
