@@ -273,6 +273,8 @@ namespace SolvoTro.IxsaVex.Charting
 
 		private void galleryList_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
+			if( galleryList.SelectedIndex < 0 )
+				return;
 			WizardGalleryItem wg = (WizardGalleryItem) galleryList.Items[galleryList.SelectedIndex];
 			
 			// Only a real change writes the chart and refreshes the pages. UpdatePages leads back
