@@ -128,7 +128,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void btnTemplate_Click(object sender, System.EventArgs e)
         {
             dlgTemplate = new SaveOpenTemplateDialog(gsWizardChart.Chart);
-            dlgTemplate.Show();
+            dlgTemplate.ShowDialog();
             if (dlgTemplate.DialogResult == DialogResult.Yes)
             {
                 if (dlgTemplate.LoadDialogResult == DialogResult.Yes)
@@ -250,7 +250,7 @@ namespace SolvoTro.IxsaVex.Designer
                 {
                     RegistryKey LocalMachineKey = Registry.LocalMachine;
                     RegistryKey subKey =
-                        LocalMachineKey.CreateSubKey(WIZARD_REGKEY_TEMPLATES);
+                        LocalMachineKey.OpenSubKey(WIZARD_REGKEY_TEMPLATES, false);
 
                     // The path is built as templateDirectory + "//" + name + ".xml" and then
                     // normalised. For example, "C:\T" and "Blue" give "C:\T//Blue.xml", which
@@ -679,7 +679,7 @@ namespace SolvoTro.IxsaVex.Designer
                     {
                         RegistryKey LocalMachineKey = Registry.LocalMachine;
                         RegistryKey subKey =
-                            LocalMachineKey.CreateSubKey(WIZARD_REGKEY_TEMPLATES);
+                            LocalMachineKey.OpenSubKey(WIZARD_REGKEY_TEMPLATES, false);
 
                         string filePath = Path.GetFullPath(
                             subKey.GetValue("templateDirectory") + @"//" + cboTemplates.SelectedItem.ToString() + ".xml");

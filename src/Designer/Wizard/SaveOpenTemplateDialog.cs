@@ -84,19 +84,6 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 
 		#endregion
 
-		#region Public Methods
-
-		/// <summary>
-		/// Shows the dialog and returns once it has closed, so the caller reads DialogResult and
-		/// LoadDialogResult after it.
-		/// </summary>
-		public new void Show()
-		{
-			ShowDialog();
-		}
-
-		#endregion
-
 		#region Private Methods
 
 		/// <summary>
