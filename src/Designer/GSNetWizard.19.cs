@@ -309,6 +309,7 @@ namespace SolvoTro.IxsaVex.Designer
                         panelZAxis.Visible = false;
                         panelXAxisTextFormat.Visible = false;
                         panelYAxisTextFormat.Visible = false;
+                        panelZAxisTextFormat.Visible = false;
 
                         picBoxXAxisWhite.SelectedTab = true;
                         picBoxYAxisWhite.SelectedTab = false;

@@ -368,6 +368,8 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.True(format.Visible);
 				Driver.Click(format, "shadowedCheck");
 			}
+			Driver.Click(wizard, "picBoxXAxisWhite");
+			Assert.False(Driver.Get<Control>(wizard, "panelZAxisTextFormat").Visible);
 			Assert.True(preview.Grid.Axis3DY.LabelProperties.DrawShadow);
 			Assert.True(preview.Grid.Axis3DZ.LabelProperties.DrawShadow);
 			Assert.False(preview.Grid.AxisY.LabelProperties.DrawShadow);
