@@ -73,7 +73,14 @@ namespace SolvoTro.IxsaVex.Designer
 		{
 			if(radioButtonXAxisModeCategory.Checked)
 			{
-				gsWizardChart.Chart.Grid.AxisX.AxisMode = AxisMode.Category ;
+				if(IsChart3D(gsWizardChart.Chart.ChartType.ToString()))
+				{
+					gsWizardChart.Chart.Grid.Axis3DX.AxisMode = AxisMode.Category ;
+				}
+				else
+				{
+					gsWizardChart.Chart.Grid.AxisX.AxisMode = AxisMode.Category ;
+				}
 				gsWizardChart.Chart.RecalcLayout();
 				SetIsDirty(true);
 			}
@@ -86,7 +93,14 @@ namespace SolvoTro.IxsaVex.Designer
 		{
 			if(radioButtonXAxisModeNumeric.Checked)
 			{
-				gsWizardChart.Chart.Grid.AxisX.AxisMode = AxisMode.Numeric ;
+				if(IsChart3D(gsWizardChart.Chart.ChartType.ToString()))
+				{
+					gsWizardChart.Chart.Grid.Axis3DX.AxisMode = AxisMode.Numeric ;
+				}
+				else
+				{
+					gsWizardChart.Chart.Grid.AxisX.AxisMode = AxisMode.Numeric ;
+				}
 				gsWizardChart.Chart.RecalcLayout();
 				SetIsDirty(true);
 			}
