@@ -40,14 +40,21 @@ namespace SolvoTro.IxsaVex.Tests
 			using(Session s = new Session())
 			{
 				s.Connect(Connection, table.Query);
+				s.Get<ComboBox>("cboXAxisLabels").SelectedItem = "lbl";
 				NpgsqlConnectionStringBuilder noDatabase = new NpgsqlConnectionStringBuilder(Pg) { Database = "no_such_database_" + table.Name };
 
-				s.Connect("Provider=PostgreSQL;" + noDatabase, table.Query);
 				s.Connect(Connection, "SET TIME ZONE 'UTC'");
+				s.Connect("Provider=PostgreSQL;" + noDatabase, table.Query);
 
 				Assert.Equal(3, s.Modals.Messages.Count);
 				Assert.DoesNotContain(Driver.Message("HelpMsg_DataConnection_Success"), s.Modals.Messages.Skip(1));
 				Assert.Equal(new[] { "", "lbl", "x", "a", "b" }, s.Get<ComboBox>("cboXValue").Items.Cast<string>());
+
+				// The connection is typed back right without a new test: the kept label column
+				// still reads the rows it was listed from.
+				Driver.Type(s.Get<TextBox>("txtConnectionString"), Connection);
+				s.Click("btnApply");
+				Assert.Equal("Mar", ((AxisBase)s.Chart.Grid.AxisPie).GetUserLabel(2));
 			}
 		}
 

@@ -2118,6 +2118,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			// DataSource assignments below change selections, which must not rebind the selected
 			// series.
 			this.isBindingTrue = false;
+			DataSet previousDataset = this.dataset;
 
 			// Reads the text boxes directly, so this works before the Leave handlers have copied
 			// the text into gsWinChart.
@@ -2193,7 +2194,9 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			}
 			catch(System.Exception exp)
 			{
-				// On failure the combos keep their previous lists.
+				// On failure the combos keep their previous lists, and the data set they came from
+				// is kept with them.
+				this.dataset = previousDataset;
 				if(!this.isPageLoad)
 				{
 					System.Windows.Forms.MessageBox.Show(exp.Message);
