@@ -109,10 +109,10 @@ namespace SolvoTro.IxsaVex.Designer
 				Microsoft.Win32.RegistryKey rootKey =
 						Microsoft.Win32.Registry.LocalMachine;
 
-				// CreateSubKey opens or creates the key, so the first run creates it. Any registry
+				// OpenSubKey opens the key read-only; a missing key is skipped. Any registry
 				// failure is swallowed and the field values stay as they are.
 				Microsoft.Win32.RegistryKey designerKey =
-					rootKey.CreateSubKey(
+					rootKey.OpenSubKey(
 						DESIGNERS_REGKEY_SECTION +
 							GetRegistrySectionName());
 
@@ -141,7 +141,7 @@ namespace SolvoTro.IxsaVex.Designer
 
 						// from the default designer set
 						Microsoft.Win32.RegistryKey designerKey2 =
-							rootKey.CreateSubKey(
+							rootKey.OpenSubKey(
 								DESIGNERS_REGKEY_SECTION + "DefaultDesigner" );
 
 						//
@@ -298,6 +298,8 @@ namespace SolvoTro.IxsaVex.Designer
 				bitmap = new Bitmap(pictureStream);
 				// The bitmap is stretched over the whole client area on each paint.
 				e.Graphics.DrawImage(bitmap, ClientRectangle);
+				bitmap.Dispose();
+				pictureStream.Dispose();
 			}
 			// The flags are set on every paint; repeating them changes nothing further.
 			SetStyle(System.Windows.Forms.ControlStyles.DoubleBuffer, true);
