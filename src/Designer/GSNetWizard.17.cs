@@ -490,11 +490,11 @@ namespace SolvoTro.IxsaVex.Designer
 			this.cboTemplates.Items.Clear();
 
 			RegistryKey rkey = Registry.LocalMachine;
-			// CreateSubKey opens the key if it exists and creates it otherwise. Templates are only
+			// OpenSubKey opens the key read-only; a missing key lists nothing. Templates are only
 			// listed when the templateDirectory value is present, and in that case "None" is
 			// always the first item.
-			RegistryKey subKey = rkey.CreateSubKey(WIZARD_REGKEY_TEMPLATES);
-			if(subKey.GetValue("templateDirectory") != null)
+			RegistryKey subKey = rkey.OpenSubKey(WIZARD_REGKEY_TEMPLATES, false);
+			if(subKey != null && subKey.GetValue("templateDirectory") != null)
 			{
 				string  strFilePath = Path.GetFullPath(Convert.ToString(subKey.GetValue("templateDirectory")));
 				DirectoryInfo directoryinfo = null;
