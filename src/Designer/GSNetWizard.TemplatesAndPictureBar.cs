@@ -215,17 +215,17 @@ namespace SolvoTro.IxsaVex.Designer
         {
             // The setting goes under the current user's hive. The key is created if it is missing,
             // and any registry error is swallowed, so the preference may silently go unsaved.
-            RegistryKey LocalMachineKey = Registry.CurrentUser;
+            RegistryKey CurrentUserKey = Registry.CurrentUser;
             try
             {
-                RegistryKey subKey = LocalMachineKey.OpenSubKey(WIZARD_REGKEY_AUTORUN, true);
+                RegistryKey subKey = CurrentUserKey.OpenSubKey(WIZARD_REGKEY_AUTORUN, true);
                 if (subKey != null)
                 {
                     subKey.SetValue("AutoRun", this.chkAutoRun.Checked.ToString());
                 }
                 else
                 {
-                    subKey = LocalMachineKey.CreateSubKey(WIZARD_REGKEY_AUTORUN);
+                    subKey = CurrentUserKey.CreateSubKey(WIZARD_REGKEY_AUTORUN);
                     subKey.SetValue("AutoRun", this.chkAutoRun.Checked.ToString());
                 }
             }
