@@ -370,16 +370,13 @@ namespace SolvoTro.IxsaVex.Designer {
         }
 
         /// <summary>
-        /// Two layouts exist. Flat charts show the axis-background tab. Charts that are 3D or have
-        /// a ChartType value of 310 or 320 hide it and place the grid-border image at Top 228
-        /// instead of 163.
+        /// Two layouts exist. Flat charts show the axis-background tab. Charts that are 3D or pies
+        /// hide it and place the grid-border image at Top 228 instead of 163.
         /// </summary>
         private void SelectBackgroundSubTab(string tabName) {
             _redraw = false;
             _redrawPaint = false;
-            // The casts compare the raw enum values, so these two types are matched by number and
-            // not by name. Any change to those enum values would move them to the other branch.
-            if (!IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()) && ((int)gsWizardChart.Chart.ChartType != 310) && ((int)gsWizardChart.Chart.ChartType != 320)) {
+            if (!IsChart3D(this.gsWizardChart.Chart.ChartType.ToString()) && (gsWizardChart.Chart.ChartType != ChartType.Pie2D) && (gsWizardChart.Chart.ChartType != ChartType.Pie3D)) {
                 pictureBoxAxisBackground.Visible = true;
                 pictureBoxGridBorder.Visible = true;
                 switch (tabName) {
