@@ -2059,7 +2059,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 		/// <summary>
 		/// Binds the selected Component
 		/// </summary>
-		private void BindComponent(System.Windows.Forms.ComboBox txtBox, GSNet.SeriesData.SeriesComponent comp)
+		private void BindComponent(System.Windows.Forms.ComboBox cboBox, GSNet.SeriesData.SeriesComponent comp)
 		{
 			// Binding happens only for user changes. Programmatic fills clear isBindingTrue, and
 			// load sets isPageLoad.
@@ -2070,24 +2070,24 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					return;
 				}
 				GSNet.SeriesData.Series s =  this.selectedSeriesDrawing.GetSeries();
-				if(txtBox.SelectedIndex.ToString() == null)
+				if(cboBox.SelectedIndex.ToString() == null)
 				{
 					s.RemoveComponent(comp);
 					return;
 				}
 				// "@randomize" and "@userdata" are matched exactly and case-sensitively.
 				// "@userdata" leaves the component as it is.
-				if(string.Compare("@randomize", txtBox.SelectedItem.ToString()) == 0)
+				if(string.Compare("@randomize", cboBox.SelectedItem.ToString()) == 0)
 				{
 					s.RandomizeComponent(comp, 5, 1, 100);
 					return;
 				}
-				if(string.Compare("@userdata", txtBox.SelectedItem.ToString()) == 0)
+				if(string.Compare("@userdata", cboBox.SelectedItem.ToString()) == 0)
 				{
 					return;
 				}
 				// The blank entry unbinds the component.
-				if(string.Compare("", txtBox.SelectedItem.ToString()) == 0)
+				if(string.Compare("", cboBox.SelectedItem.ToString()) == 0)
 				{
 					s.RemoveComponent(comp);
 					return;
@@ -2096,7 +2096,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				// sees the field-source message.
 				try 
 				{
-					s.BindComponent(comp, this.gsWinChart.OleDBConnect.OleDBDataProvider, txtBox.SelectedItem.ToString());
+					s.BindComponent(comp, this.gsWinChart.OleDBConnect.OleDBDataProvider, cboBox.SelectedItem.ToString());
 					this.gsWinChart.RecalcLayout();
 				} 
 				catch (System.Exception) 
@@ -2477,7 +2477,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 				// blank gives colCount 2.
 				for(int j=0;j<this.datatable.Columns.Count;j++)
 				{
-					if(this.datatable.Rows[(int)rowCount].ItemArray.GetValue(j) != null && this.datatable.Rows[(int)rowCount].ItemArray.GetValue(j).ToString().Trim() != "" &&this.datatable.Rows[(int)rowCount].ItemArray.GetValue(j).ToString().Trim() !="(null)" && colCount < j )
+					if(this.datatable.Rows[rowCount].ItemArray.GetValue(j) != null && this.datatable.Rows[rowCount].ItemArray.GetValue(j).ToString().Trim() != "" &&this.datatable.Rows[rowCount].ItemArray.GetValue(j).ToString().Trim() !="(null)" && colCount < j )
 					{
 						colCount = j;
 					}
@@ -2490,8 +2490,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 					{
 						// Each qualifying row appends a new drawing. It takes the parent's series
 						// name at the same row index, or else the resource name for rows 0–9.
-						SeriesData.Series labelSeries		= new Series();
-						GSNet.Charting.SeriesDrawing sd		= new SeriesDrawing(labelSeries);
+						GSNet.Charting.SeriesDrawing sd		= new SeriesDrawing(new Series());
 
 						this.gsCustomWinChart.SeriesDrawingList.Add(sd);
 						if(rowCount < this.parentChart.SeriesDrawingList.Count)
@@ -2523,10 +2522,10 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 						// point. Cells after colCount are not set.
 						if(a<=colCount)
 						{
-							if(this.datatable.Rows[(int)rowCount].ItemArray.GetValue(a) != null &&this.datatable.Rows[(int)rowCount].ItemArray.GetValue(a).ToString().Trim() != "" && this.datatable.Rows[(int)rowCount].ItemArray.GetValue(a).ToString().Trim() !="(null)")
+							if(this.datatable.Rows[rowCount].ItemArray.GetValue(a) != null &&this.datatable.Rows[rowCount].ItemArray.GetValue(a).ToString().Trim() != "" && this.datatable.Rows[rowCount].ItemArray.GetValue(a).ToString().Trim() !="(null)")
 							{
 								this.gsCustomWinChart.GetSeriesDrawing(this.gsCustomWinChart.SeriesDrawingList.Count-1).ShowDataPoint(a);
-								s.SetValue(SeriesComponent.Y,a,this.datatable.Rows[(int)rowCount].ItemArray.GetValue(a));
+								s.SetValue(SeriesComponent.Y,a,this.datatable.Rows[rowCount].ItemArray.GetValue(a));
 							}
 							else
 							{
@@ -2566,8 +2565,7 @@ namespace SolvoTro.IxsaVex.Designer.Wizard
 			{
 				if (rowCount >= this.parentChart.SeriesDrawingList.Count)
 				{
-					SeriesData.Series labelSeries	= new Series();
-					GSNet.Charting.SeriesDrawing sd = new SeriesDrawing(labelSeries);
+					GSNet.Charting.SeriesDrawing sd = new SeriesDrawing(new Series());
 
 					this.parentChart.SeriesDrawingList.Add(sd);
 
