@@ -34,8 +34,8 @@ namespace SolvoTro.IxsaVex.Designer
                 scrollbarHeight,
                 diff_right,
                 diff_bottom,
-                hscrollbarwidth,
-                vscrollbarwidth;
+                frameWidth,
+                frameHeight;
             UxThemeStyle _uxStyle;
             //Set current wizard size and location mechainsm to avoid accessing form
             //outside the working area
@@ -51,8 +51,8 @@ namespace SolvoTro.IxsaVex.Designer
             diff_bottom = this.Size.Height - this.panelChart.Height + 10;
             // Width of the non-client frame (border and any scroll bar). It is subtracted when the
             // panel is shrunk so that the whole form still fits the working area.
-            hscrollbarwidth = this.Size.Width - this.ClientSize.Width;
-            vscrollbarwidth = this.Size.Height - this.ClientSize.Height;
+            frameWidth = this.Size.Width - this.ClientSize.Width;
+            frameHeight = this.Size.Height - this.ClientSize.Height;
 			// The panel starts at the full chart size and is only reduced when that would push the
 			// form past the working area.
 			this.panelChart.Size=this.Chart.Size;
@@ -62,7 +62,7 @@ namespace SolvoTro.IxsaVex.Designer
                 // one scroll bar height, so the horizontal scroll bar that AutoScroll adds does
                 // not cover the chart. Example: screen 1280, diff_right 310, frame 16 gives width
                 // 954.
-                this.panelChart.Size = new System.Drawing.Size(screenWidth - diff_right - hscrollbarwidth, this.panelChart.Size.Height + scrollbarHeight);
+                this.panelChart.Size = new System.Drawing.Size(screenWidth - diff_right - frameWidth, this.panelChart.Size.Height + scrollbarHeight);
                 // The form moves to the left edge because its clamped width is sized to fill the
                 // working area from x = 0.
                 this.Location = new System.Drawing.Point(0, this.Location.Y);
@@ -74,7 +74,7 @@ namespace SolvoTro.IxsaVex.Designer
             {
                 // Same rule vertically: the height is clamped and the width grows by one vertical
                 // scroll bar width.
-                this.panelChart.Size = new System.Drawing.Size(this.panelChart.Size.Width + scrollbarwidth, screenHeight - diff_bottom - vscrollbarwidth);
+                this.panelChart.Size = new System.Drawing.Size(this.panelChart.Size.Width + scrollbarwidth, screenHeight - diff_bottom - frameHeight);
                 this.Location = new System.Drawing.Point(this.Location.X, 0);
             }
 

@@ -95,20 +95,20 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 		private void txtPieAxis3DThickness_Leave(object sender, System.EventArgs e)
 		{
-			int intPieAxis3DRotationNewValue = 0 ;
+			int intPieAxis3DThicknessNewValue = 0 ;
 			bool boolIsNumberEntered = true ;
 			try
 			{
 				if (txtPieAxis3DThickness.Text.Trim() != String.Empty)
 				{
-					intPieAxis3DRotationNewValue = int.Parse(txtPieAxis3DThickness.Text) ;
+					intPieAxis3DThicknessNewValue = int.Parse(txtPieAxis3DThickness.Text) ;
 				}
 				else
 				{
 					// An empty box is replaced with the minimum thickness and then checked and
 					// applied like any typed value.
 					txtPieAxis3DThickness.Text = "1" ;
-					intPieAxis3DRotationNewValue = 1 ;
+					intPieAxis3DThicknessNewValue = 1 ;
 				}
 			}
 			catch
@@ -120,9 +120,9 @@ namespace SolvoTro.IxsaVex.Designer
 			if (boolIsNumberEntered)
 			{
 				// Thickness must be between 1 and 10. An empty box is treated as 1, the minimum.
-				if (intPieAxis3DRotationNewValue>=1 && intPieAxis3DRotationNewValue<=10)
+				if (intPieAxis3DThicknessNewValue>=1 && intPieAxis3DThicknessNewValue<=10)
 				{				
-					sliderPieAxis3DThickness.Value = intPieAxis3DRotationNewValue;
+					sliderPieAxis3DThickness.Value = intPieAxis3DThicknessNewValue;
 					gsWizardChart.Chart.SeriesDrawingList.GetSeriesDrawing(0).Pie3DThickness = sliderPieAxis3DThickness.Value;
 					gsWizardChart.Chart.RecalcLayout();
 				}
@@ -540,18 +540,18 @@ namespace SolvoTro.IxsaVex.Designer
 		}
 		private void txtAxisRadarMajorTickCount_Leave(object sender, System.EventArgs e)
 		{
-			int intRadarMajorTickCount = 0 ;
+			int intRadarMinorTicks = 0 ;
 			bool boolIsNumberEntered = false ;
 			try
 			{
 				if (txtAxisRadarMajorTickCount.Text.Trim() != String.Empty)
 				{
-					intRadarMajorTickCount = int.Parse(txtAxisRadarMajorTickCount.Text) ;
+					intRadarMinorTicks = int.Parse(txtAxisRadarMajorTickCount.Text) ;
 				}
 				else
 				{
 					txtAxisRadarMajorTickCount.Text = "0" ;
-					intRadarMajorTickCount = 0 ;
+					intRadarMinorTicks = 0 ;
 				}
 				boolIsNumberEntered = true ;
 			}
@@ -565,7 +565,7 @@ namespace SolvoTro.IxsaVex.Designer
 			if (boolIsNumberEntered)
 			{
 				// This box writes to MinorTicks, even though its name says major tick count.
-				gsWizardChart.Chart.Grid.AxisRadar.MinorTicks = intRadarMajorTickCount ;
+				gsWizardChart.Chart.Grid.AxisRadar.MinorTicks = intRadarMinorTicks ;
 				gsWizardChart.Chart.RecalcLayout();
 				SetIsDirty(true);
 			}

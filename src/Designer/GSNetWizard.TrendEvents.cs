@@ -44,10 +44,9 @@ namespace SolvoTro.IxsaVex.Designer
         private void txtMATLineThickness_MouseLeave(object sender, System.EventArgs e)
         {
             int value = 0;
-            // hasError stays true only while the text parses, so true means "go on and apply". It
-            // is set to false when parsing fails or the value is out of range, and the closing
-            // block then copies the slider value back into the box.
-            bool hasError = true;
+            // isValid is set to false when parsing fails or the value is out of range, and the
+            // closing block then copies the slider value back into the box.
+            bool isValid = true;
             try
             {
                 if(txtMATLineThickness.Text.Trim() != String.Empty)
@@ -65,11 +64,11 @@ namespace SolvoTro.IxsaVex.Designer
             }
             catch
             {
-                hasError = false;                
+                isValid = false;                
                 MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 txtMATLineThickness.Focus();
             }
-            if(hasError)
+            if(isValid)
             {
                 // The range is checked before the slider is assigned, because a TrackBar throws if
                 // Value is set outside its Minimum..Maximum. Keep this check in step with the
@@ -91,10 +90,10 @@ namespace SolvoTro.IxsaVex.Designer
                 else
                 {
                     MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-40_Text"));
-                    hasError = false;
+                    isValid = false;
                 }
             }
-            if(!hasError)
+            if(!isValid)
             {
                 txtMATLineThickness.Text = sliderMATLineThickness.Value.ToString();                
             }
@@ -103,7 +102,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void txtMATTransparency_MouseLeave(object sender, System.EventArgs e)
         {
             int value = 0;
-            bool hasError = true;
+            bool isValid = true;
             try
             {
                 if(txtMATTransparency.Text.Trim() != String.Empty)
@@ -118,11 +117,11 @@ namespace SolvoTro.IxsaVex.Designer
             }
             catch
             {
-                hasError = false;
+                isValid = false;
                 MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 txtMATTransparency.Focus();
             }
-            if(hasError)
+            if(isValid)
             {
                 // Transparency accepts 0..100, so a blank box, written back as "0", passes and
                 // clears the transparency.
@@ -143,10 +142,10 @@ namespace SolvoTro.IxsaVex.Designer
                 else
                 {
                     MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-100_Text"));
-                    hasError = false;
+                    isValid = false;
                 }
             }
-            if(!hasError)
+            if(!isValid)
             {
                 txtMATTransparency.Text = sliderMATTransparency.Value.ToString();
             }
@@ -174,7 +173,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void txtMATPointToAvg_Leave(object sender, System.EventArgs e)
         { 
           int value = 0;
-          bool hasError = true;
+          bool isValid = true;
           try
           {
             if(txtMATPointToAvg.Text.Trim() != String.Empty)
@@ -194,13 +193,13 @@ namespace SolvoTro.IxsaVex.Designer
           }
           catch
           {
-            hasError = false;                
+            isValid = false;                
             MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
             txtMATPointToAvg.Text = "1";
             txtMATPointToAvg.Focus();
 
           }
-          if(hasError)
+          if(isValid)
           {
             TrendMovingAvgMid obj = GetMATObject();
             if(obj != null)
@@ -448,7 +447,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void txtMinMaxLineThickness_Leave(object sender, System.EventArgs e)
         {
             int value = 0;
-            bool hasError = true;
+            bool isValid = true;
             try
             {
                 if(txtMinMaxLineThickness.Text.Trim() != String.Empty)
@@ -465,11 +464,11 @@ namespace SolvoTro.IxsaVex.Designer
             }
             catch
             {
-                hasError = false;                
+                isValid = false;                
                 MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 txtMinMaxLineThickness.Focus();
             }
-            if(hasError)
+            if(isValid)
             {
                 if(value >= 1 && value <= 40)
                 {
@@ -485,10 +484,10 @@ namespace SolvoTro.IxsaVex.Designer
                 else
                 {
                     MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-40_Text"));
-                    hasError = false;
+                    isValid = false;
                 }
             }
-            if(!hasError)
+            if(!isValid)
             {
                 txtMinMaxLineThickness.Text = sliderMinMaxLineThickness.Value.ToString();                
             }
@@ -513,7 +512,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void txtMinMaxTransparency_Leave(object sender, System.EventArgs e)
         {
             int value = 0;
-            bool hasError = true;
+            bool isValid = true;
             try
             {
                 if(txtMinMaxTransparency.Text.Trim() != String.Empty)
@@ -528,11 +527,11 @@ namespace SolvoTro.IxsaVex.Designer
             }
             catch
             {
-                hasError = false;
+                isValid = false;
                 MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 txtMinMaxTransparency.Focus();
             }
-            if(hasError)
+            if(isValid)
             {
                 if(value >= 0 && value <= 100)
                 {
@@ -550,10 +549,10 @@ namespace SolvoTro.IxsaVex.Designer
                 else
                 {
                     MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-100_Text"));
-                    hasError = false;
+                    isValid = false;
                 }
             }
-            if(!hasError)
+            if(!isValid)
             {
                 txtMinMaxTransparency.Text = sliderMinMaxTransparency.Value.ToString();
             }
@@ -780,7 +779,7 @@ namespace SolvoTro.IxsaVex.Designer
         private void txtStandardDeviationLineThickness_Leave(object sender, System.EventArgs e)
         {
             int value = 0;
-            bool hasError = true;
+            bool isValid = true;
             try
             {
                 if(txtStandardDeviationLineThickness.Text.Trim() != String.Empty)
@@ -795,11 +794,11 @@ namespace SolvoTro.IxsaVex.Designer
             }
             catch
             {
-                hasError = false;                
+                isValid = false;                
                 MessageBox.Show(resourceManager.GetString("Axis_HelpMsg_IntegerValue_Text"));
                 txtStandardDeviationLineThickness.Focus();
             }
-            if(hasError)
+            if(isValid)
             {
                 // Checked before the slider is assigned, because the TrackBar rejects values
                 // outside its limits.
@@ -817,10 +816,10 @@ namespace SolvoTro.IxsaVex.Designer
                 else
                 {
                     MessageBox.Show(resourceManager.GetString("Statistics_HelpMsg_Range1-40_Text"));
-                    hasError = false;
+                    isValid = false;
                 }
             }
-            if(!hasError)
+            if(!isValid)
             {
                 txtStandardDeviationLineThickness.Text = sliderStandardDeviationLineThickness.Value.ToString();                
             }
