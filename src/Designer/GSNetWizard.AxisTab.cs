@@ -65,7 +65,7 @@ namespace SolvoTro.IxsaVex.Designer
 
                 SelectPieInnerTab("PieAxis");
             }
-            else if (IsPolar(gsWizardChart.Chart.ChartType.ToString().ToString()))
+            else if (IsPolar(gsWizardChart.Chart.ChartType.ToString()))
             {
                 SelectPolarAxisTab("Angular");
 

@@ -232,8 +232,7 @@ namespace SolvoTro.IxsaVex.Designer
             gsWizardChart.Chart.SeriesDefaults.MarkerOutlineThickness = sliderMarkerOutlineThickness.Value;
             gsWizardChart.Chart.SeriesDefaults.MarkerOutlineEnabled = chkMarkersOutlineOn.Checked;
             gsWizardChart.Chart.SeriesDefaults.SymbolsOn = chkSymbolOn.Checked;
-            // The slider value is truncated to int, so a fractional size drops its fraction.
-            gsWizardChart.Chart.SeriesDefaults.SymbolSize = (int)sliderSymbolSize.Value;
+            gsWizardChart.Chart.SeriesDefaults.SymbolSize = sliderSymbolSize.Value;
         }
 
         private void FillMarkersTab() {

@@ -176,9 +176,9 @@ namespace SolvoTro.IxsaVex.Designer
 			// The layout is recalculated once, after all property copies, not once per change.
 			gsWizardChart.Chart.RecalcLayout();
             
-            this.panelChart.Top = System.Convert.ToInt32((this.panelBody.Height - this.panelChart.Height) / 2); 
+            this.panelChart.Top = (this.panelBody.Height - this.panelChart.Height) / 2; 
             // The button area starts at the horizontal middle of the final form width.
-            this.panelButtonArea.Left = int.Parse((width / 2).ToString());
+            this.panelButtonArea.Left = width / 2;
             if (!this.IsWizardAsApplication)
             {
                 // Outside the application mode, the button area shrinks by the save-image button
@@ -192,22 +192,22 @@ namespace SolvoTro.IxsaVex.Designer
             
             // Each page panel is centred inside panelBody. Example: body 400 high with a page 300
             // high gives Top = 50.
-            this.panelTab.Left = System.Convert.ToInt32((width - this.panelTab.Width) / 2);
+            this.panelTab.Left = (width - this.panelTab.Width) / 2;
             // The close button sits at 83% of the form width, so it moves with the width computed
             // above.
             this.pictureBoxClose.Left = width - System.Convert.ToInt32(0.17 * width);
-            this.panelGeneral.Top = System.Convert.ToInt32((panelBody.Height - this.panelGeneral.Height) / 2);
-            this.panelAxis.Top = System.Convert.ToInt32((panelBody.Height - this.panelAxis.Height) / 2);
-            this.panelAxisPie.Top = System.Convert.ToInt32((panelBody.Height - this.panelAxisPie.Height) / 2);
-            this.panelAxisPolar.Top = System.Convert.ToInt32((panelBody.Height - this.panelAxisPolar.Height) / 2);
-            this.panelAxisRadar.Top = System.Convert.ToInt32((panelBody.Height - this.panelAxisRadar.Height) / 2);
-            this.panelMarkers.Top = System.Convert.ToInt32((panelBody.Height - this.panelMarkers.Height) / 2);
-            this.panelLegends.Top = System.Convert.ToInt32((panelBody.Height - this.panelLegends.Height) / 2);
-            this.panelTitles.Top = System.Convert.ToInt32((panelBody.Height - this.panelTitles.Height) / 2);
-            this.panelBackground.Top = System.Convert.ToInt32((panelBody.Height - this.panelBackground.Height) / 2);            
-            this.panelStatistics.Top = System.Convert.ToInt32((panelBody.Height - this.panelStatistics.Height) / 2);
-            this.panelAnnotations.Top = System.Convert.ToInt32((panelBody.Height - this.panelAnnotations.Height) / 2);
-            this.panel3D.Top = System.Convert.ToInt32((panelBody.Height - this.panel3D.Height) / 2);
+            this.panelGeneral.Top = (panelBody.Height - this.panelGeneral.Height) / 2;
+            this.panelAxis.Top = (panelBody.Height - this.panelAxis.Height) / 2;
+            this.panelAxisPie.Top = (panelBody.Height - this.panelAxisPie.Height) / 2;
+            this.panelAxisPolar.Top = (panelBody.Height - this.panelAxisPolar.Height) / 2;
+            this.panelAxisRadar.Top = (panelBody.Height - this.panelAxisRadar.Height) / 2;
+            this.panelMarkers.Top = (panelBody.Height - this.panelMarkers.Height) / 2;
+            this.panelLegends.Top = (panelBody.Height - this.panelLegends.Height) / 2;
+            this.panelTitles.Top = (panelBody.Height - this.panelTitles.Height) / 2;
+            this.panelBackground.Top = (panelBody.Height - this.panelBackground.Height) / 2;            
+            this.panelStatistics.Top = (panelBody.Height - this.panelStatistics.Height) / 2;
+            this.panelAnnotations.Top = (panelBody.Height - this.panelAnnotations.Height) / 2;
+            this.panel3D.Top = (panelBody.Height - this.panel3D.Height) / 2;
 
             // The auto-run check box is right-aligned with the button area and placed 8 pixels
             // above it. It must come after the button area's final Left and Width.

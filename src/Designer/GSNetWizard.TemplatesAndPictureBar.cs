@@ -152,7 +152,7 @@ namespace SolvoTro.IxsaVex.Designer
         {
             // This matches on the enum's name. Any other layout type falls through unchanged, but
             // the layout is still recalculated and marked dirty.
-            switch (((object)cboQuickLayout.SelectedQuickLayoutType).ToString())
+            switch (cboQuickLayout.SelectedQuickLayoutType.ToString())
             {
                 case "None":
                     this.gsWizardChart.Chart.QuickLayout(QuickLayoutType.None);

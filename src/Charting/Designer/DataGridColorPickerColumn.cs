@@ -112,7 +112,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
                     // commas.
                     selectedName = "" + selectedColor.R + "," + selectedColor.G + "," + selectedColor.B + "";
                 }
-                SetColumnValueAtRow(dataSource, rowNum, Convert.ToString(selectedName));
+                SetColumnValueAtRow(dataSource, rowNum, selectedName);
             }
             catch (Exception exception)
             {

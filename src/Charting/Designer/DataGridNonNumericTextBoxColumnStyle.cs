@@ -68,7 +68,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 				if(customTextBox.Text.Trim() == "" || customTextBox.Text.Trim() == "(null)" || customTextBox.Text.Trim() == "null")
 					SetColumnValueAtRow(dataSource, rowNum, "(null)");
 				else
-					SetColumnValueAtRow(dataSource, rowNum, System.Convert.ToString(customTextBox.Text));
+					SetColumnValueAtRow(dataSource, rowNum, customTextBox.Text);
 			}
 			catch(Exception)
 			{

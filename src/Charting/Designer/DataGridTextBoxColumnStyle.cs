@@ -72,7 +72,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 					// original string, not the double, is what gets stored, so "1.50" stays
 					// "1.50".
 					Convert.ToDouble(customTextBox.Text);
-					SetColumnValueAtRow(dataSource, rowNum, System.Convert.ToString(customTextBox.Text));
+					SetColumnValueAtRow(dataSource, rowNum, customTextBox.Text);
 				}
 			}
 			catch(Exception)
