@@ -328,9 +328,8 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 		private void lstPopup_DrawItem(object sender, DrawItemEventArgs e) 
 		{
 			WizardGalleryItem galItem = (WizardGalleryItem) lstPopup.Items[e.Index];
-			Rectangle bounds = e.Bounds;
-			Rectangle imgRect = 
-					new Rectangle(bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
+			Rectangle rowRect = 
+					new Rectangle(e.Bounds.X, e.Bounds.Y, e.Bounds.Width, e.Bounds.Height);
 			String sType = galItem.ToString();
 			
 			StringFormat fmt = new StringFormat();
@@ -339,16 +338,16 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 			
 			// The text starts 100 pixels in, leaving room for the preview drawn 10 pixels in and 5
 			// down.
-			Rectangle textRect = new Rectangle(imgRect.X+100, imgRect.Y,
-				imgRect.Width, imgRect.Height);
-			Rectangle imageDrawRect = new Rectangle(imgRect.X+10, imgRect.Y+5,
-				imgRect.Width, imgRect.Height);
+			Rectangle textRect = new Rectangle(rowRect.X+100, rowRect.Y,
+				rowRect.Width, rowRect.Height);
+			Rectangle imageDrawRect = new Rectangle(rowRect.X+10, rowRect.Y+5,
+				rowRect.Width, rowRect.Height);
 
 			SolidBrush MyBrush = new SolidBrush(Color.Gainsboro);
 			SolidBrush TxtBrush = new SolidBrush(Color.Black);
 			// The background is filled first, then the text, then the image, so the preview paints
 			// on top.
-			e.Graphics.FillRectangle(MyBrush,imgRect);
+			e.Graphics.FillRectangle(MyBrush,rowRect);
 			e.Graphics.DrawString(sType,new Font("Arial", 9), TxtBrush, textRect, fmt);
 			e.Graphics.Flush(System.Drawing.Drawing2D.FlushIntention.Sync);
 			galItem.DrawImage(e.Graphics, imageDrawRect);
@@ -357,14 +356,14 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 			// and a black outline.
 			if((e.State & DrawItemState.Selected) != 0)
 			{
-				SolidBrush SeletedTxtBrush = new SolidBrush(Color.LightYellow);
+				SolidBrush selectedBrush = new SolidBrush(Color.LightYellow);
 				Pen mypen = new Pen(Color.Black, 1);
-				e.Graphics.FillRectangle(SeletedTxtBrush,imgRect); 
+				e.Graphics.FillRectangle(selectedBrush,rowRect); 
 				e.Graphics.DrawString(sType,new Font("Arial", 9,FontStyle.Bold), TxtBrush, textRect, fmt); 
-				e.Graphics.DrawRectangle(mypen,imgRect);
+				e.Graphics.DrawRectangle(mypen,rowRect);
 				e.Graphics.Flush(System.Drawing.Drawing2D.FlushIntention.Sync);
 				galItem.DrawImage(e.Graphics, imageDrawRect);
-				SeletedTxtBrush.Dispose();
+				selectedBrush.Dispose();
 				TxtBrush.Dispose();
 				mypen.Dispose();
 			}//end if-else
@@ -373,7 +372,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 			e.DrawFocusRectangle();
 			// The dark gray border is drawn last and separates the rows.
 			Pen borderPen = new Pen(Color.DarkGray, 1);
-			e.Graphics.DrawRectangle(borderPen, imgRect);
+			e.Graphics.DrawRectangle(borderPen, rowRect);
 			borderPen.Dispose();
 		}//end lstPopup_DrawItem
 		

@@ -112,36 +112,36 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 					{
 						ThePaintGraphics.TranslateTransform(x, y);
 						{
-							SolidBrush withBlock = new SolidBrush(FillColor);
+							SolidBrush fillBrush = new SolidBrush(FillColor);
 							try
 							{
 								// The fill is drawn before the border so the border stroke stays
 								// visible on top.
-								ThePaintGraphics.FillPath(withBlock, TheRoundedRectangle);
+								ThePaintGraphics.FillPath(fillBrush, TheRoundedRectangle);
 							}
 							finally
 							{
-								if (withBlock != null)
-									((IDisposable) withBlock).Dispose();
+								if (fillBrush != null)
+									fillBrush.Dispose();
 							}
-							SolidBrush withBlock1 = new SolidBrush(BorderColor);
+							SolidBrush borderBrush = new SolidBrush(BorderColor);
 							try
 							{
-								Pen withBlock2 = new Pen(withBlock1);
+								Pen borderPen = new Pen(borderBrush);
 								try
 								{
-									ThePaintGraphics.DrawPath(withBlock2, TheRoundedRectangle);
+									ThePaintGraphics.DrawPath(borderPen, TheRoundedRectangle);
 								}
 								finally
 								{
-									if (withBlock2 != null)
-										((IDisposable) withBlock2).Dispose();
+									if (borderPen != null)
+										borderPen.Dispose();
 								}
 							}
 							finally
 							{
-								if (withBlock1 != null)
-									((IDisposable) withBlock1).Dispose();
+								if (borderBrush != null)
+									borderBrush.Dispose();
 							}
 							// Reading Transform returns a copy, so this disposes that copy only;
 							// the caller's matrix is restored from SaveMatrix on the next line.
@@ -157,13 +157,13 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 					finally
 					{
 						if (SaveMatrix != null)
-							((IDisposable) SaveMatrix).Dispose();
+							SaveMatrix.Dispose();
 					}
 				}
 				finally
 				{
 					if (TheRoundedRectangle != null)
-						((IDisposable) TheRoundedRectangle).Dispose();
+						TheRoundedRectangle.Dispose();
 				}
 			}
 			catch (Exception)
@@ -301,44 +301,44 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 							{
 								// Painting order is background, then panel fill, then panel
 								// border; each layer covers the one before it.
-								SolidBrush withBlock = new SolidBrush(BackColor);
+								SolidBrush backBrush = new SolidBrush(BackColor);
 								try
 								{
-									ThePaintGraphics.FillPath(withBlock, MyRectangle);
+									ThePaintGraphics.FillPath(backBrush, MyRectangle);
 								}
 								finally
 								{
-									if (withBlock != null)
-										((IDisposable) withBlock).Dispose();
+									if (backBrush != null)
+										backBrush.Dispose();
 								}
-								SolidBrush withBlock1 = new SolidBrush(FillColor);
+								SolidBrush fillBrush = new SolidBrush(FillColor);
 								try
 								{
-									ThePaintGraphics.FillPath(withBlock1, TheRoundedRectangle);
+									ThePaintGraphics.FillPath(fillBrush, TheRoundedRectangle);
 								}
 								finally
 								{
-									if (withBlock1 != null)
-										((IDisposable) withBlock1).Dispose();
+									if (fillBrush != null)
+										fillBrush.Dispose();
 								}
-								SolidBrush withBlock2 = new SolidBrush(BorderColor);
+								SolidBrush borderBrush = new SolidBrush(BorderColor);
 								try
 								{
-									Pen withBlock3 = new Pen(withBlock2);
+									Pen borderPen = new Pen(borderBrush);
 									try
 									{
-										ThePaintGraphics.DrawPath(withBlock3, TheRoundedRectangle);
+										ThePaintGraphics.DrawPath(borderPen, TheRoundedRectangle);
 									}
 									finally
 									{
-										if (withBlock3 != null)
-											((IDisposable) withBlock3).Dispose();
+										if (borderPen != null)
+											borderPen.Dispose();
 									}
 								}
 								finally
 								{
-									if (withBlock2 != null)
-										((IDisposable) withBlock2).Dispose();
+									if (borderBrush != null)
+										borderBrush.Dispose();
 								}
 								if (ThePaintGraphics.Transform != null)
 								{
@@ -350,19 +350,19 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 						finally
 						{
 							if (SaveMatrix != null)
-								((IDisposable) SaveMatrix).Dispose();
+								SaveMatrix.Dispose();
 						}
 					}
 					finally
 					{
 						if (TheRoundedRectangle != null)
-							((IDisposable) TheRoundedRectangle).Dispose();
+							TheRoundedRectangle.Dispose();
 					}
 				}
 				finally
 				{
 					if (MyRectangle != null)
-						((IDisposable) MyRectangle).Dispose();
+						MyRectangle.Dispose();
 				}
 			}
 			catch (Exception)
