@@ -315,11 +315,6 @@ namespace SolvoTro.IxsaVex.Designer
 		/// </summary>
 		private void LoadDefaultLegendProp()
 		{
-			// These are the integer values of Chart.ChartType that this dialog treats as the 2D
-			// and 3D pie types.
-			const int pieChartType = 310;
-			const int pieChartType3D = 320;
-
 			// The list is rebuilt from SeriesDrawingList so list index i always matches series
 			// drawing i; the name handlers rely on that.
 			lbDataSeriesText.Items.Clear();
@@ -341,10 +336,10 @@ namespace SolvoTro.IxsaVex.Designer
 			txtNoOfColumns.Text = ((WinChartControlBase)this.gsWizardChart).Chart.Legend.NumberOfColumns.ToString();
 			chkLegendAutoTextColor.Checked = ((WinChartControlBase)this.gsWizardChart).Chart.Legend.AutoTextColor;
 
-			int chartType = (int)((WinChartControlBase)this.gsWizardChart).Chart.ChartType;
+			ChartType chartType = ((WinChartControlBase)this.gsWizardChart).Chart.ChartType;
 			// Series names cannot be edited for pie types; for other types they can be edited only
 			// when at least one series exists.
-			if (chartType == pieChartType || chartType == pieChartType3D)
+			if (chartType == ChartType.Pie2D || chartType == ChartType.Pie3D)
 			{
 				lbDataSeriesText.Enabled = false;
 				txtDataSeriesText.Enabled = false;

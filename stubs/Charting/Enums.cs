@@ -5,7 +5,7 @@ using System;
 namespace SolvoTro.IxsaVex.Charting
 {
 	/// <summary>
-	/// The kinds of chart. Pie2D is 310 and Pie3D is 320, which the wizard compares as numbers.
+	/// The kinds of chart.
 	/// </summary>
 	public enum ChartType
 	{
