@@ -71,7 +71,7 @@ namespace SolvoTro.IxsaVex.Designer
 				}
 
 				// ReplaceSeries runs before the point loop, so the values read into the custom
-				// data at 93 come from the series just copied in.
+				// data below come from the series just copied in.
 				this.Chart.ReplaceSeries(i, ((SeriesDrawing)(gsWizardChart.Chart.SeriesDrawingList[i])).GetSeries());
 				((SeriesDrawing)this.Chart.SeriesDrawingList[i]).SeriesName =  ((SeriesDrawing)(gsWizardChart.Chart.SeriesDrawingList[i])).SeriesName;
 
@@ -103,7 +103,7 @@ namespace SolvoTro.IxsaVex.Designer
 				}
 
 				// A CustomData is built for every series, but it is only kept when IsCustomValue
-				// is set. Clearing the list at 54 keeps repeated saves from piling up entries.
+				// is set. Clearing the list above keeps repeated saves from piling up entries.
 				if(this.IsCustomValue)
 					this.Chart.CustomDataList.Add(customData);
 			}
@@ -232,7 +232,7 @@ namespace SolvoTro.IxsaVex.Designer
 			}
 
 			// The marker and symbol switches are captured before this recalc and written back
-			// after it (214), so the designed chart ends up with the preview's per-series values.
+			// after it, so the designed chart ends up with the preview's per-series values.
 			// The arrays line up with the series by index because both were filled in the same
 			// loop.
 			this.Chart.ReconcileAndRecalcAll();
