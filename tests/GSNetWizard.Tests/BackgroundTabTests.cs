@@ -6,7 +6,7 @@ using Xunit;
 namespace SolvoTro.IxsaVex.Tests
 {
 	/// <summary>
-	/// The Background tab (jobs 46-48): each sub-tab shows the editor the wizard placed for it,
+	/// The Background tab: each sub-tab shows the editor the wizard placed for it,
 	/// and that editor reaches its part of the preview chart. The editors themselves are tested
 	/// in StyleEditorTests.
 	/// </summary>

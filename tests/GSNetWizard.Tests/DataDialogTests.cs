@@ -54,7 +54,7 @@ namespace SolvoTro.IxsaVex.Tests
 				// still reads the rows it was listed from.
 				Driver.Type(s.Get<TextBox>("txtConnectionString"), Connection);
 				s.Click("btnApply");
-				Assert.Equal("Mar", ((AxisBase)s.Chart.Grid.AxisPie).GetUserLabel(2));
+				Assert.Equal("Mar", s.Chart.Grid.AxisPie.GetUserLabel(2));
 			}
 		}
 

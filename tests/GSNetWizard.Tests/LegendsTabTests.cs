@@ -7,7 +7,7 @@ using Xunit;
 namespace SolvoTro.IxsaVex.Tests
 {
 	/// <summary>
-	/// The Legends tab (jobs 38-41): each setting is made on the tab's own controls, as a user
+	/// The Legends tab: each setting is made on the tab's own controls, as a user
 	/// makes it, and read back from the preview chart.
 	/// </summary>
 	public class LegendsTabTests

@@ -164,7 +164,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.Get<ComboBox>(w, "cboMinMaxSeries").SelectedIndex = 2;
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(2);
-				TrendMinMax trend = Assert.IsType<TrendMinMax>(Assert.Single(Trends(drawing)));
+				Assert.IsType<TrendMinMax>(Assert.Single(Trends(drawing)));
 
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkMinMaxOn"), false);
 				Assert.Equal(0, drawing.TrendCount);
@@ -238,7 +238,7 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.Get<ComboBox>(w, "cboTrendMeanSeries").SelectedIndex = 1;
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), true);
 				SeriesDrawing drawing = Driver.Preview(w).GetSeriesDrawing(1);
-				TrendMean trend = Assert.IsType<TrendMean>(Assert.Single(Trends(drawing)));
+				Assert.IsType<TrendMean>(Assert.Single(Trends(drawing)));
 
 				Driver.Tick(Driver.Get<CheckBox>(w, "chkTrendMeanOn"), false);
 				Assert.Equal(0, drawing.TrendCount);

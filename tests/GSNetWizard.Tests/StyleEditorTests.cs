@@ -9,7 +9,7 @@ using Xunit;
 namespace SolvoTro.IxsaVex.Tests
 {
 	/// <summary>
-	/// The style editors (jobs 70-72), driven through the instances the wizard placed: the page
+	/// The style editors, driven through the instances the wizard placed: the page
 	/// background and page border editors of the Background tab and the chart title's text format
 	/// editor. The other placements share this code; their tests only check the key.
 	/// </summary>
@@ -30,7 +30,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 		#endregion
 
-		#region BackgroundStyle (job 70)
+		#region BackgroundStyle
 
 		[Fact]
 		public void BackgroundTypeSwitchesTheSubPanel()
@@ -204,7 +204,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 		#endregion
 
-		#region WizardBorderStyle (job 71)
+		#region WizardBorderStyle
 
 		[Fact]
 		public void BorderTypeSwitchesTheSubPanels()
@@ -501,7 +501,7 @@ namespace SolvoTro.IxsaVex.Tests
 
 		#endregion
 
-		#region TextFormatStyle (job 72)
+		#region TextFormatStyle
 
 		/// <summary>Opens the wizard on the Titles tab, whose chart title page holds a text format editor.</summary>
 		static GSNetWizard OpenChartTitle(out UserControl editor)

@@ -7,7 +7,7 @@ using Xunit;
 namespace SolvoTro.IxsaVex.Tests
 {
 	/// <summary>
-	/// The Titles tab (jobs 42-45): the title boxes and check boxes, and the style editors placed
+	/// The Titles tab: the title boxes and check boxes, and the style editors placed
 	/// on its sub-pages, read back from the preview chart.
 	/// </summary>
 	public class TitlesTabTests
