@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SolvoTro.IxsaVex.Charting;
 using SolvoTro.IxsaVex.Designer;
@@ -49,6 +50,18 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.SelectChartType(wizard, type == ChartType.Line2D ? ChartType.Bar2D : ChartType.Line2D);
 				Driver.SelectChartType(wizard, type);
 				Assert.Equal(type, preview.ChartType);
+			}
+		}
+
+		[Fact]
+		public void AChartTypeSetBeforeTheDropDownLoadsIsStored()
+		{
+			using(GSNetWizard unshown = new GSNetWizard())
+			{
+				Control dropDown = Driver.Get<Control>(unshown, "cboChartType");
+				dropDown.GetType().GetProperty("SelectedChartType", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dropDown, ChartType.Pie2D, null);
+
+				Assert.Equal(ChartType.Pie2D, Driver.Get<ChartType>(dropDown, "SelectedChartType"));
 			}
 		}
 

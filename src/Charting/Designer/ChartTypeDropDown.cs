@@ -45,9 +45,10 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 			set
 			{
 				selectedChartType = value;
-				// Before the list is filled this only stores the value; FillGalleryList selects it
+				// Before Load builds the list this only stores the value; FillGalleryList selects it
 				// later.
-				SelectCurrentChartType();
+				if(lstPopup != null)
+					SelectCurrentChartType();
 			}//end set
 		}//end prop
 		
