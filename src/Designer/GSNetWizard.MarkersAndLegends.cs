@@ -634,7 +634,9 @@ namespace SolvoTro.IxsaVex.Designer
 		private void lbDataSeriesText_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
 			// SelectedIndex is -1 while the list has no selection, such as during Items.Clear in
-			// the name handler; the index is passed to GetSeriesDrawing as it is.
+			// the name handler; then there is no series name to show.
+			if (lbDataSeriesText.SelectedIndex < 0)
+				return;
 			txtDataSeriesText.Text = ((WinChartControlBase)this.gsWizardChart).Chart.SeriesDrawingList.GetSeriesDrawing(lbDataSeriesText.SelectedIndex).SeriesName;
 		}
 		

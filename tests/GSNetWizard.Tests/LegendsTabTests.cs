@@ -55,6 +55,10 @@ namespace SolvoTro.IxsaVex.Tests
 				Assert.Equal("Sales", Driver.Preview(w).SeriesDrawingList.GetSeriesDrawing(1).SeriesName);
 				Assert.Equal("Sales", list.Items[1]);
 				Assert.Equal(1, list.SelectedIndex);
+
+				// A cleared selection, as while the list is rebuilt, leaves the name as it is.
+				list.SelectedIndex = -1;
+				Assert.Equal("Sales", name.Text);
 			}
 			finally
 			{
