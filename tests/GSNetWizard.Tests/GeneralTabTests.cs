@@ -51,6 +51,10 @@ namespace SolvoTro.IxsaVex.Tests
 				Driver.SelectChartType(wizard, type);
 				Assert.Equal(type, preview.ChartType);
 			}
+
+			// Tab is not one of the drop-down's keys: it is passed on and moves the focus.
+			Control dropDown = Driver.Get<Control>(wizard, "cboChartType");
+			Assert.True((bool)Driver.Call(dropDown, "ProcessDialogKey", Keys.Tab));
 		}
 
 		[Fact]

@@ -454,8 +454,8 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 		}
 
 		/// <summary>
-		/// The arrow keys change the selection here and return true. Every other dialog key returns
-		/// false without reaching the base class.
+		/// The arrow keys change the selection here and return true. Every other dialog key goes on
+		/// to the base class, so Tab moves the focus.
 		/// </summary>
 		protected override bool ProcessDialogKey(Keys keyData)
 		{
@@ -474,7 +474,7 @@ namespace SolvoTro.IxsaVex.Charting.Designer
 					handled = true;
 					break;
 			}//end switch
-			return handled;
+			return handled || base.ProcessDialogKey(keyData);
 		}
 
 		#endregion
